@@ -1,0 +1,458 @@
+/*
+ * Routes DWProduct's export steps (product, customer-live product, relation, stock, group, price
+ * and unit nodes, on-hand quantity, string cleaning, and construction) through ordered lists of
+ * wrapper delegates before reaching a final handler. Each dispatcher reads an index from a
+ * Stack<int>, calls the next wrapper at or after that index, and leaves the following index on
+ * top. A wrapper that calls the same method again therefore lands on the next entry. When there is
+ * no stack, the stack is empty, or no entry is left, a single delegate field is tried, and if it
+ * is null the instance's own method is called. The dispatchers only replace the top value and
+ * never change the stack depth, so the caller must push a starting index before the first call.
+ */
+using System;
+using System.CodeDom.Compiler;
+using System.Collections;
+using System.Collections.Generic;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.AX.XppExecutionTraces;
+using Microsoft.Dynamics.Ax.Xpp.ErrorHandling;
+using System.Diagnostics;
+using System.Linq;
+using Microsoft.Dynamics.Ax.Xpp.Utility.PipelineAnnotations;
+using System.Runtime.CompilerServices;
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Xpp.Runtime;
+using Microsoft.Dynamics.Xpp.DataAccess;
+using System.Xml;
+using System.Xml.XPath;
+using Ax = Dynamics.AX.Application;
+
+namespace Dynamics.AX.Application
+{
+    public partial class DWProduct : XppObjectBase
+    {
+        public partial class DWProductCoCHelper
+        {
+            /// <summary>
+            /// Chooses how a DWProduct gets built. With a non-empty stack from DWProduct.mi() and
+            /// an index below constructList.Count, it moves the top forward and returns what
+            /// constructList[index] builds. There is no type filter here, because there is no
+            /// instance to compare yet. Otherwise wk builds the object when it is set, and lp is
+            /// called last.
+            /// </summary>
+            [DebuggerHidden]
+            public static DWProduct construct(DWProduct instance, int _costCenterId, bool _printFetch, bool _pimFetch, Guid _productNumberPropertyId, string _tableName)
+            {
+                Stack<int> stack;
+                if (((stack = DWProduct.mi()) != null) && (constructList != null) && (stack.Count != 0))
+                {
+                    // Peek leaves the stack untouched when the index is already past the end of
+                    // constructList.
+                    int index = stack.Peek();
+                    if (index < constructList.Count)
+                    {
+                        // Replacing the top with index + 1 lets a wrapper that calls construct
+                        // again reach the next entry. For example, with a top of 0 and two
+                        // wrappers, entry 0 runs, then entry 1, then the top is 2 and the call
+                        // falls through to wk or lp.
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return constructList[index](_costCenterId, _printFetch, _pimFetch, _productNumberPropertyId, _tableName);
+                    }
+                }
+                if (wk != null)
+                {
+                    return wk(_costCenterId, _printFetch, _pimFetch, _productNumberPropertyId, _tableName);
+                }
+                return DWProduct.lp(_costCenterId, _printFetch, _pimFetch, _productNumberPropertyId, _tableName);
+            }
+
+            /// <summary>
+            /// Dispatches add_Products using the stack in lg. Starting at the top index, it skips
+            /// every list entry whose registered type is neither the instance's type nor a base of
+            /// it, runs the first match, and records the next index. If no match remains, wl is
+            /// used when set, and otherwise lq.
+            /// </summary>
+            [DebuggerHidden]
+            public static void add_Products(DWProduct instance, XmlNode _root, int _recId)
+            {
+                Stack<int> stack;
+                // A null lg, a null wrapper list or an empty stack all go straight to the wl or lq
+                // fallback.
+                if (((stack = instance.lg) != null) && (add_ProductsList != null) && (stack.Count != 0))
+                {
+                    int index = stack.Peek();
+                    if (index < add_ProductsList.Count)
+                    {
+                        // Type filter example: the top is 0 and the type list holds two types the
+                        // instance neither is nor derives from, followed by DWProduct. The index
+                        // climbs from 0 to 2, wrapper 2 runs, and 3 is left on the stack. A nested
+                        // call then peeks 3, fails the bounds check and falls through.
+                        while (index < add_ProductsTypeList.Count && !instance.GetType().Equals(add_ProductsTypeList[index]) && !instance.GetType().IsSubclassOf(add_ProductsTypeList[index]))
+                        {
+                            index++;
+                        }
+                        // The old top is removed before either branch, so exactly one value
+                        // replaces it and the stack depth stays the same.
+                        stack.Pop();
+                        if (index < add_ProductsList.Count)
+                        {
+                            // Storing index + 1 before the call is what makes a nested call inside
+                            // the wrapper continue past it, not repeat it.
+                            stack.Push(index + 1);
+                            add_ProductsList[index](instance, _root, _recId);
+                            return;
+                        }
+                        // No matching wrapper is left, so the scanned index is stored. Any later
+                        // call on this stack skips the entries already rejected.
+                        stack.Push(index);
+                    }
+                }
+                // wl is reached only when no wrapper ran for this call. After wl returns, lq is
+                // not called from here.
+                if (wl != null)
+                {
+                    wl(instance, _root, _recId);
+                    return;
+                }
+                instance.lq(_root, _recId);
+            }
+
+            /// <summary>
+            /// Same dispatch as add_Products, keyed on the stack in lh. The root node, node list
+            /// and currency code go unchanged to whichever handler is chosen: a matching wrapper,
+            /// then wm, then lr.
+            /// </summary>
+            [DebuggerHidden]
+            public static void add_ProductsCustomerLive(DWProduct instance, XmlNode _root, XmlNodeList _nodelist, string _currencyCode)
+            {
+                Stack<int> stack;
+                if (((stack = instance.lh) != null) && (add_ProductsCustomerLiveList != null) && (stack.Count != 0))
+                {
+                    int index = stack.Peek();
+                    if (index < add_ProductsCustomerLiveList.Count)
+                    {
+                        // Wrappers registered for types unrelated to the runtime type of the
+                        // instance are passed over, as in add_Products.
+                        while (index < add_ProductsCustomerLiveTypeList.Count && !instance.GetType().Equals(add_ProductsCustomerLiveTypeList[index]) && !instance.GetType().IsSubclassOf(add_ProductsCustomerLiveTypeList[index]))
+                        {
+                            index++;
+                        }
+                        stack.Pop();
+                        if (index < add_ProductsCustomerLiveList.Count)
+                        {
+                            stack.Push(index + 1);
+                            add_ProductsCustomerLiveList[index](instance, _root, _nodelist, _currencyCode);
+                            return;
+                        }
+                        stack.Push(index);
+                    }
+                }
+                if (wm != null)
+                {
+                    wm(instance, _root, _nodelist, _currencyCode);
+                    return;
+                }
+                instance.lr(_root, _nodelist, _currencyCode);
+            }
+
+            /// <summary>
+            /// Same dispatch for add_ProductRelations, using the stack in li. It works on a single
+            /// product node and falls back to wn and then ls.
+            /// </summary>
+            [DebuggerHidden]
+            public static void add_ProductRelations(DWProduct instance, XmlNode _productNode)
+            {
+                Stack<int> stack;
+                if (((stack = instance.li) != null) && (add_ProductRelationsList != null) && (stack.Count != 0))
+                {
+                    int index = stack.Peek();
+                    if (index < add_ProductRelationsList.Count)
+                    {
+                        while (index < add_ProductRelationsTypeList.Count && !instance.GetType().Equals(add_ProductRelationsTypeList[index]) && !instance.GetType().IsSubclassOf(add_ProductRelationsTypeList[index]))
+                        {
+                            index++;
+                        }
+                        // Popping here and pushing either index + 1 or the scanned index keeps the
+                        // stack depth the same on every path through this block.
+                        stack.Pop();
+                        if (index < add_ProductRelationsList.Count)
+                        {
+                            stack.Push(index + 1);
+                            add_ProductRelationsList[index](instance, _productNode);
+                            return;
+                        }
+                        stack.Push(index);
+                    }
+                }
+                if (wn != null)
+                {
+                    wn(instance, _productNode);
+                    return;
+                }
+                instance.ls(_productNode);
+            }
+
+            /// <summary>
+            /// Same dispatch for add_ProductStock, using the stack in lj. The fallback order is wo,
+            /// then lt.
+            /// </summary>
+            [DebuggerHidden]
+            public static void add_ProductStock(DWProduct instance, XmlNode _root)
+            {
+                Stack<int> stack;
+                if (((stack = instance.lj) != null) && (add_ProductStockList != null) && (stack.Count != 0))
+                {
+                    int index = stack.Peek();
+                    if (index < add_ProductStockList.Count)
+                    {
+                        while (index < add_ProductStockTypeList.Count && !instance.GetType().Equals(add_ProductStockTypeList[index]) && !instance.GetType().IsSubclassOf(add_ProductStockTypeList[index]))
+                        {
+                            index++;
+                        }
+                        stack.Pop();
+                        if (index < add_ProductStockList.Count)
+                        {
+                            stack.Push(index + 1);
+                            add_ProductStockList[index](instance, _root);
+                            return;
+                        }
+                        stack.Push(index);
+                    }
+                }
+                if (wo != null)
+                {
+                    wo(instance, _root);
+                    return;
+                }
+                instance.lt(_root);
+            }
+
+            /// <summary>
+            /// Same dispatch for add_ProductGroups, using the stack in lk. The _rootRecId argument
+            /// is forwarded to whichever handler runs, ending with wp and then lu.
+            /// </summary>
+            [DebuggerHidden]
+            public static void add_ProductGroups(DWProduct instance, XmlNode _root, int _rootRecId)
+            {
+                Stack<int> stack;
+                if (((stack = instance.lk) != null) && (add_ProductGroupsList != null) && (stack.Count != 0))
+                {
+                    int index = stack.Peek();
+                    if (index < add_ProductGroupsList.Count)
+                    {
+                        while (index < add_ProductGroupsTypeList.Count && !instance.GetType().Equals(add_ProductGroupsTypeList[index]) && !instance.GetType().IsSubclassOf(add_ProductGroupsTypeList[index]))
+                        {
+                            index++;
+                        }
+                        stack.Pop();
+                        if (index < add_ProductGroupsList.Count)
+                        {
+                            stack.Push(index + 1);
+                            add_ProductGroupsList[index](instance, _root, _rootRecId);
+                            return;
+                        }
+                        stack.Push(index);
+                    }
+                }
+                if (wp != null)
+                {
+                    wp(instance, _root, _rootRecId);
+                    return;
+                }
+                instance.lu(_root, _rootRecId);
+            }
+
+            /// <summary>
+            /// Same dispatch for add_ProductPrices, using the stack in ll. The fallback order is
+            /// wq, then lv.
+            /// </summary>
+            [DebuggerHidden]
+            public static void add_ProductPrices(DWProduct instance, XmlNode _productsNode)
+            {
+                Stack<int> stack;
+                if (((stack = instance.ll) != null) && (add_ProductPricesList != null) && (stack.Count != 0))
+                {
+                    int index = stack.Peek();
+                    if (index < add_ProductPricesList.Count)
+                    {
+                        while (index < add_ProductPricesTypeList.Count && !instance.GetType().Equals(add_ProductPricesTypeList[index]) && !instance.GetType().IsSubclassOf(add_ProductPricesTypeList[index]))
+                        {
+                            index++;
+                        }
+                        stack.Pop();
+                        if (index < add_ProductPricesList.Count)
+                        {
+                            stack.Push(index + 1);
+                            add_ProductPricesList[index](instance, _productsNode);
+                            return;
+                        }
+                        stack.Push(index);
+                    }
+                }
+                if (wq != null)
+                {
+                    wq(instance, _productsNode);
+                    return;
+                }
+                instance.lv(_productsNode);
+            }
+
+            /// <summary>
+            /// Same dispatch for add_Units, using the stack in lm. The fallback order is wr, then
+            /// lw.
+            /// </summary>
+            [DebuggerHidden]
+            public static void add_Units(DWProduct instance, XmlNode _root)
+            {
+                Stack<int> stack;
+                if (((stack = instance.lm) != null) && (add_UnitsList != null) && (stack.Count != 0))
+                {
+                    int index = stack.Peek();
+                    if (index < add_UnitsList.Count)
+                    {
+                        while (index < add_UnitsTypeList.Count && !instance.GetType().Equals(add_UnitsTypeList[index]) && !instance.GetType().IsSubclassOf(add_UnitsTypeList[index]))
+                        {
+                            index++;
+                        }
+                        stack.Pop();
+                        if (index < add_UnitsList.Count)
+                        {
+                            stack.Push(index + 1);
+                            add_UnitsList[index](instance, _root);
+                            return;
+                        }
+                        stack.Push(index);
+                    }
+                }
+                if (wr != null)
+                {
+                    wr(instance, _root);
+                    return;
+                }
+                instance.lw(_root);
+            }
+
+            /// <summary>
+            /// Value-returning form of the same dispatch, using the stack in ln. The decimal comes
+            /// unchanged from the first handler reached: a matching wrapper, then wv, then ma.
+            /// </summary>
+            [DebuggerHidden]
+            public static decimal calcInventOnHandAvailPhysical(DWProduct instance, string _inventDim)
+            {
+                Stack<int> stack;
+                if (((stack = instance.ln) != null) && (calcInventOnHandAvailPhysicalList != null) && (stack.Count != 0))
+                {
+                    int index = stack.Peek();
+                    if (index < calcInventOnHandAvailPhysicalList.Count)
+                    {
+                        while (index < calcInventOnHandAvailPhysicalTypeList.Count && !instance.GetType().Equals(calcInventOnHandAvailPhysicalTypeList[index]) && !instance.GetType().IsSubclassOf(calcInventOnHandAvailPhysicalTypeList[index]))
+                        {
+                            index++;
+                        }
+                        stack.Pop();
+                        if (index < calcInventOnHandAvailPhysicalList.Count)
+                        {
+                            stack.Push(index + 1);
+                            // The wrapper's result is returned as is. The stack top already points
+                            // past this wrapper, so a nested call from inside it reaches the next
+                            // entry.
+                            return calcInventOnHandAvailPhysicalList[index](instance, _inventDim);
+                        }
+                        stack.Push(index);
+                    }
+                }
+                if (wv != null)
+                {
+                    return wv(instance, _inventDim);
+                }
+                return instance.ma(_inventDim);
+            }
+
+            /// <summary>
+            /// String-returning dispatch using the stack in lo. The text goes to a matching
+            /// wrapper, then wx, then mc, and the first result reached is returned.
+            /// </summary>
+            [DebuggerHidden]
+            public static string RemoveProblemChars(DWProduct instance, string _str)
+            {
+                Stack<int> stack;
+                if (((stack = instance.lo) != null) && (RemoveProblemCharsList != null) && (stack.Count != 0))
+                {
+                    int index = stack.Peek();
+                    if (index < RemoveProblemCharsList.Count)
+                    {
+                        while (index < RemoveProblemCharsTypeList.Count && !instance.GetType().Equals(RemoveProblemCharsTypeList[index]) && !instance.GetType().IsSubclassOf(RemoveProblemCharsTypeList[index]))
+                        {
+                            index++;
+                        }
+                        stack.Pop();
+                        if (index < RemoveProblemCharsList.Count)
+                        {
+                            stack.Push(index + 1);
+                            // As in the other dispatchers, only one handler's result comes back,
+                            // and wrappers that do not match the type of the instance are never
+                            // invoked.
+                            return RemoveProblemCharsList[index](instance, _str);
+                        }
+                        stack.Push(index);
+                    }
+                }
+                if (wx != null)
+                {
+                    return wx(instance, _str);
+                }
+                return instance.mc(_str);
+            }
+        }
+
+        /// <summary>
+        /// Delegate types for the wrapper lists and override fields. This construct signature takes
+        /// only the build arguments and returns a new DWProduct. Every signature after it takes the
+        /// DWProduct instance first.
+        /// </summary>
+        public delegate DWProduct ManagedClassConstructDelegateSignature_msCusCategoriesID4884540(int _costCenterId, bool _printFetch, bool _pimFetch, Guid _productNumberPropertyId, string _tableName);
+        /// <summary>
+        /// Each delegate from here on mirrors the parameters of the step it wraps, after the
+        /// instance argument, so a wrapper receives exactly what the dispatcher was given.
+        /// </summary>
+        public delegate void ManagedClassAdd_ProductsDelegateSignature_1172368529(DWProduct instance, XmlNode _root, int _recId);
+        public delegate void ManagedClassAdd_ProductsCustomerLiveDelegateSignature_msCusCategoriesID451961005(DWProduct instance, XmlNode _root, XmlNodeList _nodelist, string _currencyCode);
+        public delegate void ManagedClassAdd_ProductRelationsDelegateSignature_140495906(DWProduct instance, XmlNode _productNode);
+        public delegate void ManagedClassAdd_ProductStockDelegateSignature_msCusCategoriesID771891277(DWProduct instance, XmlNode _root);
+        public delegate void ManagedClassAdd_ProductGroupsDelegateSignature_msCusCategoriesID870094538(DWProduct instance, XmlNode _root, int _rootRecId);
+        public delegate void ManagedClassAdd_ProductPricesDelegateSignature_2007717679(DWProduct instance, XmlNode _productsNode);
+        public delegate void ManagedClassAdd_UnitsDelegateSignature_msCusCategoriesID1239537138(DWProduct instance, XmlNode _root);
+        public delegate decimal ManagedClassCalcInventOnHandAvailPhysicalDelegateSignature_3474560877(DWProduct instance, string _inventDim);
+        public delegate string ManagedClassRemoveProblemCharsDelegateSignature_1023712168(DWProduct instance, string _str);
+        /// <summary>
+        /// Product-level signatures carry the InventTable record together with customer account,
+        /// currency and unit strings.
+        /// </summary>
+        public delegate void ManagedClassCalcProductDelegateSignature_msCusSizeVariants_6860425(DWProduct instance, XmlNode _root, InventTable _inventTable, string _custAccount, string _currencyCode, string _unit);
+        /// <summary>
+        /// The AddProduct signature has thirteen parameters. Besides the XML nodes and the product
+        /// record, it takes unit, display unit, inventory dimension, unit RecId, categories, and
+        /// two flags, _customersOnly and _callingFromField.
+        /// </summary>
+        public delegate void ManagedClassAddProductDelegateSignature_msCusCategoriesID3226601139(DWProduct instance, XmlNode _root, XmlNode _productsNode, InventTable _product, string _custAccount, string _currencyCode, string _unit, string _displayUnit, string _inventDim, int _unitRecId, string _categories, bool _customersOnly, bool _callingFromField);
+        public delegate void ManagedClassaddTmpUnit_msCusAdditionalContent_msPimFetch_1000055DelegateSignature_msCusCategoriesID3792099477(DWProduct instance, XmlNode _root, string _itemId, string _unit, string _displayUnit, int _unitRecId);
+        /// <summary>
+        /// These two signatures differ only in their return type. Both take an InventTable: one
+        /// returns a unit string, the other a decimal.
+        /// </summary>
+        public delegate string ManagedClassgetProductUnitDelegateSignature_4195237709(DWProduct instance, InventTable _inventTable);
+        public delegate decimal ManagedClassgetProductPriceUnitDelegateSignature_4195237709(DWProduct instance, InventTable _inventTable);
+        /// <summary>
+        /// The node-building signatures take the instance and a target XmlNode, then either up to
+        /// five text values or a record plus one text value.
+        /// </summary>
+        public delegate void ManagedClassAddNodeTextsDelegateSignature(DWProduct instance, XmlNode _root, string _text1, string _text2, string _text3, string _text4, string _text5);
+        public delegate void ManagedClassAddItemNodeDelegateSignature(DWProduct instance, XmlNode _root, InventTable _inventTable, string _text);
+        public delegate void ManagedClassAddUnitNodeDelegateSignature(DWProduct instance, XmlNode _root, UnitOfMeasure _unitOfMeasure, string _text);
+        /// <summary>
+        /// This signature has the same shape as the RemoveProblemChars delegate: an instance and a
+        /// string in, a string out.
+        /// </summary>
+        public delegate string ManagedClassStringFunctionDelegateSignature(DWProduct instance, string _str);
+    }
+}
