@@ -537,6 +537,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        /// <summary>
+        /// init with its optional setCheckpointToNow left at its default, the form the export
+        /// classes call.
+        /// </summary>
+        [DebuggerHidden]
+        public void init([In] XmlNode _xmlParentNode, [In] int _topRows, [In] bool _reimportTable)
+        {
+            init(_xmlParentNode, _topRows, _reimportTable, false, false, true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public void init_Body([In] XmlNode _xmlParentNode, [In] int _topRows, [In] bool _reimportTable, [In] bool _setCheckpointToNow, [In, DefaultParameterValue(true)] bool _useDefaultReimportTable, [In, DefaultParameterValue(true)] bool _useDefaultSetCheckpointToNow)

@@ -1,0 +1,223 @@
+// Stand-in for the ERP runtime (X++ kernel): the predefined X++ functions, casts and comparisons that
+// compiled X++ calls, labels read from the label file that ships with the connector, and try/tts state.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public static class PredefinedFunctions
+    {
+        private static int tryBlockLevel;
+        private static int retryCount;
+
+        public static int ClassName2Id(string _name) { return XppMetadata.ClassId(_name); }
+
+        public static int Tablename2id(string _name) { return XppMetadata.TableId(_name); }
+
+        public static int Fieldname2id(int _tableId, string _name) { return XppMetadata.FieldId(_tableId, _name); }
+
+        public static int Indexname2id(int _tableId, string _name) { return XppMetadata.IndexId(_tableId, _name); }
+
+        public static string Fieldid2name(int _tableId, int _fieldId, int _arrayIndex) { return XppMetadata.FieldName(_tableId, _fieldId); }
+
+        public static string Tableid2name(int _tableId) { return XppMetadata.TableName(_tableId); }
+
+        public static string Tableid2pname(int _tableId) { return XppMetadata.TableName(_tableId); }
+
+        public static string GetNullString() { return ""; }
+
+        public static utcdatetime GetNullDateTime() { return default(utcdatetime); }
+
+        /// <summary>X++ substr: one-based start, length clipped to the string.</summary>
+        public static string Substr(string _text, int _start, int _length)
+        {
+            _text = _text ?? "";
+            int start = System.Math.Max(_start - 1, 0);
+            if (start >= _text.Length || _length <= 0) return "";
+            return _text.Substring(start, System.Math.Min(_length, _text.Length - start));
+        }
+
+        /// <summary>X++ strFmt: %1..%9 replaced by the arguments as strings.</summary>
+        public static string strfmt(string _format, params object[] _args)
+        {
+            return Regex.Replace(_format ?? "", "%([1-9])", m =>
+            {
+                int index = m.Groups[1].Value[0] - '1';
+                return index < _args.Length ? CastHelper.ObjectToString(_args[index]) : m.Value;
+            });
+        }
+
+        public static string int2str(int _value) { return _value.ToString(CultureInfo.InvariantCulture); }
+
+        public static string int642str(long _value) { return _value.ToString(CultureInfo.InvariantCulture); }
+
+        public static string Guid2Str(Guid _value) { return _value.ToString("B").ToUpperInvariant(); }
+
+        public static string ObjectToString(object _value) { return CastHelper.ObjectToString(_value); }
+
+        public static Types Typeof(object _value)
+        {
+            return _value == null ? Types.AnyType : XppMetadata.BaseType(_value.GetType());
+        }
+
+        public static binNode newBinNode(exprNode _left, exprNode _right, int _op) { return new binNode(_left, _right, _op); }
+
+        public static fieldExpr newFieldExpr(Common _buffer, int _fieldId) { return new fieldExpr(_buffer, _fieldId); }
+
+        public static notNode newNotNode(exprNode _operand) { return new notNode(_operand); }
+
+        public static void Where(exprNode _where, Common _buffer) { _buffer.SetWhere(_where); }
+
+        public static void Flush(int _tableId) { }
+
+        public static void ttsbegin() { TableStore.TtsBegin(); }
+
+        public static void ttscommit() { TableStore.TtsCommit(); }
+
+        public static void ttsabort() { TableStore.TtsAbort(); }
+
+        /// <summary>Opens an X++ try scope; the answer is the transaction level, and a nonzero one makes the catch rethrow.</summary>
+        public static int TryStart(out IntPtr _handle)
+        {
+            _handle = IntPtr.Zero;
+            return TableStore.TtsLevel;
+        }
+
+        public static void delprefix(IntPtr _handle) { }
+
+        public static void EnterTryBlock() { tryBlockLevel++; }
+
+        public static int TryBlockLevelCount() { return tryBlockLevel; }
+
+        public static void SetTryBlockLevelCount(int _level) { tryBlockLevel = _level; }
+
+        public static int SwapOutRetryCount()
+        {
+            int count = retryCount;
+            retryCount = 0;
+            return count;
+        }
+
+        public static void ReplaceRetryCount(int _count) { retryCount = _count; }
+    }
+
+    public static class CastHelper
+    {
+        public static bool ToBoolean(object _value)
+        {
+            if (_value == null) return false;
+            if (_value is bool) return (bool)_value;
+            if (_value is string) return ((string)_value).Length > 0;
+            if (_value is utcdatetime) return !((utcdatetime)_value).IsNull;
+            if (_value is Date) return !((Date)_value).IsNull;
+            if (_value is Guid) return (Guid)_value != Guid.Empty;
+            if (_value is Enum || _value is IConvertible) return Convert.ToDecimal(_value is Enum ? Convert.ToInt64(_value) : _value, CultureInfo.InvariantCulture) != 0;
+            return true;
+        }
+
+        public static int ObjectToInt(object _value) { return _value == null ? 0 : Convert.ToInt32(_value is Enum ? Convert.ToInt64(_value) : _value, CultureInfo.InvariantCulture); }
+
+        public static long ObjectToInt64(object _value) { return _value == null ? 0 : Convert.ToInt64(_value, CultureInfo.InvariantCulture); }
+
+        public static decimal ObjectToReal(object _value) { return _value == null ? 0 : Convert.ToDecimal(_value, CultureInfo.InvariantCulture); }
+
+        public static Guid ObjectToGuid(object _value) { return _value == null ? Guid.Empty : (Guid)_value; }
+
+        public static utcdatetime ObjectToDateTime(object _value) { return _value == null ? default(utcdatetime) : (utcdatetime)XppMetadata.Convert(_value, typeof(utcdatetime)); }
+
+        public static Date ObjectToDate(object _value) { return _value == null ? default(Date) : (Date)XppMetadata.Convert(_value, typeof(Date)); }
+
+        public static Common ObjectToCommon(object _value) { return _value as Common; }
+
+        public static string ObjectToString(object _value)
+        {
+            if (_value == null) return "";
+            if (_value is decimal) return ((decimal)_value).ToString(CultureInfo.InvariantCulture);
+            if (_value is double) return ((double)_value).ToString(CultureInfo.InvariantCulture);
+            return Convert.ToString(_value, CultureInfo.InvariantCulture);
+        }
+
+        public static string ToNullableString(object _value) { return _value == null ? null : ObjectToString(_value); }
+
+        public static int? ToNullableInt(object _value) { return _value == null ? (int?)null : ObjectToInt(_value); }
+
+        public static Guid? ToNullableGuid(object _value) { return _value == null ? (Guid?)null : ObjectToGuid(_value); }
+
+        public static utcdatetime? ToNullableUtcDateTime(object _value) { return _value == null ? (utcdatetime?)null : ObjectToDateTime(_value); }
+
+        public static DateTime DateToSysDateTime(Date _date) { return _date.Value; }
+
+        public static utcdatetime SysDateTimeToUtcdatetime(DateTime _value) { return new utcdatetime(_value); }
+
+        public static DateTime utcdatetimeToSysDateTime(utcdatetime _value) { return _value.Value; }
+    }
+
+    public static class EqualHelper
+    {
+        public static bool Equal(object _left, object _right)
+        {
+            if (_left is XppObjectBase || _right is XppObjectBase) return ReferenceEquals(_left, _right);
+            return XppCompare.AreEqual(_left, _right);
+        }
+    }
+
+    public static class LessThanHelper
+    {
+        public static bool LessThan(object _left, object _right) { return XppCompare.Compare(_left, _right) < 0; }
+    }
+
+    public static class TrueFalseHelper
+    {
+        public static bool TrueFalse(object _value) { return CastHelper.ToBoolean(_value); }
+    }
+
+    public static class EdtHelper
+    {
+        private static readonly Dictionary<string, int> stringSizes = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "CurrencyCode", 3 }
+        };
+
+        /// <summary>Cuts a string to the size of its extended data type, where the stand-in knows one.</summary>
+        public static string GetEdtStringTruncated(string _value, string _edtName)
+        {
+            int size;
+            return stringSizes.TryGetValue(_edtName, out size) ? PredefinedFunctions.Substr(_value, 1, size) : (_value ?? "");
+        }
+    }
+
+    public static class CLRInterop
+    {
+        public static Exception LastException { get; private set; }
+
+        public static void setCLRException(Exception _exception) { LastException = _exception; }
+    }
+
+    /// <summary>Labels from the label file beside the program (labels.txt: lines 'file:id=text').</summary>
+    public static class LabelHelper
+    {
+        private static Dictionary<string, string> labels;
+
+        public static string GetLabel(string _file, string _id)
+        {
+            if (labels == null)
+            {
+                labels = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                string path = Path.Combine(AppContext.BaseDirectory, "labels.txt");
+                foreach (string line in File.Exists(path) ? File.ReadAllLines(path) : new string[0])
+                {
+                    int equals = line.IndexOf('=');
+                    if (equals > 0 && !line.StartsWith("#")) labels[line.Substring(0, equals).Trim()] = line.Substring(equals + 1).Trim();
+                }
+            }
+            string text;
+            string key = _file + ":" + _id.TrimStart('@');
+            return labels.TryGetValue(key, out text) ? text : "@" + _file + ":" + _id.TrimStart('@');
+        }
+    }
+}

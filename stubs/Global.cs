@@ -1,0 +1,101 @@
+// Stand-in for the ERP runtime: the X++ Global class (infolog messages printed to the console and kept for
+// the host), DateTimeUtil, DictField and Args.
+using System;
+using System.Collections.Generic;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+namespace Dynamics.AX.Application
+{
+    public static class Global
+    {
+        /// <summary>The infolog: every message of this session, in order.</summary>
+        public static readonly List<string> Infolog = new List<string>();
+
+        private static XppExceptionType Add(XppExceptionType _type, string _text)
+        {
+            Infolog.Add(_text);
+            Console.WriteLine(_type + ": " + _text);
+            return _type;
+        }
+
+        public static XppExceptionType info(string _text) { return Add(XppExceptionType.Info, _text); }
+
+        public static XppExceptionType warning(string _text) { return Add(XppExceptionType.Warning, _text); }
+
+        public static XppExceptionType error(string _text) { return Add(XppExceptionType.Error, _text); }
+
+        /// <summary>X++ nullValueBaseType: the null value of a base type.</summary>
+        public static object nullValueBaseType(Types _type)
+        {
+            switch (_type)
+            {
+                case Types.String: case Types.RString: case Types.VarString: return "";
+                case Types.Integer: case Types.Enum: return 0;
+                case Types.Int64: return 0L;
+                case Types.Real: return 0m;
+                case Types.Date: return default(Date);
+                case Types.UtcDateTime: return default(utcdatetime);
+                case Types.Guid: return Guid.Empty;
+                default: return null;
+            }
+        }
+
+        /// <summary>The enum value's integer as a string.</summary>
+        public static string enum2Value(object _value) { return CastHelper.ObjectToInt(_value).ToString(System.Globalization.CultureInfo.InvariantCulture); }
+
+        public static double real2double(decimal _value) { return (double)_value; }
+    }
+
+    public static class DateTimeUtil
+    {
+        public static utcdatetime utcNow() { return new utcdatetime(DateTime.UtcNow); }
+
+        public static utcdatetime minValue() { return new utcdatetime(new DateTime(1900, 1, 1, 0, 0, 1, DateTimeKind.Utc)); }
+
+        public static utcdatetime maxValue() { return new utcdatetime(utcdatetime.MaxValue); }
+
+        public static string toStr(utcdatetime _value) { return _value.ToString(); }
+    }
+
+    /// <summary>A field of the data dictionary; its base type comes from the table class property.</summary>
+    public class DictField : XppObjectBase
+    {
+        private readonly int tableId;
+        private readonly int fieldId;
+
+        public DictField(int _tableId, int _fieldId)
+        {
+            tableId = _tableId;
+            fieldId = _fieldId;
+        }
+
+        public Types baseType() { return XppMetadata.BaseType(XppMetadata.FieldType(tableId, fieldId)); }
+    }
+
+    /// <summary>X++ Args: the values handed to a new object.</summary>
+    public class Args : XppObjectBase
+    {
+        public readonly List<object> Values = new List<object>();
+
+        public Args() { }
+
+        public Args(object _name, object _value)
+        {
+            Values.Add(_value);
+        }
+    }
+}
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public static class ReflectionCallHelper
+    {
+        /// <summary>X++ 'new QueryRun(query)' as compiled code makes it.</summary>
+        public static object MakeNewQueryRunObj(string _name, object _args)
+        {
+            var args = (global::Dynamics.AX.Application.Args)_args;
+            return new global::Dynamics.AX.Application.QueryRun((global::Dynamics.AX.Application.Query)args.Values[0]);
+        }
+    }
+}

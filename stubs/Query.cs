@@ -1,0 +1,302 @@
+// Stand-in for the ERP runtime: X++ queries (Query, QueryBuildDataSource, QueryBuildRange, QueryRun,
+// SysQuery) run over the in-memory TableStore, with range values parsed and evaluated as the kernel does.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+namespace Dynamics.AX.Application
+{
+    public class Query : XppObjectBase
+    {
+        internal readonly List<QueryBuildDataSource> dataSources = new List<QueryBuildDataSource>();
+        internal int rowLimit;
+
+        public Query() { }
+
+        public void topRows(int _rows) { rowLimit = _rows; }
+
+        public QueryBuildDataSource addDataSource(int _tableId)
+        {
+            var dataSource = new QueryBuildDataSource(_tableId);
+            dataSources.Add(dataSource);
+            return dataSource;
+        }
+
+        public QueryBuildDataSource dataSourceNo(int _number) { return dataSources[_number - 1]; }
+    }
+
+    public class QueryBuildDataSource : XppObjectBase
+    {
+        internal readonly int tableId;
+        internal readonly List<QueryBuildRange> ranges = new List<QueryBuildRange>();
+        internal readonly List<KeyValuePair<int, bool>> sortFields = new List<KeyValuePair<int, bool>>();
+
+        public QueryBuildDataSource(int _tableId) { tableId = _tableId; }
+
+        public int table() { return tableId; }
+
+        public void addSortField(int _fieldId) { sortFields.Add(new KeyValuePair<int, bool>(_fieldId, false)); }
+
+        public QueryBuildRange addRange(int _fieldId)
+        {
+            var range = new QueryBuildRange(this, _fieldId);
+            ranges.Add(range);
+            return range;
+        }
+
+        /// <summary>Ranges on one field are or'ed, ranges on different fields and-ed.</summary>
+        internal bool Matches(Dictionary<int, object> row)
+        {
+            return ranges.Where(r => !string.IsNullOrEmpty(r.text)).GroupBy(r => r.fieldId)
+                .All(group => group.Any(r => RangeValue.Matches(tableId, r.fieldId, r.text, row)));
+        }
+    }
+
+    public class QueryBuildRange : XppObjectBase
+    {
+        internal readonly QueryBuildDataSource dataSource;
+        internal readonly int fieldId;
+        internal string text = "";
+
+        public QueryBuildRange(QueryBuildDataSource _dataSource, int _fieldId)
+        {
+            dataSource = _dataSource;
+            fieldId = _fieldId;
+        }
+
+        public string value(string _value)
+        {
+            text = _value ?? "";
+            return text;
+        }
+
+        public string value() { return text; }
+    }
+
+    public class QueryRun : XppObjectBase
+    {
+        private readonly Query query;
+        private List<Dictionary<int, object>> rows;
+        private int position;
+        private Common current;
+
+        public QueryRun(Query _query) { query = _query; }
+
+        public Query query_() { return query; }
+
+        public bool next()
+        {
+            var dataSource = query.dataSources[0];
+            if (rows == null)
+            {
+                IEnumerable<Dictionary<int, object>> selected = TableStore.Select(dataSource.tableId).Where(dataSource.Matches);
+                selected = Common.Sort(selected, dataSource.sortFields);
+                if (query.rowLimit > 0) selected = selected.Take(query.rowLimit);
+                rows = selected.ToList();
+                position = 0;
+            }
+            if (position >= rows.Count) return false;
+            current = XppMetadata.NewBuffer(dataSource.tableId);
+            current.Load(rows[position++]);
+            return true;
+        }
+
+        public void reset()
+        {
+            rows = null;
+            current = null;
+        }
+
+        public Common getNo(int _number) { return current; }
+
+        public Common get(int _tableId) { return current; }
+    }
+
+    public static class SysQuery
+    {
+        public static string value(object _value) { return RangeValue.Format(_value); }
+
+        public static string valueNot(object _value) { return "!" + RangeValue.Format(_value); }
+
+        public static string range(object _from, object _to) { return RangeValue.Format(_from) + ".." + RangeValue.Format(_to); }
+    }
+
+    /// <summary>Query range values: lists ('a,b'), negation ('!a'), intervals ('a..b', '&lt;a', '&gt;a'),
+    /// wildcards ('a*'), and expressions in parentheses over the data source's fields.</summary>
+    internal static class RangeValue
+    {
+        public static string Format(object _value)
+        {
+            if (_value is string) return (string)_value;
+            if (_value is Enum) return CastHelper.ObjectToInt(_value).ToString(System.Globalization.CultureInfo.InvariantCulture);
+            return CastHelper.ObjectToString(_value);
+        }
+
+        public static bool Matches(int tableId, int fieldId, string text, Dictionary<int, object> row)
+        {
+            text = text.Trim();
+            if (text.StartsWith("(")) return CastHelper.ToBoolean(new RangeExpression(tableId, text, row).Parse());
+            Type type = XppMetadata.FieldType(tableId, fieldId);
+            object fieldValue;
+            if (!row.TryGetValue(fieldId, out fieldValue)) fieldValue = XppMetadata.DefaultValue(type);
+            return SplitList(text).Any(term => MatchesTerm(term.Trim(), fieldValue, type));
+        }
+
+        private static IEnumerable<string> SplitList(string text)
+        {
+            var parts = new List<string>();
+            bool quoted = false;
+            int start = 0;
+            for (int i = 0; i < text.Length; i++)
+            {
+                if (text[i] == '"') quoted = !quoted;
+                else if (text[i] == ',' && !quoted)
+                {
+                    parts.Add(text.Substring(start, i - start));
+                    start = i + 1;
+                }
+            }
+            parts.Add(text.Substring(start));
+            return parts;
+        }
+
+        private static object Literal(string text, Type type)
+        {
+            text = text.Trim();
+            if (text.Length >= 2 && text[0] == '"' && text[text.Length - 1] == '"') text = text.Substring(1, text.Length - 2);
+            return XppMetadata.Convert(text, type);
+        }
+
+        private static bool MatchesTerm(string term, object value, Type type)
+        {
+            if (term.StartsWith("!")) return !MatchesTerm(term.Substring(1), value, type);
+            int dots = term.IndexOf("..", StringComparison.Ordinal);
+            if (dots >= 0)
+            {
+                string from = term.Substring(0, dots), to = term.Substring(dots + 2);
+                return (from.Trim() == "" || XppCompare.Compare(value, Literal(from, type)) >= 0)
+                    && (to.Trim() == "" || XppCompare.Compare(value, Literal(to, type)) <= 0);
+            }
+            if (term.StartsWith("<")) return XppCompare.Compare(value, Literal(term.Substring(1), type)) < 0;
+            if (term.StartsWith(">")) return XppCompare.Compare(value, Literal(term.Substring(1), type)) > 0;
+            if (type == typeof(string) && (term.Contains("*") || term.Contains("?")))
+            {
+                string pattern = "^" + System.Text.RegularExpressions.Regex.Escape(term.Trim('"')).Replace("\\*", ".*").Replace("\\?", ".") + "$";
+                return System.Text.RegularExpressions.Regex.IsMatch(CastHelper.ObjectToString(value), pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            }
+            return XppCompare.AreEqual(value, Literal(term, type));
+        }
+
+        /// <summary>Recursive-descent evaluation of an expression range over the fields of one row.</summary>
+        private class RangeExpression
+        {
+            private readonly int tableId;
+            private readonly Dictionary<int, object> row;
+            private readonly List<string> tokens = new List<string>();
+            private int position;
+
+            public RangeExpression(int _tableId, string text, Dictionary<int, object> _row)
+            {
+                tableId = _tableId;
+                row = _row;
+                Tokenize(text);
+            }
+
+            private void Tokenize(string text)
+            {
+                int i = 0;
+                while (i < text.Length)
+                {
+                    char c = text[i];
+                    if (char.IsWhiteSpace(c)) { i++; continue; }
+                    string two = i + 1 < text.Length ? text.Substring(i, 2) : "";
+                    if (two == "&&" || two == "||" || two == "==" || two == "!=" || two == "<=" || two == ">=") { tokens.Add(two); i += 2; continue; }
+                    if ("()<>=!".IndexOf(c) >= 0) { tokens.Add(c.ToString()); i++; continue; }
+                    if (c == '"' || c == '\'')
+                    {
+                        int end = text.IndexOf(c, i + 1);
+                        if (end < 0) end = text.Length - 1;
+                        tokens.Add("\"" + text.Substring(i + 1, end - i - 1) + "\"");
+                        i = end + 1;
+                        continue;
+                    }
+                    int start = i;
+                    while (i < text.Length && !char.IsWhiteSpace(text[i]) && "()<>=!&|\"'".IndexOf(text[i]) < 0) i++;
+                    tokens.Add(text.Substring(start, i - start));
+                }
+            }
+
+            private string Peek => position < tokens.Count ? tokens[position] : "";
+
+            public object Parse() { return Or(); }
+
+            private object Or()
+            {
+                object left = And();
+                while (Peek == "||") { position++; bool right = CastHelper.ToBoolean(And()); left = CastHelper.ToBoolean(left) || right; }
+                return left;
+            }
+
+            private object And()
+            {
+                object left = Comparison();
+                while (Peek == "&&") { position++; bool right = CastHelper.ToBoolean(Comparison()); left = CastHelper.ToBoolean(left) && right; }
+                return left;
+            }
+
+            private object Comparison()
+            {
+                Operand left = Primary();
+                string op = Peek;
+                if (op != "=" && op != "==" && op != "!=" && op != "<" && op != "<=" && op != ">" && op != ">=") return left.Value;
+                position++;
+                Operand right = Primary();
+                object a = left.Value, b = right.Value;
+                if (left.Type != null && right.Type == null) b = Literal(right.Text, left.Type);
+                if (right.Type != null && left.Type == null) a = Literal(left.Text, right.Type);
+                int result = XppCompare.Compare(a, b);
+                switch (op)
+                {
+                    case "=": case "==": return XppCompare.AreEqual(a, b);
+                    case "!=": return !XppCompare.AreEqual(a, b);
+                    case "<": return result < 0;
+                    case "<=": return result <= 0;
+                    case ">": return result > 0;
+                    default: return result >= 0;
+                }
+            }
+
+            private Operand Primary()
+            {
+                string token = Peek;
+                position++;
+                if (token == "(")
+                {
+                    object inner = Or();
+                    if (Peek == ")") position++;
+                    return new Operand { Value = inner, Text = CastHelper.ObjectToString(inner) };
+                }
+                if (token == "!") return new Operand { Value = !CastHelper.ToBoolean(Primary().Value) };
+                string name = token.Contains(".") && !token.Contains("-") ? token.Substring(token.LastIndexOf('.') + 1) : token;
+                int fieldId = token.StartsWith("\"") ? 0 : XppMetadata.FieldIdIfKnown(tableId, name);
+                if (fieldId != 0)
+                {
+                    Type type = XppMetadata.FieldType(tableId, fieldId);
+                    object value;
+                    if (!row.TryGetValue(fieldId, out value)) value = XppMetadata.DefaultValue(type);
+                    return new Operand { Value = value, Type = type, Text = token };
+                }
+                return new Operand { Value = token.Trim('"'), Text = token };
+            }
+
+            private class Operand
+            {
+                public object Value;
+                public Type Type;
+                public string Text;
+            }
+        }
+    }
+}

@@ -1,0 +1,77 @@
+// Stand-in for the ERP runtime: the standard tables the connector reads, as plain table classes with only
+// the fields the code touches, stored in the in-memory TableStore.
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>Selects the first row of a buffer's table whose field equals a value (an X++ find method).</summary>
+    internal static class StandardFind
+    {
+        public static T First<T>(T _buffer, int _fieldId, object _value) where T : Common
+        {
+            _buffer.Find(_buffer.__tablehandle());
+            _buffer.FirstOnly();
+            if (_fieldId != 0)
+            {
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_buffer, _fieldId), new valueNode(_value), binNode.Equal), _buffer);
+            }
+            _buffer.EndFind();
+            return _buffer;
+        }
+    }
+
+    public class SystemParameters : Common
+    {
+        public static readonly int __k_SystemParametersId = PredefinedFunctions.Tablename2id("SystemParameters");
+        public static readonly int __k_SystemCurrencyCode_ID = PredefinedFunctions.Fieldname2id(__k_SystemParametersId, "SystemCurrencyCode");
+
+        public SystemParameters() : base(__k_SystemParametersId) { }
+
+        public override int __tablehandle() { return __k_SystemParametersId; }
+
+        public string SystemCurrencyCode { get { return (string)Field(__k_SystemCurrencyCode_ID); } set { FieldSet(value, __k_SystemCurrencyCode_ID); } }
+
+        public static SystemParameters find() { return StandardFind.First(new SystemParameters(), 0, null); }
+    }
+
+    public class Currency : Common
+    {
+        public static readonly int __k_CurrencyId = PredefinedFunctions.Tablename2id("Currency");
+        public static readonly int __k_CurrencyCode_ID = PredefinedFunctions.Fieldname2id(__k_CurrencyId, "CurrencyCode");
+        public static readonly int __k_CurrencyCodeISO_ID = PredefinedFunctions.Fieldname2id(__k_CurrencyId, "CurrencyCodeISO");
+        public static readonly int __k_Txt_ID = PredefinedFunctions.Fieldname2id(__k_CurrencyId, "Txt");
+        public static readonly int __k_Symbol_ID = PredefinedFunctions.Fieldname2id(__k_CurrencyId, "Symbol");
+
+        public Currency() : base(__k_CurrencyId) { }
+
+        public override int __tablehandle() { return __k_CurrencyId; }
+
+        public string CurrencyCode { get { return (string)Field(__k_CurrencyCode_ID); } set { FieldSet(value, __k_CurrencyCode_ID); } }
+
+        public string CurrencyCodeISO { get { return (string)Field(__k_CurrencyCodeISO_ID); } set { FieldSet(value, __k_CurrencyCodeISO_ID); } }
+
+        public string Txt { get { return (string)Field(__k_Txt_ID); } set { FieldSet(value, __k_Txt_ID); } }
+
+        public string Symbol { get { return (string)Field(__k_Symbol_ID); } set { FieldSet(value, __k_Symbol_ID); } }
+
+        public static Currency findCurrencyCodeISO(string _currencyCodeISO) { return StandardFind.First(new Currency(), __k_CurrencyCodeISO_ID, _currencyCodeISO); }
+    }
+
+    public class LogisticsAddressCountryRegion : Common
+    {
+        public static readonly int __k_LogisticsAddressCountryRegionId = PredefinedFunctions.Tablename2id("LogisticsAddressCountryRegion");
+        public static readonly int __k_CountryRegionId_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCountryRegionId, "CountryRegionId");
+        public static readonly int __k_ISOcode_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCountryRegionId, "ISOcode");
+        public static readonly int __k_CurrencyCode_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCountryRegionId, "CurrencyCode");
+
+        public LogisticsAddressCountryRegion() : base(__k_LogisticsAddressCountryRegionId) { }
+
+        public override int __tablehandle() { return __k_LogisticsAddressCountryRegionId; }
+
+        public string CountryRegionId { get { return (string)Field(__k_CountryRegionId_ID); } set { FieldSet(value, __k_CountryRegionId_ID); } }
+
+        public string ISOcode { get { return (string)Field(__k_ISOcode_ID); } set { FieldSet(value, __k_ISOcode_ID); } }
+
+        public string CurrencyCode { get { return (string)Field(__k_CurrencyCode_ID); } set { FieldSet(value, __k_CurrencyCode_ID); } }
+    }
+}

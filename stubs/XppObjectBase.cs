@@ -1,0 +1,10 @@
+// Stand-in for the ERP runtime (X++ kernel): the base of every X++ class object.
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class XppObjectBase
+    {
+        public virtual int handle() { return 0; }
+
+        protected virtual bool __shouldCallNew(System.Type type) { return true; }
+    }
+}
