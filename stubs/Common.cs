@@ -28,7 +28,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private bool firstOnly;
         private bool forUpdate;
         private exprNode where;
-        private readonly List<KeyValuePair<int, bool>> orderBy = new List<KeyValuePair<int, bool>>();
         private List<Dictionary<int, object>> cursorRows;
         private int cursorPosition;
 
@@ -178,8 +177,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void Index(int _indexId) { }
 
-        public void OrderBy(int _fieldId, bool _descending = false) { orderBy.Add(new KeyValuePair<int, bool>(_fieldId, _descending)); }
-
         internal void SetWhere(exprNode _where) { where = _where; }
 
         /// <summary>Starts a select statement on this buffer (a select with firstonly or a plain select).</summary>
@@ -192,7 +189,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             firstOnly = false;
             where = null;
-            orderBy.Clear();
             cursorRows = null;
             cursorPosition = 0;
         }
@@ -217,9 +213,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return false;
         }
 
-        /// <summary>X++ 'next buffer'.</summary>
-        public bool next() { return NextRec(); }
-
         internal void Load(Dictionary<int, object> row)
         {
             values = new Dictionary<int, object>(row);
@@ -228,9 +221,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         private void Execute()
         {
-            IEnumerable<Dictionary<int, object>> rows = TableStore.Select(__tablehandle()).Where(r => Matches(r));
-            rows = Sort(rows, orderBy);
-            cursorRows = rows.ToList();
+            cursorRows = TableStore.Select(__tablehandle()).Where(r => Matches(r)).ToList();
             if (firstOnly && cursorRows.Count > 1) cursorRows = cursorRows.GetRange(0, 1);
             cursorPosition = 0;
         }

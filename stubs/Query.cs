@@ -23,8 +23,6 @@ namespace Dynamics.AX.Application
             dataSources.Add(dataSource);
             return dataSource;
         }
-
-        public QueryBuildDataSource dataSourceNo(int _number) { return dataSources[_number - 1]; }
     }
 
     public class QueryBuildDataSource : XppObjectBase
@@ -84,8 +82,6 @@ namespace Dynamics.AX.Application
 
         public QueryRun(Query _query) { query = _query; }
 
-        public Query query_() { return query; }
-
         public bool next()
         {
             var dataSource = query.dataSources[0];
@@ -110,16 +106,10 @@ namespace Dynamics.AX.Application
         }
 
         public Common getNo(int _number) { return current; }
-
-        public Common get(int _tableId) { return current; }
     }
 
     public static class SysQuery
     {
-        public static string value(object _value) { return RangeValue.Format(_value); }
-
-        public static string valueNot(object _value) { return "!" + RangeValue.Format(_value); }
-
         public static string range(object _from, object _to) { return RangeValue.Format(_from) + ".." + RangeValue.Format(_to); }
     }
 

@@ -54,8 +54,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
             days = d < 0 ? 0 : d;
         }
 
-        public Date(int day, int month, int year) : this(new DateTime(year, month, day)) { }
-
         public DateTime Value => utcdatetime.NullValue.Date.AddDays(days);
 
         public bool IsNull => days == 0;

@@ -36,8 +36,6 @@ namespace Dynamics.AX.Application
 
         public XmlNamedNodeMap attributes() { return Node.Attributes == null ? null : new XmlNamedNodeMap(Node.Attributes); }
 
-        public string text() { return Node.InnerText; }
-
         public string text(string _text)
         {
             Node.InnerText = _text;
@@ -96,15 +94,11 @@ namespace Dynamics.AX.Application
     public class XmlNodeList : XppObjectBase
     {
         private readonly System.Xml.XmlNodeList list;
-        private int position;
-
         internal XmlNodeList(System.Xml.XmlNodeList _list) { list = _list; }
 
         public int length() { return list.Count; }
 
         public XmlNode item(int _index) { return XmlNode.Wrap(list.Item(_index)); }
-
-        public XmlNode nextNode() { return position < list.Count ? XmlNode.Wrap(list.Item(position++)) : null; }
     }
 
     public class XmlNamedNodeMap : XppObjectBase
@@ -114,7 +108,5 @@ namespace Dynamics.AX.Application
         internal XmlNamedNodeMap(System.Xml.XmlAttributeCollection _map) { map = _map; }
 
         public XmlNode setNamedItem(XmlNode _node) { return XmlNode.Wrap(map.SetNamedItem(_node.Node)); }
-
-        public XmlNode getNamedItem(string _name) { return XmlNode.Wrap(map.GetNamedItem(_name)); }
     }
 }
