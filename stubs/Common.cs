@@ -1,5 +1,5 @@
 // Stand-in for the ERP runtime (X++ kernel): the Common table buffer over the in-memory TableStore, with
-// X++ select statements (find/search, firstonly, forupdate, where-expression trees, order by, next).
+// X++ select statements (find/search, firstonly, forupdate, where-expression trees, next).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,7 +26,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         // The select statement being built or run on this buffer.
         private bool firstOnly;
-        private bool forUpdate;
         private exprNode where;
         private List<Dictionary<int, object>> cursorRows;
         private int cursorPosition;
@@ -57,9 +56,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public object Field(int _fieldId)
         {
-            object value;
-            if (values.TryGetValue(_fieldId, out value)) return value;
-            return XppMetadata.DefaultValue(XppMetadata.FieldType(__tablehandle(), _fieldId));
+            return XppMetadata.RowValue(__tablehandle(), values, _fieldId);
         }
 
         public void FieldSet(object _value, int _fieldId)
@@ -69,13 +66,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual string getFieldValue(string _fieldName)
         {
-            return CastHelper.ObjectToString(getFieldValueObject(_fieldName));
-        }
-
-        /// <summary>The value of a field named at run time.</summary>
-        public object getFieldValueObject(string _fieldName)
-        {
-            return Field(XppMetadata.FieldId(__tablehandle(), _fieldName));
+            return CastHelper.ObjectToString(Field(XppMetadata.FieldId(__tablehandle(), _fieldName)));
         }
 
         public object GetDebuggerDisplay(string _fieldName)
@@ -169,9 +160,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         // ---- select statements ----
 
-        public void selectForUpdate(bool _forUpdate) { forUpdate = _forUpdate; }
+        // The stand-in has one session and no locks: selecting for update reads as a plain select.
+        public void selectForUpdate(bool _forUpdate) { }
 
-        public void ForUpdate() { forUpdate = true; }
+        public void ForUpdate() { }
 
         public void FirstOnly() { firstOnly = true; }
 
@@ -230,34 +222,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             return where == null || CastHelper.ToBoolean(where.Evaluate(this, row));
         }
-
-        internal static IEnumerable<Dictionary<int, object>> Sort(IEnumerable<Dictionary<int, object>> rows, List<KeyValuePair<int, bool>> order)
-        {
-            var list = rows.ToList();
-            if (order.Count == 0) return list;
-            var comparer = Comparer<Dictionary<int, object>>.Create((a, b) =>
-            {
-                foreach (var key in order)
-                {
-                    object x, y;
-                    a.TryGetValue(key.Key, out x);
-                    b.TryGetValue(key.Key, out y);
-                    int result = XppCompare.Compare(x, y);
-                    if (result != 0) return key.Value ? -result : result;
-                }
-                return 0;
-            });
-            return list.OrderBy(r => r, comparer).ToList();
-        }
     }
 
     public class TableSystemFields
     {
-        private readonly Common record;
-
-        public TableSystemFields(Common _record) { record = _record; }
-
-        public long RecId => record.RecId;
+        public TableSystemFields(Common _record) { }
     }
 
     public class TableExtensionFields

@@ -33,10 +33,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public override object Evaluate(Common selecting, Dictionary<int, object> row)
         {
-            object value;
             if (ReferenceEquals(buffer, selecting) && row != null)
             {
-                return row.TryGetValue(fieldId, out value) ? value : XppMetadata.DefaultValue(XppMetadata.FieldType(buffer.__tablehandle(), fieldId));
+                return XppMetadata.RowValue(buffer.__tablehandle(), row, fieldId);
             }
             return buffer.Field(fieldId);
         }

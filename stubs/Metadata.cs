@@ -165,6 +165,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return property != null ? property.PropertyType : typeof(object);
         }
 
+        /// <summary>A row's value of a field, or the default of the field's type where the row has none.</summary>
+        public static object RowValue(int tableId, Dictionary<int, object> row, int fieldId)
+        {
+            object value;
+            return row.TryGetValue(fieldId, out value) ? value : DefaultValue(FieldType(tableId, fieldId));
+        }
+
         public static object DefaultValue(Type type)
         {
             if (type == typeof(string)) return "";

@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
             if (rows == null)
             {
                 IEnumerable<Dictionary<int, object>> selected = TableStore.Select(dataSource.tableId).Where(dataSource.Matches);
-                selected = Common.Sort(selected, dataSource.sortFields);
+                selected = Sort(selected, dataSource.sortFields);
                 if (query.rowLimit > 0) selected = selected.Take(query.rowLimit);
                 rows = selected.ToList();
                 position = 0;
@@ -97,6 +97,23 @@ namespace Dynamics.AX.Application
             current = XppMetadata.NewBuffer(dataSource.tableId);
             current.Load(rows[position++]);
             return true;
+        }
+
+        private static IEnumerable<Dictionary<int, object>> Sort(IEnumerable<Dictionary<int, object>> rows, List<KeyValuePair<int, bool>> order)
+        {
+            var comparer = Comparer<Dictionary<int, object>>.Create((a, b) =>
+            {
+                foreach (var key in order)
+                {
+                    object x, y;
+                    a.TryGetValue(key.Key, out x);
+                    b.TryGetValue(key.Key, out y);
+                    int result = XppCompare.Compare(x, y);
+                    if (result != 0) return key.Value ? -result : result;
+                }
+                return 0;
+            });
+            return rows.OrderBy(r => r, comparer);
         }
 
         public void reset()
@@ -129,8 +146,7 @@ namespace Dynamics.AX.Application
             text = text.Trim();
             if (text.StartsWith("(")) return CastHelper.ToBoolean(new RangeExpression(tableId, text, row).Parse());
             Type type = XppMetadata.FieldType(tableId, fieldId);
-            object fieldValue;
-            if (!row.TryGetValue(fieldId, out fieldValue)) fieldValue = XppMetadata.DefaultValue(type);
+            object fieldValue = XppMetadata.RowValue(tableId, row, fieldId);
             return SplitList(text).Any(term => MatchesTerm(term.Trim(), fieldValue, type));
         }
 
@@ -273,10 +289,7 @@ namespace Dynamics.AX.Application
                 int fieldId = token.StartsWith("\"") ? 0 : XppMetadata.FieldIdIfKnown(tableId, name);
                 if (fieldId != 0)
                 {
-                    Type type = XppMetadata.FieldType(tableId, fieldId);
-                    object value;
-                    if (!row.TryGetValue(fieldId, out value)) value = XppMetadata.DefaultValue(type);
-                    return new Operand { Value = value, Type = type, Text = token };
+                    return new Operand { Value = XppMetadata.RowValue(tableId, row, fieldId), Type = XppMetadata.FieldType(tableId, fieldId), Text = token };
                 }
                 return new Operand { Value = token.Trim('"'), Text = token };
             }
