@@ -24,11 +24,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal Dictionary<int, object> values = new Dictionary<int, object>();
         private Dictionary<int, object> origValues = new Dictionary<int, object>();
 
-        // The select statement being built or run on this buffer.
+        // The select statement being built or run on this buffer; a joined buffer hangs in its root's chain.
         private bool firstOnly;
         private exprNode where;
-        private List<Dictionary<int, object>> cursorRows;
+        private List<Dictionary<int, object>[]> cursorRows;
         private int cursorPosition;
+        private readonly List<Common> joined = new List<Common>();
+        private Common joinRoot;
+        private int joinType;
+        private HashSet<int> fieldList;
 
         public Common() : this(0) { }
 
@@ -183,7 +187,28 @@ namespace Microsoft.Dynamics.Ax.Xpp
             where = null;
             cursorRows = null;
             cursorPosition = 0;
+            joined.Clear();
+            joinRoot = null;
+            joinType = 0;
+            fieldList = null;
         }
+
+        /// <summary>
+        /// Joins this buffer to the select of _outer: 0 inner join, 1 outer join, 2 exists join, 3 notexists join.
+        /// The buffer's where, set after, may read the fields of the buffers joined before it.
+        /// </summary>
+        public void Join(int _joinType, Common _outer, int _tableId)
+        {
+            StartSelect();
+            joinType = _joinType;
+            Common root = _outer;
+            while (root.joinRoot != null) root = root.joinRoot;
+            joinRoot = root;
+            root.joined.Add(this);
+        }
+
+        /// <summary>Fetches only the listed fields (and the system fields) into this buffer.</summary>
+        public void AggregationList(FieldList _fieldList) { fieldList = new HashSet<int>(_fieldList.FieldIds); }
 
         /// <summary>Runs the select statement and fetches its first row, or clears the buffer when none matches.</summary>
         public void EndFind()
@@ -192,36 +217,89 @@ namespace Microsoft.Dynamics.Ax.Xpp
             NextRec();
         }
 
-        /// <summary>Fetches the next row of the running select; false, with an empty buffer, past the last.</summary>
+        /// <summary>Fetches the next row of the running select into this buffer and its joined buffers; false, with empty buffers, past the last.</summary>
         public bool NextRec()
         {
             if (cursorRows == null) Execute();
+            List<Common> chain = Chain();
             if (cursorPosition < cursorRows.Count)
             {
-                Load(cursorRows[cursorPosition++]);
+                Dictionary<int, object>[] rows = cursorRows[cursorPosition++];
+                for (int i = 0; i < chain.Count; i++)
+                {
+                    if (rows[i] != null) chain[i].Load(rows[i]);
+                    else chain[i].Clear();
+                }
                 return true;
             }
-            Clear();
+            chain.ForEach(c => c.Clear());
             return false;
         }
 
         internal void Load(Dictionary<int, object> row)
         {
-            values = new Dictionary<int, object>(row);
-            origValues = new Dictionary<int, object>(row);
+            values = fieldList == null ? new Dictionary<int, object>(row)
+                : row.Where(f => fieldList.Contains(f.Key) || f.Key == XppMetadata.RecIdFieldId || f.Key == XppMetadata.TableIdFieldId).ToDictionary(f => f.Key, f => f.Value);
+            origValues = new Dictionary<int, object>(values);
+        }
+
+        private List<Common> Chain()
+        {
+            var chain = new List<Common> { this };
+            chain.AddRange(joined);
+            return chain;
         }
 
         private void Execute()
         {
-            cursorRows = TableStore.Select(__tablehandle()).Where(r => Matches(r)).ToList();
-            if (firstOnly && cursorRows.Count > 1) cursorRows = cursorRows.GetRange(0, 1);
+            var chain = Chain();
+            var results = new List<Dictionary<int, object>[]>();
+            Enumerate(chain, 0, new Dictionary<int, object>[chain.Count], results);
+            cursorRows = firstOnly && results.Count > 1 ? results.GetRange(0, 1) : results;
             cursorPosition = 0;
+        }
+
+        /// <summary>Nested loops over the chain: each buffer's candidates are matched with the earlier buffers' rows loaded.</summary>
+        private static void Enumerate(List<Common> chain, int level, Dictionary<int, object>[] combination, List<Dictionary<int, object>[]> results)
+        {
+            if (level == chain.Count)
+            {
+                results.Add((Dictionary<int, object>[])combination.Clone());
+                return;
+            }
+            Common buffer = chain[level];
+            List<Dictionary<int, object>> candidates = TableStore.Select(buffer.__tablehandle()).Where(r => buffer.Matches(r)).ToList();
+            if (buffer.joinType == 3 || (buffer.joinType == 1 && candidates.Count == 0))
+            {
+                if (buffer.joinType == 3 && candidates.Count > 0) return;
+                buffer.Clear();
+                combination[level] = null;
+                Enumerate(chain, level + 1, combination, results);
+                return;
+            }
+            foreach (Dictionary<int, object> candidate in candidates)
+            {
+                int found = results.Count;
+                buffer.Load(candidate);
+                combination[level] = buffer.joinType == 2 ? null : candidate;
+                Enumerate(chain, level + 1, combination, results);
+                // An exists join keeps the outer rows once: the first candidate that lets the rest match ends it.
+                if (buffer.joinType == 2 && results.Count > found) return;
+            }
         }
 
         internal bool Matches(Dictionary<int, object> row)
         {
             return where == null || CastHelper.ToBoolean(where.Evaluate(this, row));
         }
+    }
+
+    /// <summary>The field list of a select statement.</summary>
+    public class FieldList
+    {
+        internal readonly List<int> FieldIds = new List<int>();
+
+        public void Add(int _fieldId, int _access) { FieldIds.Add(_fieldId); }
     }
 
     public class TableSystemFields

@@ -42,6 +42,30 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return _text.Substring(start, System.Math.Min(_length, _text.Length - start));
         }
 
+        public static int Strlen(string _text) { return (_text ?? "").Length; }
+
+        /// <summary>X++ strScan: the one-based position of _find in _number characters of _text from _start, or 0.</summary>
+        public static int StrScan(string _text, string _find, int _start, int _number)
+        {
+            int index = Substr(_text, _start, _number).IndexOf(_find ?? "", StringComparison.Ordinal);
+            return index < 0 ? 0 : index + System.Math.Max(_start, 1);
+        }
+
+        /// <summary>X++ conPeek: the container's element at a one-based position, or null past its end.</summary>
+        public static object qpeek(object[] _container, int _position)
+        {
+            return _container != null && _position >= 1 && _position <= _container.Length ? _container[_position - 1] : null;
+        }
+
+        public static object[] ContainerPack(params object[] _values) { return _values; }
+
+        /// <summary>Writes the values into the container from a zero-based index on.</summary>
+        public static object[] AddToContainer(object[] _values, int _index, object[] _container)
+        {
+            Array.Copy(_values, 0, _container, _index, _values.Length);
+            return _container;
+        }
+
         /// <summary>X++ strFmt: %1..%9 replaced by the arguments as strings.</summary>
         public static string strfmt(string _format, params object[] _args)
         {
@@ -134,6 +158,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static Common ObjectToCommon(object _value) { return _value as Common; }
 
+        public static object[] ObjectToContainer(object _value) { return _value as object[]; }
+
         public static string ObjectToString(object _value)
         {
             if (_value == null) return "";
@@ -155,6 +181,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static utcdatetime SysDateTimeToUtcdatetime(DateTime _value) { return new utcdatetime(_value); }
 
         public static DateTime utcdatetimeToSysDateTime(utcdatetime _value) { return _value.Value; }
+    }
+
+    public static class ContainerHelper
+    {
+        public static object[] connull => new object[0];
     }
 
     public static class EqualHelper

@@ -56,6 +56,11 @@ namespace Dynamics.AX.Application
         public static utcdatetime maxValue() { return new utcdatetime(utcdatetime.MaxValue); }
 
         public static string toStr(utcdatetime _value) { return _value.ToString(); }
+
+        /// <summary>The user's time zone: the stand-in's one session runs in UTC (0).</summary>
+        public static int getUserPreferredTimeZone() { return 0; }
+
+        public static Date getToday(int _timeZone) { return new Date(DateTime.UtcNow.Date); }
     }
 
     /// <summary>A field of the data dictionary; its base type comes from the table class property.</summary>

@@ -73,5 +73,29 @@ namespace Dynamics.AX.Application
         public string ISOcode { get { return (string)Field(__k_ISOcode_ID); } set { FieldSet(value, __k_ISOcode_ID); } }
 
         public string CurrencyCode { get { return (string)Field(__k_CurrencyCode_ID); } set { FieldSet(value, __k_CurrencyCode_ID); } }
+
+        public static LogisticsAddressCountryRegion find(string _countryRegionId) { return StandardFind.First(new LogisticsAddressCountryRegion(), __k_CountryRegionId_ID, _countryRegionId); }
+
+        /// <summary>The country's short name from its translation, else its id.</summary>
+        public string displayName()
+        {
+            string shortName = StandardFind.First(new LogisticsAddressCountryRegionTranslation(), LogisticsAddressCountryRegionTranslation.__k_CountryRegionId_ID, CountryRegionId).ShortName;
+            return shortName != "" ? shortName : CountryRegionId;
+        }
+    }
+
+    public class LogisticsAddressCountryRegionTranslation : Common
+    {
+        public static readonly int __k_LogisticsAddressCountryRegionTranslationId = PredefinedFunctions.Tablename2id("LogisticsAddressCountryRegionTranslation");
+        public static readonly int __k_CountryRegionId_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCountryRegionTranslationId, "CountryRegionId");
+        public static readonly int __k_ShortName_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCountryRegionTranslationId, "ShortName");
+
+        public LogisticsAddressCountryRegionTranslation() : base(__k_LogisticsAddressCountryRegionTranslationId) { }
+
+        public override int __tablehandle() { return __k_LogisticsAddressCountryRegionTranslationId; }
+
+        public string CountryRegionId { get { return (string)Field(__k_CountryRegionId_ID); } set { FieldSet(value, __k_CountryRegionId_ID); } }
+
+        public string ShortName { get { return (string)Field(__k_ShortName_ID); } set { FieldSet(value, __k_ShortName_ID); } }
     }
 }
