@@ -1,5 +1,5 @@
-// Stand-in for the ERP runtime: the standard customer, party, address and tax tables the customer export
-// reads, as plain table classes with only the fields the code touches, and the extensible enums it names.
+// Stand-in for the ERP runtime: the standard customer, vendor, party, address and tax tables the customer and
+// manufacturer exports read, as plain table classes with only the fields the code touches, and the extensible enums it names.
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
@@ -61,6 +61,37 @@ namespace Dynamics.AX.Application
         public string telefax() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactFax).Locator; }
     }
 
+    public class VendTable : Common
+    {
+        public static readonly int __k_VendTableId = PredefinedFunctions.Tablename2id("VendTable");
+        public static readonly int __k_AccountNum_ID = PredefinedFunctions.Fieldname2id(__k_VendTableId, "AccountNum");
+        public static readonly int __k_Party_ID = PredefinedFunctions.Fieldname2id(__k_VendTableId, "Party");
+
+        public VendTable() : base(__k_VendTableId) { }
+
+        public override int __tablehandle() { return __k_VendTableId; }
+
+        public string AccountNum { get { return (string)Field(__k_AccountNum_ID); } set { FieldSet(value, __k_AccountNum_ID); } }
+
+        public long Party { get { return (long)Field(__k_Party_ID); } set { FieldSet(value, __k_Party_ID); } }
+
+        public string name() { return DirPartyTable.findRec(Party).Name; }
+
+        /// <summary>The postal address of the party's primary address location.</summary>
+        public LogisticsPostalAddress postalAddress() { return LogisticsPostalAddress.findByLocation(DirPartyTable.findRec(Party).PrimaryAddressLocation); }
+
+        public string countryRegionId() { return postalAddress().CountryRegionId; }
+
+        public string email() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactEmail).Locator; }
+
+        public string phone() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactPhone).Locator; }
+
+        public string telefax() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactFax).Locator; }
+
+        public string url() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactURL).Locator; }
+    }
+
+
     public class DirPartyTable : Common
     {
         public static readonly int __k_DirPartyTableId = PredefinedFunctions.Tablename2id("DirPartyTable");
@@ -69,6 +100,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_PrimaryContactEmail_ID = PredefinedFunctions.Fieldname2id(__k_DirPartyTableId, "PrimaryContactEmail");
         public static readonly int __k_PrimaryContactPhone_ID = PredefinedFunctions.Fieldname2id(__k_DirPartyTableId, "PrimaryContactPhone");
         public static readonly int __k_PrimaryContactFax_ID = PredefinedFunctions.Fieldname2id(__k_DirPartyTableId, "PrimaryContactFax");
+        public static readonly int __k_PrimaryContactURL_ID = PredefinedFunctions.Fieldname2id(__k_DirPartyTableId, "PrimaryContactURL");
 
         public DirPartyTable() : base(__k_DirPartyTableId) { }
 
@@ -83,6 +115,8 @@ namespace Dynamics.AX.Application
         public long PrimaryContactPhone { get { return (long)Field(__k_PrimaryContactPhone_ID); } set { FieldSet(value, __k_PrimaryContactPhone_ID); } }
 
         public long PrimaryContactFax { get { return (long)Field(__k_PrimaryContactFax_ID); } set { FieldSet(value, __k_PrimaryContactFax_ID); } }
+
+        public long PrimaryContactURL { get { return (long)Field(__k_PrimaryContactURL_ID); } set { FieldSet(value, __k_PrimaryContactURL_ID); } }
 
         public static DirPartyTable findRec(long _recId) { return StandardFind.First(new DirPartyTable(), XppMetadata.RecIdFieldId, _recId); }
     }
@@ -158,6 +192,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_CountryRegionId_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsPostalAddressId, "CountryRegionId");
         public static readonly int __k_ZipCode_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsPostalAddressId, "ZipCode");
         public static readonly int __k_Location_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsPostalAddressId, "Location");
+        public static readonly int __k_Address_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsPostalAddressId, "Address");
 
         public LogisticsPostalAddress() : base(__k_LogisticsPostalAddressId) { }
 
@@ -174,6 +209,9 @@ namespace Dynamics.AX.Application
         public string ZipCode { get { return (string)Field(__k_ZipCode_ID); } set { FieldSet(value, __k_ZipCode_ID); } }
 
         public long Location { get { return (long)Field(__k_Location_ID); } set { FieldSet(value, __k_Location_ID); } }
+
+        /// <summary>The whole address as one text.</summary>
+        public string Address { get { return (string)Field(__k_Address_ID); } set { FieldSet(value, __k_Address_ID); } }
 
         public static LogisticsPostalAddress findByLocation(long _location) { return StandardFind.First(new LogisticsPostalAddress(), __k_Location_ID, _location); }
     }
