@@ -33,6 +33,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private Common joinRoot;
         private int joinType;
         private HashSet<int> fieldList;
+        private List<int> orderBy;
 
         public Common() : this(0) { }
 
@@ -85,6 +86,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (_value == null) values.Remove(fieldId);
             else values[fieldId] = _value;
         }
+
+        public void setFieldValue(string _fieldName, object _value) { SetNullableFieldValue(_fieldName, _value); }
 
         public void SetInt64FieldValue(string _fieldName, object _value)
         {
@@ -191,6 +194,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             joinRoot = null;
             joinType = 0;
             fieldList = null;
+            orderBy = null;
         }
 
         /// <summary>
@@ -206,6 +210,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             joinRoot = root;
             root.joined.Add(this);
         }
+
+        /// <summary>Orders the rows of the select by the listed fields, ascending.</summary>
+        public void Order(FieldList _fieldList) { orderBy = new List<int>(_fieldList.FieldIds); }
 
         /// <summary>Fetches only the listed fields (and the system fields) into this buffer.</summary>
         public void AggregationList(FieldList _fieldList) { fieldList = new HashSet<int>(_fieldList.FieldIds); }
@@ -269,6 +276,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             Common buffer = chain[level];
             List<Dictionary<int, object>> candidates = TableStore.Select(buffer.__tablehandle()).Where(r => buffer.Matches(r)).ToList();
+            foreach (int fieldId in Enumerable.Reverse(buffer.orderBy ?? new List<int>()))
+            {
+                candidates = candidates.OrderBy(r => XppMetadata.RowValue(buffer.__tablehandle(), r, fieldId), Comparer<object>.Create(XppCompare.Compare)).ToList();
+            }
             if (buffer.joinType == 3 || (buffer.joinType == 1 && candidates.Count == 0))
             {
                 if (buffer.joinType == 3 && candidates.Count > 0) return;

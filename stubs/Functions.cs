@@ -59,12 +59,24 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static object[] ContainerPack(params object[] _values) { return _values; }
 
-        /// <summary>Writes the values into the container from a zero-based index on.</summary>
-        public static object[] AddToContainer(object[] _values, int _index, object[] _container)
+        /// <summary>Writes a value, or the elements of a container, into the container from a zero-based index on.</summary>
+        public static object[] AddToContainer(object _value, int _index, object[] _container)
         {
-            Array.Copy(_values, 0, _container, _index, _values.Length);
+            object[] values = _value as object[] ?? new[] { _value };
+            Array.Copy(values, 0, _container, _index, values.Length);
             return _container;
         }
+
+        public static string Strupr(string _text) { return (_text ?? "").ToUpperInvariant(); }
+
+        /// <summary>X++ str2Num: the number a text starts with, or 0.</summary>
+        public static decimal Str2Num(string _text)
+        {
+            Match number = Regex.Match(_text ?? "", @"^\s*[-+]?\d*\.?\d+");
+            return number.Success ? decimal.Parse(number.Value, NumberStyles.Float, CultureInfo.InvariantCulture) : 0m;
+        }
+
+        public static Date systemdateget() { return new Date(DateTime.UtcNow.Date); }
 
         /// <summary>X++ strFmt: %1..%9 replaced by the arguments as strings.</summary>
         public static string strfmt(string _format, params object[] _args)
@@ -188,6 +200,21 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static object[] connull => new object[0];
     }
 
+    public static class PlusHelper
+    {
+        /// <summary>X++ + on untyped values: strings concatenate, numbers add.</summary>
+        public static object Plus(object _left, object _right)
+        {
+            if (_left is string || _right is string) return CastHelper.ObjectToString(_left) + CastHelper.ObjectToString(_right);
+            return CastHelper.ObjectToReal(_left) + CastHelper.ObjectToReal(_right);
+        }
+    }
+
+    public static class MinusHelper
+    {
+        public static object Minus(object _left, object _right) { return CastHelper.ObjectToReal(_left) - CastHelper.ObjectToReal(_right); }
+    }
+
     public static class EqualHelper
     {
         public static bool Equal(object _left, object _right)
@@ -219,6 +246,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             int size;
             return stringSizes.TryGetValue(_edtName, out size) ? PredefinedFunctions.Substr(_value, 1, size) : (_value ?? "");
+        }
+
+        /// <summary>The part of _value that still fits the type's size after _existing.</summary>
+        public static string GetEdtStringConcatenated(string _value, string _edtName, string _existing)
+        {
+            int size;
+            if (!stringSizes.TryGetValue(_edtName, out size)) return _value ?? "";
+            return PredefinedFunctions.Substr(_value, 1, size - (_existing ?? "").Length);
         }
     }
 

@@ -45,6 +45,14 @@ namespace Dynamics.AX.Application
         public static string enum2Value(object _value) { return CastHelper.ObjectToInt(_value).ToString(System.Globalization.CultureInfo.InvariantCulture); }
 
         public static double real2double(decimal _value) { return (double)_value; }
+
+        /// <summary>X++ strSplit: the parts of a text between the delimiter characters.</summary>
+        public static List strSplit(string _text, string _delimiters)
+        {
+            var list = new List();
+            list.Values.AddRange((_text ?? "").Split((_delimiters ?? "").ToCharArray()));
+            return list;
+        }
     }
 
     public static class DateTimeUtil

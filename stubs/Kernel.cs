@@ -4,7 +4,11 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class, Table, Query, View, DataEntityView, Form, Map, Enum, Edt }
+    public enum CompilerElementType { Class, Table, Query, View, DataEntityView, Form, Map, Enum, Edt, TABLE = Table }
+
+    /// <summary>Marks a method the compiler made for an X++ optional parameter.</summary>
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class OptionalParameterGeneratedAttribute : Attribute { }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class CompilerTypeAttribute : Attribute

@@ -5,14 +5,16 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
-    public enum LogisticsLocationRoleType { Delivery = 2 }
+    public enum LogisticsLocationRoleType { Invoice = 1, Delivery = 2 }
 
     public enum LogisticsElectronicAddressMethodType { Phone = 1, Email = 2, Fax = 5 }
 
-    public static class ExtensibleEnumValues
+    public static partial class ExtensibleEnumValues
     {
         public static class LogisticsLocationRoleType_Values
         {
+            public static LogisticsLocationRoleType Invoice => LogisticsLocationRoleType.Invoice;
+
             public static LogisticsLocationRoleType Delivery => LogisticsLocationRoleType.Delivery;
         }
 
@@ -34,6 +36,10 @@ namespace Dynamics.AX.Application
         public static readonly int __k_VATNum_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "VATNum");
         public static readonly int __k_SalesGroup_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "SalesGroup");
         public static readonly int __k_TaxGroup_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "TaxGroup");
+        public static readonly int __k_InvoiceAccount_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "InvoiceAccount");
+        public static readonly int __k_DlvMode_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "DlvMode");
+        public static readonly int __k_InventLocation_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "InventLocation");
+        public static readonly int __k_Currency_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "Currency");
 
         public CustTable() : base(__k_CustTableId) { }
 
@@ -49,6 +55,14 @@ namespace Dynamics.AX.Application
 
         public string TaxGroup { get { return (string)Field(__k_TaxGroup_ID); } set { FieldSet(value, __k_TaxGroup_ID); } }
 
+        public string InvoiceAccount { get { return (string)Field(__k_InvoiceAccount_ID); } set { FieldSet(value, __k_InvoiceAccount_ID); } }
+
+        public string DlvMode { get { return (string)Field(__k_DlvMode_ID); } set { FieldSet(value, __k_DlvMode_ID); } }
+
+        public string InventLocation { get { return (string)Field(__k_InventLocation_ID); } set { FieldSet(value, __k_InventLocation_ID); } }
+
+        public string Currency { get { return (string)Field(__k_Currency_ID); } set { FieldSet(value, __k_Currency_ID); } }
+
         public string name() { return DirPartyTable.findRec(Party).Name; }
 
         /// <summary>The postal address of the party's primary address location.</summary>
@@ -59,6 +73,8 @@ namespace Dynamics.AX.Application
         public string phone() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactPhone).Locator; }
 
         public string telefax() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactFax).Locator; }
+
+        public static CustTable find(string _accountNum) { return StandardFind.First(new CustTable(), __k_AccountNum_ID, _accountNum); }
     }
 
     public class VendTable : Common
@@ -173,12 +189,15 @@ namespace Dynamics.AX.Application
     {
         public static readonly int __k_LogisticsLocationRoleId = PredefinedFunctions.Tablename2id("LogisticsLocationRole");
         public static readonly int __k_Type_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsLocationRoleId, "Type");
+        public static readonly int __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsLocationRoleId, "Name");
 
         public LogisticsLocationRole() : base(__k_LogisticsLocationRoleId) { }
 
         public override int __tablehandle() { return __k_LogisticsLocationRoleId; }
 
         public LogisticsLocationRoleType Type { get { return (LogisticsLocationRoleType)Field(__k_Type_ID); } set { FieldSet(value, __k_Type_ID); } }
+
+        public string Name { get { return (string)Field(__k_Name_ID); } set { FieldSet(value, __k_Name_ID); } }
 
         public static LogisticsLocationRole findBytype(LogisticsLocationRoleType _type) { return StandardFind.First(new LogisticsLocationRole(), __k_Type_ID, _type); }
     }
@@ -193,6 +212,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_ZipCode_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsPostalAddressId, "ZipCode");
         public static readonly int __k_Location_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsPostalAddressId, "Location");
         public static readonly int __k_Address_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsPostalAddressId, "Address");
+        public static readonly int __k_County_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsPostalAddressId, "County");
 
         public LogisticsPostalAddress() : base(__k_LogisticsPostalAddressId) { }
 
@@ -213,7 +233,11 @@ namespace Dynamics.AX.Application
         /// <summary>The whole address as one text.</summary>
         public string Address { get { return (string)Field(__k_Address_ID); } set { FieldSet(value, __k_Address_ID); } }
 
+        public string County { get { return (string)Field(__k_County_ID); } set { FieldSet(value, __k_County_ID); } }
+
         public static LogisticsPostalAddress findByLocation(long _location) { return StandardFind.First(new LogisticsPostalAddress(), __k_Location_ID, _location); }
+
+        public static LogisticsPostalAddress findRecId(long _recId) { return StandardFind.First(new LogisticsPostalAddress(), XppMetadata.RecIdFieldId, _recId); }
     }
 
     public class LogisticsElectronicAddress : Common

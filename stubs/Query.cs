@@ -15,6 +15,9 @@ namespace Dynamics.AX.Application
 
         public Query() { }
 
+        /// <summary>A query of the application by name; the stand-in holds no stored query definitions, so it starts with no data source.</summary>
+        public Query(string _name) { }
+
         public void topRows(int _rows) { rowLimit = _rows; }
 
         public QueryBuildDataSource addDataSource(int _tableId)
@@ -82,8 +85,12 @@ namespace Dynamics.AX.Application
 
         public QueryRun(Query _query) { query = _query; }
 
+        /// <summary>A query run for a parent object: its query when it is one, else an empty query.</summary>
+        public QueryRun(object _parentObject) : this(_parentObject as Query ?? new Query()) { }
+
         public bool next()
         {
+            if (query.dataSources.Count == 0) return false;
             var dataSource = query.dataSources[0];
             if (rows == null)
             {

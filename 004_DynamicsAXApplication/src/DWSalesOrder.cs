@@ -729,7 +729,7 @@ namespace Dynamics.AX.Application
                 salesTable.ShipCarrierDeliveryContact = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(DWXmlHelper.getTextFromNode(xmlDocIn, path_OrderDeliveryName), "Name");
                 if (!salesTable.validateWrite())
                 {
-                    throw XppExceptions.Throw((int)Exception.Error);
+                    throw XppExceptions.Throw((int)XppExceptionType.Error);
                 }
                 
                 markupTable = MarkupTable.find(MarkupModuleType.Cust, DWParameters.find().DefaultMarkupCode);
@@ -1144,7 +1144,7 @@ namespace Dynamics.AX.Application
             }
             
             DWSalesOrder salesOrder = new DWSalesOrder();
-            salesOrder.parmXmlDocIn(_xmlDocIn);
+            salesOrder.parmXmlDocIn(_xmlDocIn, false);
             result = salesOrder;
             
             if ((DWSalesOrder.postInitPutOrder != null))
