@@ -202,6 +202,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static class PlusHelper
     {
+        public static string Plus(string _left, string _right) { return (_left ?? "") + (_right ?? ""); }
+
         /// <summary>X++ + on untyped values: strings concatenate, numbers add.</summary>
         public static object Plus(object _left, object _right)
         {

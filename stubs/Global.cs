@@ -46,6 +46,8 @@ namespace Dynamics.AX.Application
 
         public static double real2double(decimal _value) { return (double)_value; }
 
+        public static Date dateNull() { return default(Date); }
+
         /// <summary>X++ strSplit: the parts of a text between the delimiter characters.</summary>
         public static List strSplit(string _text, string _delimiters)
         {
@@ -69,6 +71,9 @@ namespace Dynamics.AX.Application
         public static int getUserPreferredTimeZone() { return 0; }
 
         public static Date getToday(int _timeZone) { return new Date(DateTime.UtcNow.Date); }
+
+        /// <summary>The session's system date; the stand-in's is today.</summary>
+        public static Date getSystemDate(int _timeZone) { return getToday(_timeZone); }
     }
 
     /// <summary>A field of the data dictionary; its base type comes from the table class property.</summary>

@@ -40,6 +40,9 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DlvMode_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "DlvMode");
         public static readonly int __k_InventLocation_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "InventLocation");
         public static readonly int __k_Currency_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "Currency");
+        public static readonly int __k_CustGroup_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "CustGroup");
+        public static readonly int __k_PriceGroup_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "PriceGroup");
+        public static readonly int __k_LineDisc_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "LineDisc");
 
         public CustTable() : base(__k_CustTableId) { }
 
@@ -62,6 +65,12 @@ namespace Dynamics.AX.Application
         public string InventLocation { get { return (string)Field(__k_InventLocation_ID); } set { FieldSet(value, __k_InventLocation_ID); } }
 
         public string Currency { get { return (string)Field(__k_Currency_ID); } set { FieldSet(value, __k_Currency_ID); } }
+
+        public string CustGroup { get { return (string)Field(__k_CustGroup_ID); } set { FieldSet(value, __k_CustGroup_ID); } }
+
+        public string PriceGroup { get { return (string)Field(__k_PriceGroup_ID); } set { FieldSet(value, __k_PriceGroup_ID); } }
+
+        public string LineDisc { get { return (string)Field(__k_LineDisc_ID); } set { FieldSet(value, __k_LineDisc_ID); } }
 
         public string name() { return DirPartyTable.findRec(Party).Name; }
 

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
 
     public enum MarkupModuleType { Cust = 1 }
 
-    public enum ModuleInventPurchSales { Sales = 2 }
+    public enum ModuleInventPurchSales { Invent = 0, Sales = 2 }
 
     public static partial class ExtensibleEnumValues
     {
@@ -447,6 +447,8 @@ namespace Dynamics.AX.Application
             return inventDim;
         }
 
+        public new InventDim data() { return (InventDim)base.data(); }
+
         public static InventDim findOrCreateBlank() { return findOrCreate(new InventDim()); }
     }
 
@@ -455,6 +457,12 @@ namespace Dynamics.AX.Application
         public static readonly int __k_InventTableId = PredefinedFunctions.Tablename2id("InventTable");
         public static readonly int __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "ItemId");
         public static readonly int __k_NameAlias_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "NameAlias");
+        public static readonly int __k_Product_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "Product");
+        public static readonly int __k_AltItemId_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "AltItemId");
+        public static readonly int __k_UseAltItemId_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "UseAltItemId");
+        public static readonly int __k_UnitVolume_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "UnitVolume");
+        public static readonly int __k_NetWeight_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "NetWeight");
+        public static readonly int __k_PrimaryVendorId_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "PrimaryVendorId");
 
         public InventTable() : base(__k_InventTableId) { }
 
@@ -464,11 +472,46 @@ namespace Dynamics.AX.Application
 
         public string NameAlias { get { return (string)Field(__k_NameAlias_ID); } set { FieldSet(value, __k_NameAlias_ID); } }
 
+        public long Product { get { return (long)Field(__k_Product_ID); } set { FieldSet(value, __k_Product_ID); } }
+
+        public string AltItemId { get { return (string)Field(__k_AltItemId_ID); } set { FieldSet(value, __k_AltItemId_ID); } }
+
+        public ItemNumAlternative UseAltItemId { get { return (ItemNumAlternative)Field(__k_UseAltItemId_ID); } set { FieldSet(value, __k_UseAltItemId_ID); } }
+
+        public decimal UnitVolume { get { return (decimal)Field(__k_UnitVolume_ID); } set { FieldSet(value, __k_UnitVolume_ID); } }
+
+        public decimal NetWeight { get { return (decimal)Field(__k_NetWeight_ID); } set { FieldSet(value, __k_NetWeight_ID); } }
+
+        public string PrimaryVendorId { get { return (string)Field(__k_PrimaryVendorId_ID); } set { FieldSet(value, __k_PrimaryVendorId_ID); } }
+
         public static InventTable find(string _itemId) { return StandardFind.First(new InventTable(), __k_ItemId_ID, _itemId); }
 
-        public string itemName() { return NameAlias; }
+        public string itemName() { return productName(); }
 
         public string salesUnitId() { return InventTableModule.find(ItemId, ModuleInventPurchSales.Sales).UnitId; }
+
+        public static InventTable findByProduct(long _product) { return StandardFind.First(new InventTable(), __k_Product_ID, _product); }
+
+        /// <summary>The item's product name in the given language, else in any language, else its alias.</summary>
+        public string productName(string _languageId = "")
+        {
+            EcoResProductTranslation translation = EcoResProductTranslation.find(Product, _languageId);
+            return translation.Name != "" ? translation.Name : NameAlias;
+        }
+
+        public static string name(string _itemId) { return find(_itemId).productName(); }
+
+        public string productDescription(string _languageId) { return EcoResProductTranslation.find(Product, _languageId).Description; }
+
+        public string itemDescriptionOrName()
+        {
+            string description = EcoResProductTranslation.find(Product, "").Description;
+            return description != "" ? description : productName();
+        }
+
+        public static long itemProduct(string _itemId) { return find(_itemId).Product; }
+
+        public string salesLineDisc() { return InventTableModule.find(ItemId, ModuleInventPurchSales.Sales).LineDisc; }
     }
 
     public class InventTableModule : Common
@@ -479,6 +522,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_UnitId_ID = PredefinedFunctions.Fieldname2id(__k_InventTableModuleId, "UnitId");
         public static readonly int __k_Price_ID = PredefinedFunctions.Fieldname2id(__k_InventTableModuleId, "Price");
         public static readonly int __k_TaxItemGroupId_ID = PredefinedFunctions.Fieldname2id(__k_InventTableModuleId, "TaxItemGroupId");
+        public static readonly int __k_LineDisc_ID = PredefinedFunctions.Fieldname2id(__k_InventTableModuleId, "LineDisc");
 
         public InventTableModule() : base(__k_InventTableModuleId) { }
 
@@ -493,6 +537,8 @@ namespace Dynamics.AX.Application
         public decimal Price { get { return (decimal)Field(__k_Price_ID); } set { FieldSet(value, __k_Price_ID); } }
 
         public string TaxItemGroupId { get { return (string)Field(__k_TaxItemGroupId_ID); } set { FieldSet(value, __k_TaxItemGroupId_ID); } }
+
+        public string LineDisc { get { return (string)Field(__k_LineDisc_ID); } set { FieldSet(value, __k_LineDisc_ID); } }
 
         public static InventTableModule find(string _itemId, ModuleInventPurchSales _moduleType)
         {
@@ -787,5 +833,39 @@ namespace Dynamics.AX.Application
         public bool More() { return position < list.Values.Count; }
 
         public object Value() { return list.Values[position]; }
+    }
+
+    public class EcoResProductTranslation : Common
+    {
+        public static readonly int __k_EcoResProductTranslationId = PredefinedFunctions.Tablename2id("EcoResProductTranslation");
+        public static readonly int __k_Product_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductTranslationId, "Product");
+        public static readonly int __k_LanguageId_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductTranslationId, "LanguageId");
+        public static readonly int __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductTranslationId, "Name");
+        public static readonly int __k_Description_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductTranslationId, "Description");
+
+        public EcoResProductTranslation() : base(__k_EcoResProductTranslationId) { }
+
+        public override int __tablehandle() { return __k_EcoResProductTranslationId; }
+
+        public long Product { get { return (long)Field(__k_Product_ID); } set { FieldSet(value, __k_Product_ID); } }
+
+        public string LanguageId { get { return (string)Field(__k_LanguageId_ID); } set { FieldSet(value, __k_LanguageId_ID); } }
+
+        public string Name { get { return (string)Field(__k_Name_ID); } set { FieldSet(value, __k_Name_ID); } }
+
+        public string Description { get { return (string)Field(__k_Description_ID); } set { FieldSet(value, __k_Description_ID); } }
+
+        /// <summary>The product's translation in the language, or its first one when the language is empty or has none.</summary>
+        public static EcoResProductTranslation find(long _product, string _languageId)
+        {
+            EcoResProductTranslation translation = new EcoResProductTranslation();
+            translation.Find(__k_EcoResProductTranslationId);
+            translation.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translation, __k_Product_ID), new valueNode(_product), binNode.Equal),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translation, __k_LanguageId_ID), new valueNode(_languageId), binNode.Equal), binNode.And), translation);
+            translation.EndFind();
+            return translation.RecId != 0 || _languageId == "" ? translation : StandardFind.First(new EcoResProductTranslation(), __k_Product_ID, _product);
+        }
     }
 }
