@@ -97,6 +97,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>The buffer as its table's own class; the stand-in's buffers already are.</summary>
         public Common GetMapTable() { return this; }
 
+        /// <summary>The buffer as its concrete (derived) table; the stand-in's tables have no inheritance.</summary>
+        public Common GetConcreteTable() { return this; }
+
         public void SetNullCursor()
         {
             values.Clear();

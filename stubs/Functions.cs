@@ -76,6 +76,35 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return number.Success ? decimal.Parse(number.Value, NumberStyles.Float, CultureInfo.InvariantCulture) : 0m;
         }
 
+        public static Date Mkdate(int _day, int _month, int _year) { return new Date(new DateTime(_year, _month, _day)); }
+
+        /// <summary>X++ str2Int: the integer a text starts with, or 0.</summary>
+        public static int str2int(string _text)
+        {
+            Match number = Regex.Match(_text ?? "", @"^\s*[-+]?\d+");
+            return number.Success ? int.Parse(number.Value, NumberStyles.Integer, CultureInfo.InvariantCulture) : 0;
+        }
+
+        /// <summary>X++ decRound: rounded to the decimals, halves away from zero.</summary>
+        public static decimal Decround(decimal _value, int _decimals) { return System.Math.Round(_value, _decimals, MidpointRounding.AwayFromZero); }
+
+        /// <summary>The order-by fields of a select statement, per buffer.</summary>
+        public static Dictionary<Common, FieldList> GetFieldQCollection() { return new Dictionary<Common, FieldList>(); }
+
+        /// <summary>Adds an order-by field of a buffer at its position (the array index of array fields is not kept).</summary>
+        public static void AddFieldQ(Dictionary<Common, FieldList> _fields, Common _buffer, int _tableId, int _fieldId, int _arrayIndex, int _position)
+        {
+            FieldList list;
+            if (!_fields.TryGetValue(_buffer, out list)) _fields[_buffer] = list = new FieldList();
+            list.FieldIds.Insert(System.Math.Min(_position, list.FieldIds.Count), _fieldId);
+        }
+
+        /// <summary>Orders each buffer's select by its fields.</summary>
+        public static void OrderQ(Dictionary<Common, FieldList> _fields)
+        {
+            foreach (var pair in _fields) pair.Key.Order(pair.Value);
+        }
+
         public static Date systemdateget() { return new Date(DateTime.UtcNow.Date); }
 
         /// <summary>X++ strFmt: %1..%9 replaced by the arguments as strings.</summary>

@@ -244,13 +244,13 @@ namespace Dynamics.AX.Application
     public class InventParameters : Common
     {
         public static readonly int __k_InventParametersId = PredefinedFunctions.Tablename2id("InventParameters");
-        public static readonly int __k_Dummy_ID = PredefinedFunctions.Fieldname2id(__k_InventParametersId, "Dummy");
+        public static readonly int __k_DefaultUnitId_ID = PredefinedFunctions.Fieldname2id(__k_InventParametersId, "DefaultUnitId");
 
         public InventParameters() : base(__k_InventParametersId) { }
 
         public override int __tablehandle() { return __k_InventParametersId; }
 
-        public string Dummy { get { return (string)Field(__k_Dummy_ID); } set { FieldSet(value, __k_Dummy_ID); } }
+        public string DefaultUnitId { get { return (string)Field(__k_DefaultUnitId_ID); } set { FieldSet(value, __k_DefaultUnitId_ID); } }
 
         public static InventParameters find() { return StandardFind.First(new InventParameters(), 0, null); }
     }

@@ -135,6 +135,19 @@ namespace Dynamics.AX.Application
     public static class SysQuery
     {
         public static string range(object _from, object _to) { return RangeValue.Format(_from) + ".." + RangeValue.Format(_to); }
+
+        /// <summary>A range value matching the value alone.</summary>
+        public static string value(object _value) { return RangeValue.Format(_value); }
+
+        /// <summary>A range value matching every value but this one.</summary>
+        public static string valueNot(object _value) { return "!" + RangeValue.Format(_value); }
+    }
+
+    public static class SysQueryRangeUtil
+    {
+        public static Date currentDate() { return DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone()); }
+
+        public static string dateRange(Date _from, Date _to) { return SysQuery.range(_from, _to); }
     }
 
     /// <summary>Query range values: lists ('a,b'), negation ('!a'), intervals ('a..b', '&lt;a', '&gt;a'),

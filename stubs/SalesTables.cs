@@ -823,6 +823,18 @@ namespace Dynamics.AX.Application
         internal readonly List<object> Values = new List<object>();
     }
 
+    /// <summary>The X++ Set: each value once.</summary>
+    public class Set : XppObjectBase
+    {
+        internal readonly HashSet<object> Values = new HashSet<object>();
+
+        public Set(Types _type) { }
+
+        public void add(object _value) { Values.Add(_value); }
+
+        public bool In(object _value) { return Values.Contains(_value); }
+    }
+
     public class ListIterator : XppObjectBase
     {
         private readonly List list;
