@@ -28,13 +28,22 @@ namespace Dynamics.AX.Application
         }
     }
 
+    /// <summary>How a data source joins its parent's rows.</summary>
+    public enum JoinMode { InnerJoin = 0, OuterJoin = 1, ExistsJoin = 2, NoExistsJoin = 3 }
+
     public class QueryBuildDataSource : XppObjectBase
     {
         internal readonly int tableId;
         internal readonly List<QueryBuildRange> ranges = new List<QueryBuildRange>();
         internal readonly List<KeyValuePair<int, bool>> sortFields = new List<KeyValuePair<int, bool>>();
+        internal readonly QueryBuildDataSource parent;
+        internal readonly List<QueryBuildDataSource> children = new List<QueryBuildDataSource>();
+        internal readonly List<KeyValuePair<int, int>> links = new List<KeyValuePair<int, int>>();
+        internal JoinMode mode;
 
         public QueryBuildDataSource(int _tableId) { tableId = _tableId; }
+
+        private QueryBuildDataSource(int _tableId, QueryBuildDataSource _parent) : this(_tableId) { parent = _parent; }
 
         public int table() { return tableId; }
 
@@ -47,11 +56,41 @@ namespace Dynamics.AX.Application
             return range;
         }
 
+        /// <summary>A data source joined to this one's rows.</summary>
+        public QueryBuildDataSource addDataSource(int _tableId)
+        {
+            var child = new QueryBuildDataSource(_tableId, this);
+            children.Add(child);
+            return child;
+        }
+
+        public void joinMode(int _joinMode) { mode = (JoinMode)_joinMode; }
+
+        /// <summary>Joins on the parent's field equal to this data source's field.</summary>
+        public void addLink(int _parentFieldId, int _fieldId) { links.Add(new KeyValuePair<int, int>(_parentFieldId, _fieldId)); }
+
+        public void clearLinks() { links.Clear(); }
+
+        /// <summary>The stand-in's queries have no dynamic links to forms.</summary>
+        public void clearDynalinks() { }
+
         /// <summary>Ranges on one field are or'ed, ranges on different fields and-ed.</summary>
         internal bool Matches(Dictionary<int, object> row)
         {
             return ranges.Where(r => !string.IsNullOrEmpty(r.text)).GroupBy(r => r.fieldId)
                 .All(group => group.Any(r => RangeValue.Matches(tableId, r.fieldId, r.text, row)));
+        }
+
+        internal bool Linked(Dictionary<int, object> row, Dictionary<int, object> parentRow)
+        {
+            return links.All(l => XppCompare.AreEqual(XppMetadata.RowValue(parent.tableId, parentRow, l.Key), XppMetadata.RowValue(tableId, row, l.Value)));
+        }
+
+        /// <summary>This data source and the ones joined below it, parents first.</summary>
+        internal IEnumerable<QueryBuildDataSource> Tree()
+        {
+            yield return this;
+            foreach (var descendant in children.SelectMany(c => c.Tree())) yield return descendant;
         }
     }
 
@@ -76,12 +115,14 @@ namespace Dynamics.AX.Application
         public string value() { return text; }
     }
 
+    /// <summary>Runs a query: nested loops over its data sources, joined by their links and join modes.</summary>
     public class QueryRun : XppObjectBase
     {
         private readonly Query query;
-        private List<Dictionary<int, object>> rows;
+        private List<QueryBuildDataSource> order;
+        private List<Dictionary<int, object>[]> rows;
         private int position;
-        private Common current;
+        private Common[] current;
 
         public QueryRun(Query _query) { query = _query; }
 
@@ -91,19 +132,52 @@ namespace Dynamics.AX.Application
         public bool next()
         {
             if (query.dataSources.Count == 0) return false;
-            var dataSource = query.dataSources[0];
             if (rows == null)
             {
-                IEnumerable<Dictionary<int, object>> selected = TableStore.Select(dataSource.tableId).Where(dataSource.Matches);
-                selected = Sort(selected, dataSource.sortFields);
-                if (query.rowLimit > 0) selected = selected.Take(query.rowLimit);
-                rows = selected.ToList();
+                order = query.dataSources[0].Tree().ToList();
+                rows = new List<Dictionary<int, object>[]>();
+                Enumerate(0, new Dictionary<int, object>[order.Count], new Dictionary<int, object>[order.Count]);
+                if (query.rowLimit > 0 && rows.Count > query.rowLimit) rows = rows.GetRange(0, query.rowLimit);
                 position = 0;
             }
             if (position >= rows.Count) return false;
-            current = XppMetadata.NewBuffer(dataSource.tableId);
-            current.Load(rows[position++]);
+            Dictionary<int, object>[] combination = rows[position++];
+            current = new Common[order.Count];
+            for (int i = 0; i < order.Count; i++)
+            {
+                current[i] = XppMetadata.NewBuffer(order[i].tableId);
+                if (combination[i] != null) current[i].Load(combination[i]);
+            }
             return true;
+        }
+
+        // 'seen' holds each data source's row for its children's links; 'combination' the rows returned.
+        private void Enumerate(int level, Dictionary<int, object>[] seen, Dictionary<int, object>[] combination)
+        {
+            if (level == order.Count)
+            {
+                rows.Add((Dictionary<int, object>[])combination.Clone());
+                return;
+            }
+            QueryBuildDataSource dataSource = order[level];
+            Dictionary<int, object> parentRow = dataSource.parent == null ? null : seen[order.IndexOf(dataSource.parent)];
+            List<Dictionary<int, object>> candidates = dataSource.parent != null && parentRow == null ? new List<Dictionary<int, object>>()
+                : Sort(TableStore.Select(dataSource.tableId).Where(r => dataSource.Matches(r) && (parentRow == null || dataSource.Linked(r, parentRow))), dataSource.sortFields).ToList();
+            if (dataSource.mode == JoinMode.NoExistsJoin || (dataSource.mode == JoinMode.OuterJoin && candidates.Count == 0))
+            {
+                if (dataSource.mode == JoinMode.NoExistsJoin && candidates.Count > 0) return;
+                seen[level] = combination[level] = null;
+                Enumerate(level + 1, seen, combination);
+                return;
+            }
+            foreach (Dictionary<int, object> candidate in candidates)
+            {
+                int found = rows.Count;
+                seen[level] = candidate;
+                combination[level] = dataSource.mode == JoinMode.ExistsJoin ? null : candidate;
+                Enumerate(level + 1, seen, combination);
+                if (dataSource.mode == JoinMode.ExistsJoin && rows.Count > found) return;
+            }
         }
 
         private static IEnumerable<Dictionary<int, object>> Sort(IEnumerable<Dictionary<int, object>> rows, List<KeyValuePair<int, bool>> order)
@@ -129,7 +203,14 @@ namespace Dynamics.AX.Application
             current = null;
         }
 
-        public Common getNo(int _number) { return current; }
+        /// <summary>The current row of the query's n-th data source (one-based, parents first).</summary>
+        public Common getNo(int _number) { return current == null || _number > current.Length ? null : current[_number - 1]; }
+
+        /// <summary>The current row of the query's first data source on the table.</summary>
+        public Common get(int _tableId) { return current == null ? null : current.FirstOrDefault(c => c.TableId == _tableId); }
+
+        /// <summary>Hands a temporary table's buffer to the query; the stand-in keeps temporary rows in the one store already.</summary>
+        public void setRecord(Common _buffer) { }
     }
 
     public static class SysQuery
