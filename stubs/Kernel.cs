@@ -91,7 +91,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         private static readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
-        public static string GetKey(long typeHandle, int index) { return typeHandle + ":" + index; }
+        public static string GetKey(long typeHandle, long index) { return typeHandle + ":" + index; }
 
         public static object GetObjectInSession(string key)
         {

@@ -13,6 +13,8 @@ namespace Dynamics.AX.Application
 
     public enum ModuleInventCustVend { Cust = 1 }
 
+    public enum TableGroupAll { Table = 0, GroupId = 1, All = 2 }
+
     public enum PriceType { PriceSales = 4, LineDiscSales = 5 }
 
     public enum EcoResCategoryNamedHierarchyRole { Procurement = 1 }

@@ -64,6 +64,9 @@ namespace Dynamics.AX.Application
             return child;
         }
 
+        /// <summary>A joined data source under a name; the stand-in finds data sources by position and table.</summary>
+        public QueryBuildDataSource addDataSource(int _tableId, string _name) { return addDataSource(_tableId); }
+
         public void joinMode(int _joinMode) { mode = (JoinMode)_joinMode; }
 
         /// <summary>Joins on the parent's field equal to this data source's field.</summary>

@@ -25,14 +25,14 @@ namespace Dynamics.AX.Application
         /// currency come from DWParameters and SystemParameters rather than from the string
         /// arguments.
         /// </summary>
-        private void add_ProductInner([System.Runtime.InteropServices.InAttribute()] System.Xml.XmlNode _xmlParentNode, [System.Runtime.InteropServices.InAttribute()] InventTable _inventTable, [System.Runtime.InteropServices.InAttribute()] string _language, [System.Runtime.InteropServices.InAttribute()] string _custId, [System.Runtime.InteropServices.InAttribute()] string _currency)
+        private void add_ProductInner([System.Runtime.InteropServices.InAttribute()] XmlNode _xmlParentNode, [System.Runtime.InteropServices.InAttribute()] InventTable _inventTable, [System.Runtime.InteropServices.InAttribute()] string _language, [System.Runtime.InteropServices.InAttribute()] string _custId, [System.Runtime.InteropServices.InAttribute()] string _currency)
         {
             // The try/finally pairs the enter trace with the exit trace, so the exit event is
             // still written when any lookup or XML call throws.
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Dynamicweb\AxClass_DWProduct.xpp", "Dynamics.AX.Application.DWProduct::add_Product", 605);
-                System.Xml.XmlNode tmpXml = null;
+                XmlNode tmpXml = null;
                 InventTableModule inventTableModule = new InventTableModule();
                 InventItemBarcode inventItemBarcode = new InventItemBarcode();
                 Dynamics.AX.Application.EcoResCategory ecoResCategory = new Dynamics.AX.Application.EcoResCategory();
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
         [
             System.Diagnostics.DebuggerHiddenAttribute()
         ]
-        private void add_ProductAttributes([System.Runtime.InteropServices.InAttribute()] System.Xml.XmlNode _xmlParentNode, [System.Runtime.InteropServices.InAttribute()] InventTable _inventTable, [System.Runtime.InteropServices.InAttribute()] string _language)
+        private void add_ProductAttributes([System.Runtime.InteropServices.InAttribute()] XmlNode _xmlParentNode, [System.Runtime.InteropServices.InAttribute()] InventTable _inventTable, [System.Runtime.InteropServices.InAttribute()] string _language)
         {
             // A delegate registered on DWProductCoCHelper receives this instance and all arguments
             // and handles the call entirely.
