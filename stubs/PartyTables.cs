@@ -350,14 +350,7 @@ namespace Dynamics.AX.Application
 
         public static bool exist(string _taxItemGroup, string _taxCode)
         {
-            TaxOnItem taxOnItem = new TaxOnItem();
-            taxOnItem.Find(__k_TaxOnItemId);
-            taxOnItem.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(taxOnItem, __k_TaxItemGroup_ID), new valueNode(_taxItemGroup), binNode.Equal),
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(taxOnItem, __k_TaxCode_ID), new valueNode(_taxCode), binNode.Equal), binNode.And), taxOnItem);
-            taxOnItem.EndFind();
-            return taxOnItem.RecId != 0;
+            return StandardFind.First(new TaxOnItem(), __k_TaxItemGroup_ID, _taxItemGroup, __k_TaxCode_ID, _taxCode).RecId != 0;
         }
     }
 }

@@ -303,17 +303,7 @@ namespace Dynamics.AX.Application
 
         public string MarkupCode { get { return (string)Field(__k_MarkupCode_ID); } set { FieldSet(value, __k_MarkupCode_ID); } }
 
-        public static MarkupTable find(MarkupModuleType _moduleType, string _markupCode)
-        {
-            MarkupTable markupTable = new MarkupTable();
-            markupTable.Find(__k_MarkupTableId);
-            markupTable.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(markupTable, __k_ModuleType_ID), new valueNode(_moduleType), binNode.Equal),
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(markupTable, __k_MarkupCode_ID), new valueNode(_markupCode), binNode.Equal), binNode.And), markupTable);
-            markupTable.EndFind();
-            return markupTable;
-        }
+        public static MarkupTable find(MarkupModuleType _moduleType, string _markupCode) { return StandardFind.First(new MarkupTable(), __k_ModuleType_ID, _moduleType, __k_MarkupCode_ID, _markupCode); }
     }
 
     public class MarkupTrans : Common
@@ -430,13 +420,7 @@ namespace Dynamics.AX.Application
         /// <summary>The dimension row with the same site and warehouse, made when there is none.</summary>
         public static InventDim findOrCreate(InventDim _inventDim)
         {
-            InventDim inventDim = new InventDim();
-            inventDim.Find(__k_InventDimId);
-            inventDim.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventDim, __k_InventSiteId_ID), new valueNode(_inventDim.InventSiteId), binNode.Equal),
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventDim, __k_InventLocationId_ID), new valueNode(_inventDim.InventLocationId), binNode.Equal), binNode.And), inventDim);
-            inventDim.EndFind();
+            InventDim inventDim = StandardFind.First(new InventDim(), __k_InventSiteId_ID, _inventDim.InventSiteId, __k_InventLocationId_ID, _inventDim.InventLocationId);
             if (inventDim.RecId == 0)
             {
                 inventDim.InventSiteId = _inventDim.InventSiteId;
@@ -540,17 +524,7 @@ namespace Dynamics.AX.Application
 
         public string LineDisc { get { return (string)Field(__k_LineDisc_ID); } set { FieldSet(value, __k_LineDisc_ID); } }
 
-        public static InventTableModule find(string _itemId, ModuleInventPurchSales _moduleType)
-        {
-            InventTableModule module = new InventTableModule();
-            module.Find(__k_InventTableModuleId);
-            module.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(module, __k_ItemId_ID), new valueNode(_itemId), binNode.Equal),
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(module, __k_ModuleType_ID), new valueNode(_moduleType), binNode.Equal), binNode.And), module);
-            module.EndFind();
-            return module;
-        }
+        public static InventTableModule find(string _itemId, ModuleInventPurchSales _moduleType) { return StandardFind.First(new InventTableModule(), __k_ItemId_ID, _itemId, __k_ModuleType_ID, _moduleType); }
     }
 
     public class DirPartyPostalAddressView : Common
@@ -870,13 +844,7 @@ namespace Dynamics.AX.Application
         /// <summary>The product's translation in the language, or its first one when the language is empty or has none.</summary>
         public static EcoResProductTranslation find(long _product, string _languageId)
         {
-            EcoResProductTranslation translation = new EcoResProductTranslation();
-            translation.Find(__k_EcoResProductTranslationId);
-            translation.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translation, __k_Product_ID), new valueNode(_product), binNode.Equal),
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translation, __k_LanguageId_ID), new valueNode(_languageId), binNode.Equal), binNode.And), translation);
-            translation.EndFind();
+            EcoResProductTranslation translation = StandardFind.First(new EcoResProductTranslation(), __k_Product_ID, _product, __k_LanguageId_ID, _languageId);
             return translation.RecId != 0 || _languageId == "" ? translation : StandardFind.First(new EcoResProductTranslation(), __k_Product_ID, _product);
         }
     }

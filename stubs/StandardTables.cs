@@ -18,6 +18,18 @@ namespace Dynamics.AX.Application
             _buffer.EndFind();
             return _buffer;
         }
+
+        /// <summary>The first row whose two fields equal the two values.</summary>
+        public static T First<T>(T _buffer, int _fieldId1, object _value1, int _fieldId2, object _value2) where T : Common
+        {
+            _buffer.Find(_buffer.__tablehandle());
+            _buffer.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_buffer, _fieldId1), new valueNode(_value1), binNode.Equal),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_buffer, _fieldId2), new valueNode(_value2), binNode.Equal), binNode.And), _buffer);
+            _buffer.EndFind();
+            return _buffer;
+        }
     }
 
     public class SystemParameters : Common
