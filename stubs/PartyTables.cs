@@ -74,14 +74,13 @@ namespace Dynamics.AX.Application
 
         public string name() { return DirPartyTable.findRec(Party).Name; }
 
-        /// <summary>The postal address of the party's primary address location.</summary>
-        public LogisticsPostalAddress postalAddress() { return LogisticsPostalAddress.findByLocation(DirPartyTable.findRec(Party).PrimaryAddressLocation); }
+        public LogisticsPostalAddress postalAddress() { return DirPartyTable.findRec(Party).postalAddress(); }
 
-        public string email() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactEmail).Locator; }
+        public string email() { return DirPartyTable.findRec(Party).email(); }
 
-        public string phone() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactPhone).Locator; }
+        public string phone() { return DirPartyTable.findRec(Party).phone(); }
 
-        public string telefax() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactFax).Locator; }
+        public string telefax() { return DirPartyTable.findRec(Party).telefax(); }
 
         public static CustTable find(string _accountNum) { return StandardFind.First(new CustTable(), __k_AccountNum_ID, _accountNum); }
     }
@@ -102,18 +101,17 @@ namespace Dynamics.AX.Application
 
         public string name() { return DirPartyTable.findRec(Party).Name; }
 
-        /// <summary>The postal address of the party's primary address location.</summary>
-        public LogisticsPostalAddress postalAddress() { return LogisticsPostalAddress.findByLocation(DirPartyTable.findRec(Party).PrimaryAddressLocation); }
+        public LogisticsPostalAddress postalAddress() { return DirPartyTable.findRec(Party).postalAddress(); }
 
         public string countryRegionId() { return postalAddress().CountryRegionId; }
 
-        public string email() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactEmail).Locator; }
+        public string email() { return DirPartyTable.findRec(Party).email(); }
 
-        public string phone() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactPhone).Locator; }
+        public string phone() { return DirPartyTable.findRec(Party).phone(); }
 
-        public string telefax() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactFax).Locator; }
+        public string telefax() { return DirPartyTable.findRec(Party).telefax(); }
 
-        public string url() { return LogisticsElectronicAddress.findRecId(DirPartyTable.findRec(Party).PrimaryContactURL).Locator; }
+        public string url() { return DirPartyTable.findRec(Party).url(); }
     }
 
 
@@ -144,6 +142,17 @@ namespace Dynamics.AX.Application
         public long PrimaryContactURL { get { return (long)Field(__k_PrimaryContactURL_ID); } set { FieldSet(value, __k_PrimaryContactURL_ID); } }
 
         public static DirPartyTable findRec(long _recId) { return StandardFind.First(new DirPartyTable(), XppMetadata.RecIdFieldId, _recId); }
+
+        /// <summary>The postal address of the party's primary address location.</summary>
+        public LogisticsPostalAddress postalAddress() { return LogisticsPostalAddress.findByLocation(PrimaryAddressLocation); }
+
+        public string email() { return LogisticsElectronicAddress.findRecId(PrimaryContactEmail).Locator; }
+
+        public string phone() { return LogisticsElectronicAddress.findRecId(PrimaryContactPhone).Locator; }
+
+        public string telefax() { return LogisticsElectronicAddress.findRecId(PrimaryContactFax).Locator; }
+
+        public string url() { return LogisticsElectronicAddress.findRecId(PrimaryContactURL).Locator; }
     }
 
     public class DirPartyLocation : Common

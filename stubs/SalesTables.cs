@@ -129,10 +129,7 @@ namespace Dynamics.AX.Application
         /// <summary>Recomputes the order's lines from their quantities and prices.</summary>
         public void updateFinalDisc()
         {
-            SalesLine salesLine = new SalesLine();
-            salesLine.Search(SalesLine.__k_SalesLineId);
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesLine, SalesLine.__k_SalesId_ID), new valueNode(SalesId), binNode.Equal), salesLine);
-            while (salesLine.NextRec())
+            foreach (SalesLine salesLine in SalesTotals.Lines(this))
             {
                 salesLine.LineAmount = salesLine.calcLineAmount();
                 salesLine.update();
