@@ -842,7 +842,7 @@ namespace Dynamics.AX.Application
         public static EcoResProductTranslation find(long _product, string _languageId)
         {
             EcoResProductTranslation translation = StandardFind.First(new EcoResProductTranslation(), __k_Product_ID, _product, __k_LanguageId_ID, _languageId);
-            return translation.RecId != 0 || _languageId == "" ? translation : StandardFind.First(new EcoResProductTranslation(), __k_Product_ID, _product);
+            return translation.RecId != 0 ? translation : StandardFind.First(new EcoResProductTranslation(), __k_Product_ID, _product);
         }
     }
 }
