@@ -263,48 +263,74 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private void Execute()
         {
             var chain = Chain();
-            var results = new List<Dictionary<int, object>[]>();
-            Enumerate(chain, 0, new Dictionary<int, object>[chain.Count], results);
+            List<Dictionary<int, object>[]> results = JoinEnumeration.Run(chain.Count, level => chain[level].joinType, level =>
+            {
+                Common buffer = chain[level];
+                List<Dictionary<int, object>> candidates = TableStore.Select(buffer.__tablehandle()).Where(r => buffer.Matches(r)).ToList();
+                foreach (int fieldId in Enumerable.Reverse(buffer.orderBy ?? new List<int>()))
+                {
+                    candidates = candidates.OrderBy(r => XppMetadata.RowValue(buffer.__tablehandle(), r, fieldId), Comparer<object>.Create(XppCompare.Compare)).ToList();
+                }
+                return candidates;
+            },
+            // Each buffer's candidates are matched with the earlier buffers' rows loaded.
+            (level, row) =>
+            {
+                if (row == null) chain[level].Clear();
+                else chain[level].Load(row);
+            });
             cursorRows = firstOnly && results.Count > 1 ? results.GetRange(0, 1) : results;
             cursorPosition = 0;
-        }
-
-        /// <summary>Nested loops over the chain: each buffer's candidates are matched with the earlier buffers' rows loaded.</summary>
-        private static void Enumerate(List<Common> chain, int level, Dictionary<int, object>[] combination, List<Dictionary<int, object>[]> results)
-        {
-            if (level == chain.Count)
-            {
-                results.Add((Dictionary<int, object>[])combination.Clone());
-                return;
-            }
-            Common buffer = chain[level];
-            List<Dictionary<int, object>> candidates = TableStore.Select(buffer.__tablehandle()).Where(r => buffer.Matches(r)).ToList();
-            foreach (int fieldId in Enumerable.Reverse(buffer.orderBy ?? new List<int>()))
-            {
-                candidates = candidates.OrderBy(r => XppMetadata.RowValue(buffer.__tablehandle(), r, fieldId), Comparer<object>.Create(XppCompare.Compare)).ToList();
-            }
-            if (buffer.joinType == 3 || (buffer.joinType == 1 && candidates.Count == 0))
-            {
-                if (buffer.joinType == 3 && candidates.Count > 0) return;
-                buffer.Clear();
-                combination[level] = null;
-                Enumerate(chain, level + 1, combination, results);
-                return;
-            }
-            foreach (Dictionary<int, object> candidate in candidates)
-            {
-                int found = results.Count;
-                buffer.Load(candidate);
-                combination[level] = buffer.joinType == 2 ? null : candidate;
-                Enumerate(chain, level + 1, combination, results);
-                // An exists join keeps the outer rows once: the first candidate that lets the rest match ends it.
-                if (buffer.joinType == 2 && results.Count > found) return;
-            }
         }
 
         internal bool Matches(Dictionary<int, object> row)
         {
             return where == null || CastHelper.ToBoolean(where.Evaluate(this, row));
+        }
+    }
+
+    /// <summary>
+    /// Nested loops over joined levels, each joined to the ones before it: 0 inner, 1 outer (an empty row when
+    /// none matches), 2 exists (the outer rows once, its own row not returned), 3 notexists.
+    /// </summary>
+    internal static class JoinEnumeration
+    {
+        /// <param name="candidates">A level's matching rows, asked for after the earlier levels' rows were handed to load.</param>
+        /// <param name="load">Hands a level its current row, or null for none.</param>
+        public static List<Dictionary<int, object>[]> Run(int count, Func<int, int> joinMode, Func<int, List<Dictionary<int, object>>> candidates, Action<int, Dictionary<int, object>> load)
+        {
+            var results = new List<Dictionary<int, object>[]>();
+            var combination = new Dictionary<int, object>[count];
+            Action<int> step = null;
+            step = level =>
+            {
+                if (level == count)
+                {
+                    results.Add((Dictionary<int, object>[])combination.Clone());
+                    return;
+                }
+                int mode = joinMode(level);
+                List<Dictionary<int, object>> rows = candidates(level);
+                if (mode == 3 || (mode == 1 && rows.Count == 0))
+                {
+                    if (mode == 3 && rows.Count > 0) return;
+                    load(level, null);
+                    combination[level] = null;
+                    step(level + 1);
+                    return;
+                }
+                foreach (Dictionary<int, object> row in rows)
+                {
+                    int found = results.Count;
+                    load(level, row);
+                    combination[level] = mode == 2 ? null : row;
+                    step(level + 1);
+                    // An exists join keeps the outer rows once: the first candidate that lets the rest match ends it.
+                    if (mode == 2 && results.Count > found) return;
+                }
+            };
+            step(0);
+            return results;
         }
     }
 

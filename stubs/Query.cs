@@ -138,8 +138,15 @@ namespace Dynamics.AX.Application
             if (rows == null)
             {
                 order = query.dataSources[0].Tree().ToList();
-                rows = new List<Dictionary<int, object>[]>();
-                Enumerate(0, new Dictionary<int, object>[order.Count], new Dictionary<int, object>[order.Count]);
+                // 'seen' holds each data source's row for its children's links, exists joins included.
+                var seen = new Dictionary<int, object>[order.Count];
+                rows = JoinEnumeration.Run(order.Count, level => (int)order[level].mode, level =>
+                {
+                    QueryBuildDataSource dataSource = order[level];
+                    Dictionary<int, object> parentRow = dataSource.parent == null ? null : seen[order.IndexOf(dataSource.parent)];
+                    if (dataSource.parent != null && parentRow == null) return new List<Dictionary<int, object>>();
+                    return Sort(TableStore.Select(dataSource.tableId).Where(r => dataSource.Matches(r) && (parentRow == null || dataSource.Linked(r, parentRow))), dataSource.sortFields).ToList();
+                }, (level, row) => seen[level] = row);
                 if (query.rowLimit > 0 && rows.Count > query.rowLimit) rows = rows.GetRange(0, query.rowLimit);
                 position = 0;
             }
@@ -152,35 +159,6 @@ namespace Dynamics.AX.Application
                 if (combination[i] != null) current[i].Load(combination[i]);
             }
             return true;
-        }
-
-        // 'seen' holds each data source's row for its children's links; 'combination' the rows returned.
-        private void Enumerate(int level, Dictionary<int, object>[] seen, Dictionary<int, object>[] combination)
-        {
-            if (level == order.Count)
-            {
-                rows.Add((Dictionary<int, object>[])combination.Clone());
-                return;
-            }
-            QueryBuildDataSource dataSource = order[level];
-            Dictionary<int, object> parentRow = dataSource.parent == null ? null : seen[order.IndexOf(dataSource.parent)];
-            List<Dictionary<int, object>> candidates = dataSource.parent != null && parentRow == null ? new List<Dictionary<int, object>>()
-                : Sort(TableStore.Select(dataSource.tableId).Where(r => dataSource.Matches(r) && (parentRow == null || dataSource.Linked(r, parentRow))), dataSource.sortFields).ToList();
-            if (dataSource.mode == JoinMode.NoExistsJoin || (dataSource.mode == JoinMode.OuterJoin && candidates.Count == 0))
-            {
-                if (dataSource.mode == JoinMode.NoExistsJoin && candidates.Count > 0) return;
-                seen[level] = combination[level] = null;
-                Enumerate(level + 1, seen, combination);
-                return;
-            }
-            foreach (Dictionary<int, object> candidate in candidates)
-            {
-                int found = rows.Count;
-                seen[level] = candidate;
-                combination[level] = dataSource.mode == JoinMode.ExistsJoin ? null : candidate;
-                Enumerate(level + 1, seen, combination);
-                if (dataSource.mode == JoinMode.ExistsJoin && rows.Count > found) return;
-            }
         }
 
         private static IEnumerable<Dictionary<int, object>> Sort(IEnumerable<Dictionary<int, object>> rows, List<KeyValuePair<int, bool>> order)
