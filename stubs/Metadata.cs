@@ -229,4 +229,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return System.Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
         }
     }
+
+    /// <summary>A table of the data dictionary; only declared by the code so far.</summary>
+    public class DictTable
+    {
+    }
 }

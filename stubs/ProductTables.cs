@@ -396,4 +396,128 @@ namespace Dynamics.AX.Application
             return found.OrderBy(t => t.AccountCode).ThenByDescending(t => t.QuantityAmountFrom).FirstOrDefault();
         }
     }
+
+    public class UnitOfMeasureConversion : Common
+    {
+        public static readonly int __k_UnitOfMeasureConversionId = PredefinedFunctions.Tablename2id("UnitOfMeasureConversion");
+        public static readonly int __k_FromUnitOfMeasure_ID = PredefinedFunctions.Fieldname2id(__k_UnitOfMeasureConversionId, "FromUnitOfMeasure");
+        public static readonly int __k_ToUnitOfMeasure_ID = PredefinedFunctions.Fieldname2id(__k_UnitOfMeasureConversionId, "ToUnitOfMeasure");
+        public static readonly int __k_Product_ID = PredefinedFunctions.Fieldname2id(__k_UnitOfMeasureConversionId, "Product");
+        public static readonly int __k_Factor_ID = PredefinedFunctions.Fieldname2id(__k_UnitOfMeasureConversionId, "Factor");
+
+        public UnitOfMeasureConversion() : base(__k_UnitOfMeasureConversionId) { }
+
+        public override int __tablehandle() { return __k_UnitOfMeasureConversionId; }
+
+        public long FromUnitOfMeasure { get { return (long)Field(__k_FromUnitOfMeasure_ID); } set { FieldSet(value, __k_FromUnitOfMeasure_ID); } }
+
+        public long ToUnitOfMeasure { get { return (long)Field(__k_ToUnitOfMeasure_ID); } set { FieldSet(value, __k_ToUnitOfMeasure_ID); } }
+
+        public long Product { get { return (long)Field(__k_Product_ID); } set { FieldSet(value, __k_Product_ID); } }
+
+        public decimal Factor { get { return (decimal)Field(__k_Factor_ID); } set { FieldSet(value, __k_Factor_ID); } }
+    }
+
+    public class InventSum : Common
+    {
+        public static readonly int __k_InventSumId = PredefinedFunctions.Tablename2id("InventSum");
+        public static readonly int __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_InventSumId, "ItemId");
+        public static readonly int __k_AvailPhysical_ID = PredefinedFunctions.Fieldname2id(__k_InventSumId, "AvailPhysical");
+        public static readonly int __k_Closed_ID = PredefinedFunctions.Fieldname2id(__k_InventSumId, "Closed");
+
+        public InventSum() : base(__k_InventSumId) { }
+
+        public override int __tablehandle() { return __k_InventSumId; }
+
+        public string ItemId { get { return (string)Field(__k_ItemId_ID); } set { FieldSet(value, __k_ItemId_ID); } }
+
+        public decimal AvailPhysical { get { return (decimal)Field(__k_AvailPhysical_ID); } set { FieldSet(value, __k_AvailPhysical_ID); } }
+
+        public NoYes Closed { get { return (NoYes)Field(__k_Closed_ID); } set { FieldSet(value, __k_Closed_ID); } }
+    }
+
+    public class EcoResProductAttributeValue : Common
+    {
+        public static readonly int __k_EcoResProductAttributeValueId = PredefinedFunctions.Tablename2id("EcoResProductAttributeValue");
+        public static readonly int __k_Product_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductAttributeValueId, "Product");
+        public static readonly int __k_Attribute_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductAttributeValueId, "Attribute");
+        public static readonly int __k_Value_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductAttributeValueId, "Value");
+
+        public EcoResProductAttributeValue() : base(__k_EcoResProductAttributeValueId) { }
+
+        public override int __tablehandle() { return __k_EcoResProductAttributeValueId; }
+
+        public long Product { get { return (long)Field(__k_Product_ID); } set { FieldSet(value, __k_Product_ID); } }
+
+        public long Attribute { get { return (long)Field(__k_Attribute_ID); } set { FieldSet(value, __k_Attribute_ID); } }
+
+        public long Value { get { return (long)Field(__k_Value_ID); } set { FieldSet(value, __k_Value_ID); } }
+    }
+
+    public class EcoResAttribute : Common
+    {
+        public static readonly int __k_EcoResAttributeId = PredefinedFunctions.Tablename2id("EcoResAttribute");
+        public static readonly int __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_EcoResAttributeId, "Name");
+
+        public EcoResAttribute() : base(__k_EcoResAttributeId) { }
+
+        public override int __tablehandle() { return __k_EcoResAttributeId; }
+
+        public string Name { get { return (string)Field(__k_Name_ID); } set { FieldSet(value, __k_Name_ID); } }
+
+        public static EcoResAttribute find(long _recId) { return StandardFind.First(new EcoResAttribute(), XppMetadata.RecIdFieldId, _recId); }
+    }
+
+    public class EcoResValue : Common
+    {
+        public static readonly int __k_EcoResValueId = PredefinedFunctions.Tablename2id("EcoResValue");
+        public static readonly int __k_TextValue_ID = PredefinedFunctions.Fieldname2id(__k_EcoResValueId, "TextValue");
+
+        public EcoResValue() : base(__k_EcoResValueId) { }
+
+        public override int __tablehandle() { return __k_EcoResValueId; }
+
+        public string TextValue { get { return (string)Field(__k_TextValue_ID); } set { FieldSet(value, __k_TextValue_ID); } }
+
+        public static EcoResValue find(long _recId) { return StandardFind.First(new EcoResValue(), XppMetadata.RecIdFieldId, _recId); }
+
+        public string value() { return TextValue; }
+    }
+
+    public static class UnitOfMeasureConverter
+    {
+        /// <summary>
+        /// Converts a quantity between two units through UnitOfMeasureConversion rows. A row kept
+        /// for the product is preferred to a general one (Product 0); a row stored the other way
+        /// round divides instead of multiplying. Equal units return the value unchanged.
+        /// </summary>
+        public static decimal convert(decimal _value, long _fromUnit, long _toUnit, NoYes _roundAbsolute, long _product, NoYes _applyRounding)
+        {
+            if (_fromUnit == _toUnit)
+            {
+                return _value;
+            }
+            foreach (long product in new[] { _product, 0L })
+            {
+                UnitOfMeasureConversion conversion = new UnitOfMeasureConversion();
+                conversion.Search(UnitOfMeasureConversion.__k_UnitOfMeasureConversionId);
+                while (conversion.NextRec())
+                {
+                    if (conversion.Product != product || conversion.Factor == 0m)
+                    {
+                        continue;
+                    }
+                    if (conversion.FromUnitOfMeasure == _fromUnit && conversion.ToUnitOfMeasure == _toUnit)
+                    {
+                        return _value * conversion.Factor;
+                    }
+                    if (conversion.FromUnitOfMeasure == _toUnit && conversion.ToUnitOfMeasure == _fromUnit)
+                    {
+                        return _value / conversion.Factor;
+                    }
+                }
+            }
+            throw new System.InvalidOperationException(string.Format("No conversion from unit {0} to unit {1}.", _fromUnit, _toUnit));
+        }
+    }
 }

@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
         private void add_ProductCustomerLive([In]XmlNode _xmlParentItemsNode, [In]XmlNode _xmlParentPricesNode,
             [In]InventTable _inventTable, [In]string _language, [In]string _name, [In]string _description,
             [In]string _custAccount, [In]string _currency, [In]int _qty, [In]string _productIdentifier,
-            [In, DefaultParameterValue(true)]bool isRootProduct, [In, DefaultParameterValue(true)]bool _isConfigurable)
+            [In, Optional, DefaultParameterValue(true)]bool isRootProduct, [In, Optional, DefaultParameterValue(true)]bool _isConfigurable)
         {
             // These adjustments happen before the dispatch, so wz and me both get the changed
             // values. With the default true flags, a call passing quantity 5 and an identifier

@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                 this.li.Push(0);
                 try
                 {
-                    DWProduct.DWProductCoCHelper.add_ProductRelationsChain(this, _xmlParentNode);
+                    DWProduct.DWProductCoCHelper.add_ProductRelations(this, _xmlParentNode);
                 }
                 finally
                 {
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                 this.lj.Push(0);
                 try
                 {
-                    DWProduct.DWProductCoCHelper.add_ProductStockChain(this, _xmlParentNode);
+                    DWProduct.DWProductCoCHelper.add_ProductStock(this, _xmlParentNode);
                 }
                 finally
                 {
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                 this.lk.Push(0);
                 try
                 {
-                    DWProduct.DWProductCoCHelper.add_ProductGroupsChain(this, _xmlParentNode, _outputType);
+                    DWProduct.DWProductCoCHelper.add_ProductGroups(this, _xmlParentNode, _outputType);
                 }
                 finally
                 {
@@ -635,7 +635,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    this.add_ProductPricesImpl(_xmlParentNode);
+                    this.add_ProductPrices_Original(_xmlParentNode);
                 }
             }
             else
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
                 this.ll.Push(0);
                 try
                 {
-                    DWProduct.DWProductCoCHelper.add_ProductPricesChain(this, _xmlParentNode);
+                    DWProduct.DWProductCoCHelper.add_ProductPrices(this, _xmlParentNode);
                 }
                 finally
                 {

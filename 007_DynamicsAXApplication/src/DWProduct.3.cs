@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
                         this.lm = new System.Collections.Generic.Stack<int>();
                     }
                     this.lm.Push(0);
-                    DWProduct.DWProductCoCHelper.callStack_add_Units(this, _xmlParentNode);
+                    DWProduct.DWProductCoCHelper.add_Units(this, _xmlParentNode);
                 }
                 finally
                 {
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                this.add_Product_Original(_xmlParentNode, _inventTable, _language, _custId, _currency);
+                this.add_ProductInner(_xmlParentNode, _inventTable, _language, _custId, _currency);
             }
         }
     }

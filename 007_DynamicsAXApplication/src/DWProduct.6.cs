@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
 
             /// <summary>
             /// Same dispatch for add_ProductRelations, using the stack in li. It works on a single
-            /// product node and falls back to wn and then ls.
+            /// product node and falls back to add_ProductRelationsFunc and then add_ProductRelationsImpl.
             /// </summary>
             [DebuggerHidden]
             public static void add_ProductRelations(DWProduct instance, XmlNode _productNode)
@@ -184,17 +184,17 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                if (wn != null)
+                if (add_ProductRelationsFunc != null)
                 {
-                    wn(instance, _productNode);
+                    add_ProductRelationsFunc(instance, _productNode);
                     return;
                 }
-                instance.ls(_productNode);
+                instance.add_ProductRelationsImpl(_productNode);
             }
 
             /// <summary>
-            /// Same dispatch for add_ProductStock, using the stack in lj. The fallback order is wo,
-            /// then lt.
+            /// Same dispatch for add_ProductStock, using the stack in lj. The fallback order is
+            /// add_ProductStockFunc, then add_ProductStockImpl.
             /// </summary>
             [DebuggerHidden]
             public static void add_ProductStock(DWProduct instance, XmlNode _root)
@@ -219,17 +219,18 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                if (wo != null)
+                if (add_ProductStockFunc != null)
                 {
-                    wo(instance, _root);
+                    add_ProductStockFunc(instance, _root);
                     return;
                 }
-                instance.lt(_root);
+                instance.add_ProductStockImpl(_root);
             }
 
             /// <summary>
             /// Same dispatch for add_ProductGroups, using the stack in lk. The _rootRecId argument
-            /// is forwarded to whichever handler runs, ending with wp and then lu.
+            /// is forwarded to whichever handler runs, ending with add_ProductGroupsFunc
+            /// and then add_ProductGroupsImpl.
             /// </summary>
             [DebuggerHidden]
             public static void add_ProductGroups(DWProduct instance, XmlNode _root, int _rootRecId)
@@ -254,17 +255,17 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                if (wp != null)
+                if (add_ProductGroupsFunc != null)
                 {
-                    wp(instance, _root, _rootRecId);
+                    add_ProductGroupsFunc(instance, _root, _rootRecId);
                     return;
                 }
-                instance.lu(_root, _rootRecId);
+                instance.add_ProductGroupsImpl(_root, _rootRecId);
             }
 
             /// <summary>
             /// Same dispatch for add_ProductPrices, using the stack in ll. The fallback order is
-            /// wq, then lv.
+            /// add_ProductPricesFunc, then add_ProductPrices_Original.
             /// </summary>
             [DebuggerHidden]
             public static void add_ProductPrices(DWProduct instance, XmlNode _productsNode)
@@ -289,17 +290,17 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                if (wq != null)
+                if (add_ProductPricesFunc != null)
                 {
-                    wq(instance, _productsNode);
+                    add_ProductPricesFunc(instance, _productsNode);
                     return;
                 }
-                instance.lv(_productsNode);
+                instance.add_ProductPrices_Original(_productsNode);
             }
 
             /// <summary>
-            /// Same dispatch for add_Units, using the stack in lm. The fallback order is wr, then
-            /// lw.
+            /// Same dispatch for add_Units, using the stack in lm. The fallback order is
+            /// s_add_Units_Delegate, then add_Units_Original.
             /// </summary>
             [DebuggerHidden]
             public static void add_Units(DWProduct instance, XmlNode _root)
@@ -324,12 +325,12 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                if (wr != null)
+                if (s_add_Units_Delegate != null)
                 {
-                    wr(instance, _root);
+                    s_add_Units_Delegate(instance, _root);
                     return;
                 }
-                instance.lw(_root);
+                instance.add_Units_Original(_root);
             }
 
             /// <summary>
@@ -370,7 +371,7 @@ namespace Dynamics.AX.Application
 
             /// <summary>
             /// String-returning dispatch using the stack in lo. The text goes to a matching
-            /// wrapper, then wx, then mc, and the first result reached is returned.
+            /// wrapper, then wx, then RemoveProblemChars, and the first result reached is returned.
             /// </summary>
             [DebuggerHidden]
             public static string RemoveProblemChars(DWProduct instance, string _str)
@@ -401,7 +402,7 @@ namespace Dynamics.AX.Application
                 {
                     return wx(instance, _str);
                 }
-                return instance.mc(_str);
+                return instance.RemoveProblemChars(_str);
             }
         }
 

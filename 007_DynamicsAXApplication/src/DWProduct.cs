@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
 						mj((new Stack<int>()));
 					}
 					mi().Push(0);
-					return DWProductCoCHelper.xd(null, _cntLimit, _reimportTable, _setCheckpointToNow, _batchId, _customIdentifier);
+					return DWProductCoCHelper.construct(null, _cntLimit, _reimportTable, _setCheckpointToNow, _batchId, _customIdentifier);
 				}
 				finally
 				{
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
 						lg = (new Stack<int>());
 					}
 					lg.Push(0);
-					DWProductCoCHelper.xe(this, _xmlParentNode, _outputType);
+					DWProductCoCHelper.add_Products(this, _xmlParentNode, _outputType);
 					return;
 				}
 				finally
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
 						lh = (new Stack<int>());
 					}
 					lh.Push(0);
-					DWProductCoCHelper.xf(this, _XMLParentNode, _filterNodes, _custId);
+					DWProductCoCHelper.add_ProductsCustomerLive(this, _XMLParentNode, _filterNodes, _custId);
 					return;
 				}
 				finally
