@@ -489,7 +489,8 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Converts a quantity between two units through UnitOfMeasureConversion rows. A row kept
         /// for the product is preferred to a general one (Product 0); a row stored the other way
-        /// round divides instead of multiplying. Equal units return the value unchanged.
+        /// round divides instead of multiplying. Equal units return the value unchanged; units without a
+        /// conversion raise an infolog error, as the runtime does.
         /// </summary>
         public static decimal convert(decimal _value, long _fromUnit, long _toUnit, NoYes _roundAbsolute, long _product, NoYes _applyRounding)
         {
@@ -517,7 +518,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            throw new System.InvalidOperationException(string.Format("No conversion from unit {0} to unit {1}.", _fromUnit, _toUnit));
+            throw XppExceptions.Throw((int)Global.error(string.Format("No conversion from unit {0} to unit {1}.", _fromUnit, _toUnit)));
         }
     }
 }
