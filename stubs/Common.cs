@@ -34,6 +34,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private int joinType;
         private HashSet<int> fieldList;
         private List<int> orderBy;
+        private List<int> groupBy;
+        private Dictionary<int, int> aggregates;
 
         public Common() : this(0) { }
 
@@ -63,6 +65,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             return XppMetadata.RowValue(__tablehandle(), values, _fieldId);
         }
+
+        /// <summary>The value of a field given by id, as generic field access reads it.</summary>
+        public object LoadField(int _fieldId) { return Field(_fieldId); }
 
         public void FieldSet(object _value, int _fieldId)
         {
@@ -139,6 +144,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void Initvalue() { initValue(); }
 
+        public virtual bool validateField(int _fieldId) { return Validatefield(_fieldId); }
+
+        /// <summary>The kernel's field check: the stand-in holds no mandatory flags or relations, so no field fails it.</summary>
+        public bool Validatefield(int _fieldId) { return true; }
+
         public virtual bool HasOverridenDeleteMethod() { return false; }
 
         public virtual bool HasOverridenUpdateMethod() { return false; }
@@ -165,7 +175,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void Delete()
         {
-            if (RecId != 0) TableStore.Delete(__tablehandle(), RecId);
+            if (RecId == 0) return;
+            TableStore.Delete(__tablehandle(), RecId);
+            DataEventManager.Raise(this, DataEventType.Deleted);
         }
 
         // ---- select statements ----
@@ -198,6 +210,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
             joinType = 0;
             fieldList = null;
             orderBy = null;
+            groupBy = null;
+            aggregates = null;
+        }
+
+        /// <summary>Starts a select whose one field is read right away with DirFld.</summary>
+        public void Dirs() { StartSelect(); }
+
+        /// <summary>Runs the select started with Dirs and returns the field of its first row.</summary>
+        public object DirFld(int _fieldId)
+        {
+            EndFind();
+            return Field(_fieldId);
         }
 
         /// <summary>
@@ -218,7 +242,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void Order(FieldList _fieldList) { orderBy = new List<int>(_fieldList.FieldIds); }
 
         /// <summary>Fetches only the listed fields (and the system fields) into this buffer.</summary>
-        public void AggregationList(FieldList _fieldList) { fieldList = new HashSet<int>(_fieldList.FieldIds); }
+        public void AggregationList(FieldList _fieldList)
+        {
+            fieldList = new HashSet<int>(_fieldList.FieldIds);
+            aggregates = _fieldList.Functions;
+        }
+
+        /// <summary>Groups the rows of the select by the listed fields: one row a group (see Grouped).</summary>
+        public void Group(FieldList _fieldList) { groupBy = new List<int>(_fieldList.FieldIds); }
 
         /// <summary>Runs the select statement and fetches its first row, or clears the buffer when none matches.</summary>
         public void EndFind()
@@ -279,8 +310,40 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 if (row == null) chain[level].Clear();
                 else chain[level].Load(row);
             });
+            if (groupBy != null) results = Grouped(results);
             cursorRows = firstOnly && results.Count > 1 ? results.GetRange(0, 1) : results;
             cursorPosition = 0;
+        }
+
+        /// <summary>
+        /// One row a group of equal group-field values of this buffer's rows, in the order the groups first
+        /// appear: the group fields, and each field of the field list given an aggregate function (the code
+        /// uses only maxof) at its largest value in the group. Joined buffers are not fetched.
+        /// </summary>
+        private List<Dictionary<int, object>[]> Grouped(List<Dictionary<int, object>[]> _results)
+        {
+            var groups = new List<Dictionary<int, object>[]>();
+            var byKey = new Dictionary<string, Dictionary<int, object>>();
+            foreach (Dictionary<int, object>[] rows in _results)
+            {
+                Dictionary<int, object> row = rows[0];
+                string key = string.Join("\u0001", groupBy.Select(f => Convert.ToString(XppMetadata.RowValue(__tablehandle(), row, f), System.Globalization.CultureInfo.InvariantCulture)));
+                Dictionary<int, object> group;
+                if (!byKey.TryGetValue(key, out group))
+                {
+                    byKey[key] = group = groupBy.ToDictionary(f => f, f => XppMetadata.RowValue(__tablehandle(), row, f));
+                    var combination = new Dictionary<int, object>[rows.Length];
+                    combination[0] = group;
+                    groups.Add(combination);
+                }
+                foreach (var aggregate in (aggregates ?? new Dictionary<int, int>()).Where(a => a.Value != 0))
+                {
+                    object value = XppMetadata.RowValue(__tablehandle(), row, aggregate.Key);
+                    object current;
+                    if (!group.TryGetValue(aggregate.Key, out current) || XppCompare.Compare(value, current) > 0) group[aggregate.Key] = value;
+                }
+            }
+            return groups;
         }
 
         internal bool Matches(Dictionary<int, object> row)
@@ -339,7 +402,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         internal readonly List<int> FieldIds = new List<int>();
 
-        public void Add(int _fieldId, int _access) { FieldIds.Add(_fieldId); }
+        /// <summary>The aggregate function code of each field; 0 for a plain field.</summary>
+        internal readonly Dictionary<int, int> Functions = new Dictionary<int, int>();
+
+        public void Add(int _fieldId, int _access)
+        {
+            FieldIds.Add(_fieldId);
+            Functions[_fieldId] = _access;
+        }
     }
 
     public class TableSystemFields

@@ -69,6 +69,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static string Strupr(string _text) { return (_text ?? "").ToUpperInvariant(); }
 
+        public static string Strlwr(string _text) { return (_text ?? "").ToLowerInvariant(); }
+
+        /// <summary>X++ str2Guid: the guid a text holds, braces or not, or the empty guid.</summary>
+        public static Guid str2guid(string _text)
+        {
+            Guid value;
+            return Guid.TryParse((_text ?? "").Trim(), out value) ? value : Guid.Empty;
+        }
+
         /// <summary>X++ str2Num: the number a text starts with, or 0.</summary>
         public static decimal Str2Num(string _text)
         {

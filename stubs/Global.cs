@@ -25,6 +25,13 @@ namespace Dynamics.AX.Application
 
         public static XppExceptionType error(string _text) { return Add(XppExceptionType.Error, _text); }
 
+        /// <summary>Posts a warning and returns false, the result of a failed check.</summary>
+        public static bool checkFailed(string _text)
+        {
+            warning(_text);
+            return false;
+        }
+
         /// <summary>X++ nullValueBaseType: the null value of a base type.</summary>
         public static object nullValueBaseType(Types _type)
         {
@@ -89,6 +96,17 @@ namespace Dynamics.AX.Application
         }
 
         public Types baseType() { return XppMetadata.BaseType(XppMetadata.FieldType(tableId, fieldId)); }
+
+        public string name() { return XppMetadata.FieldName(tableId, fieldId); }
+
+        /// <summary>The field's label; the stand-in's data dictionary holds no field labels, so it is the name.</summary>
+        public string label() { return name(); }
+    }
+
+    /// <summary>The application's table-dictionary class over the kernel's DictTable.</summary>
+    public class SysDictTable : DictTable
+    {
+        public SysDictTable(int _tableId) : base(_tableId) { }
     }
 
     /// <summary>X++ Args: the values handed to a new object.</summary>

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class, Table, Query, View, DataEntityView, Form, Map, Enum, Edt, TABLE = Table }
+    public enum CompilerElementType { Class, Table, Query, View, DataEntityView, Form, Map, Enum, Edt, TABLE = Table, ECLASS = Class }
 
     /// <summary>Marks a method the compiler made for an X++ optional parameter.</summary>
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
@@ -84,6 +84,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static bool EnterPublisherScope(string scope, int id, string model) { return false; }
 
         public static void LeavePublisherScope(string scope, int id, string model) { }
+
+        public static bool EnterPublisherScope(string scope, uint id, string model) { return false; }
+
+        public static void LeavePublisherScope(string scope, uint id, string model) { }
     }
 
     /// <summary>Holds the static variables of X++ classes per session; the stand-in has one session.</summary>

@@ -91,6 +91,20 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return known ? FieldId(tableId, name) : 0;
         }
 
+        /// <summary>The ids, ascending, of a table's own fields: the properties its table class declares below Common.</summary>
+        public static List<int> TableFieldIds(int tableId)
+        {
+            Type table = FindType(TableName(tableId));
+            var ids = new List<int>();
+            for (Type type = table; type != null && type != typeof(Common) && typeof(Common).IsAssignableFrom(type); type = type.BaseType)
+            {
+                ids.AddRange(type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                    .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0)
+                    .Select(p => FieldId(tableId, p.Name)));
+            }
+            return ids.Where(id => !systemFieldTypes.ContainsKey(id)).Distinct().OrderBy(id => id).ToList();
+        }
+
         public static string FieldName(int tableId, int fieldId)
         {
             foreach (var pair in systemFields)
@@ -230,8 +244,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    /// <summary>A table of the data dictionary; only declared by the code so far.</summary>
-    public class DictTable
+    /// <summary>A table of the data dictionary: its fields are the field properties of its table class.</summary>
+    public class DictTable : XppObjectBase
     {
+        private readonly int tableId;
+
+        public DictTable(int _tableId) { tableId = _tableId; }
+
+        /// <summary>The id of the table's next field after the given one (0 starts), or 0 past the last.</summary>
+        public int Fieldnext(int _fieldId)
+        {
+            return XppMetadata.TableFieldIds(tableId).FirstOrDefault(id => id > _fieldId);
+        }
+
+        public global::Dynamics.AX.Application.DictField Fieldobject(int _fieldId) { return new global::Dynamics.AX.Application.DictField(tableId, _fieldId); }
     }
 }

@@ -83,6 +83,8 @@ namespace Dynamics.AX.Application
         public string telefax() { return DirPartyTable.findRec(Party).telefax(); }
 
         public static CustTable find(string _accountNum) { return StandardFind.First(new CustTable(), __k_AccountNum_ID, _accountNum); }
+
+        public static CustTable findByPartyRecId(long _party) { return StandardFind.First(new CustTable(), __k_Party_ID, _party); }
     }
 
     public class VendTable : Common

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 {
     public enum SalesStatus { Backorder = 1, Invoiced = 3 }
 
-    public enum SalesType { Journal = 0 }
+    public enum SalesType { Journal = 0, Sales = 3 }
 
     public enum SalesUpdate { All = 0 }
 
@@ -30,6 +30,8 @@ namespace Dynamics.AX.Application
         public static class SalesType_Values
         {
             public static SalesType Journal => SalesType.Journal;
+
+            public static SalesType Sales => SalesType.Sales;
         }
 
         public static class SalesUpdate_Values

@@ -101,6 +101,21 @@ namespace Dynamics.AX.Application
         public XmlNode item(int _index) { return XmlNode.Wrap(list.Item(_index)); }
     }
 
+    /// <summary>Steps through the nodes of a node list.</summary>
+    public class xMLNodeListIterator : XppObjectBase
+    {
+        private readonly XmlNodeList list;
+        private int position;
+
+        public xMLNodeListIterator(XmlNodeList _list) { list = _list; }
+
+        public bool moreValues() { return position < list.length(); }
+
+        public XmlNode value() { return list.item(position); }
+
+        public void nextValue() { position++; }
+    }
+
     public class XmlNamedNodeMap : XppObjectBase
     {
         private readonly System.Xml.XmlAttributeCollection map;

@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
                     tmp = _current;
                     newCheckpoint = tmp.modifiedDateTime;
                     newIdentifier = tmp.SalesId;
-                    _order.parmSalesId(tmp.SalesId);
+                    _order.parmSalesId(tmp.SalesId, false);
                     _order.add_SalesHeader(_xmlHeaderNode);
                     _order.add_SalesLines(_xmlLinesNode);
                 }

@@ -712,6 +712,14 @@ namespace Dynamics.AX.Application
 			return this.isRecordUnderDeleteManagementImpl();
 		}
 
+		/// <summary>
+		///    Tells whether deletes of the buffer's table are logged: its <c>DWDeleteLogTable</c> row has LogRecordDeletes set.
+		/// </summary>
+		protected bool isRecordUnderDeleteManagementImpl()
+		{
+			return DWDeleteLogTable.findByTableId(buffer.TableId).LogRecordDeletes == Microsoft.Dynamics.Ax.Xpp.NoYes.Yes;
+		}
+
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
 		internal System.Object __Extensions
 		{
