@@ -988,8 +988,8 @@ namespace Dynamics.AX.Application
 					deleteLogCreate = new DWDeleteLogCreate();
 				}
 
-				deleteLogCreate.parmBuffer(_common);
-				deleteLogCreate.parmUpdateType(_updateType);
+				deleteLogCreate.parmBuffer(_common, false);
+				deleteLogCreate.parmUpdateType(_updateType, false);
 				result = deleteLogCreate;
 
 				if (constructPostHandler != null)
