@@ -1,5 +1,5 @@
-// Stand-in for the ERP runtime: form controls and the table lookup. No form is shown; a lookup keeps
-// the columns, query and rows it is given.
+// Stand-in for the ERP runtime: form controls and the table lookup. No client is attached, so no form is
+// shown: a lookup keeps the query and rows it is handed and opens nothing.
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -10,18 +10,13 @@ namespace Dynamics.AX.Application
 
     public class SysTableLookup : XppObjectBase
     {
-        private readonly System.Collections.Generic.List<int> lookupFields = new System.Collections.Generic.List<int>();
-        private int tableId;
-        private FormStringControl control;
         private Query query;
         private Common tmpBuffer;
 
-        public static SysTableLookup newParameters(int _tableId, FormStringControl _control)
-        {
-            return new SysTableLookup { tableId = _tableId, control = _control };
-        }
+        public static SysTableLookup newParameters(int _tableId, FormStringControl _control) { return new SysTableLookup(); }
 
-        public void addLookupfield(int _fieldId) { lookupFields.Add(_fieldId); }
+        /// <summary>Adds a column to the lookup form.</summary>
+        public void addLookupfield(int _fieldId) { }
 
         public Query parmQuery(Query _query) { query = _query; return query; }
 
