@@ -324,6 +324,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             var groups = new List<Dictionary<int, object>[]>();
             var byKey = new Dictionary<string, Dictionary<int, object>>();
+            List<int> aggregated = (aggregates ?? new Dictionary<int, int>()).Where(a => a.Value != 0).Select(a => a.Key).ToList();
             foreach (Dictionary<int, object>[] rows in _results)
             {
                 Dictionary<int, object> row = rows[0];
@@ -336,11 +337,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     combination[0] = group;
                     groups.Add(combination);
                 }
-                foreach (var aggregate in (aggregates ?? new Dictionary<int, int>()).Where(a => a.Value != 0))
+                foreach (int fieldId in aggregated)
                 {
-                    object value = XppMetadata.RowValue(__tablehandle(), row, aggregate.Key);
+                    object value = XppMetadata.RowValue(__tablehandle(), row, fieldId);
                     object current;
-                    if (!group.TryGetValue(aggregate.Key, out current) || XppCompare.Compare(value, current) > 0) group[aggregate.Key] = value;
+                    if (!group.TryGetValue(fieldId, out current) || XppCompare.Compare(value, current) > 0) group[fieldId] = value;
                 }
             }
             return groups;

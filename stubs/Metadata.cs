@@ -248,13 +248,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public class DictTable : XppObjectBase
     {
         private readonly int tableId;
+        private readonly List<int> fieldIds;
 
-        public DictTable(int _tableId) { tableId = _tableId; }
+        public DictTable(int _tableId)
+        {
+            tableId = _tableId;
+            fieldIds = XppMetadata.TableFieldIds(_tableId);
+        }
 
         /// <summary>The id of the table's next field after the given one (0 starts), or 0 past the last.</summary>
         public int Fieldnext(int _fieldId)
         {
-            return XppMetadata.TableFieldIds(tableId).FirstOrDefault(id => id > _fieldId);
+            return fieldIds.FirstOrDefault(id => id > _fieldId);
         }
 
         public global::Dynamics.AX.Application.DictField Fieldobject(int _fieldId) { return new global::Dynamics.AX.Application.DictField(tableId, _fieldId); }
