@@ -38,6 +38,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
+        /// <summary>Drops every subscription, as a fresh session before its handlers are loaded.</summary>
+        public static void Reset()
+        {
+            lock (handlers) handlers.Clear();
+        }
+
         /// <summary>Calls the handlers subscribed to the event of the buffer's table, in the order subscribed.</summary>
         public static void Raise(Common _record, DataEventType _eventType)
         {

@@ -1,5 +1,5 @@
-// Stand-in for the ERP runtime: the X++ Global class (infolog messages printed to the console and kept for
-// the host), DateTimeUtil, DictField and Args.
+// Stand-in for the ERP runtime: the X++ Global class (infolog messages kept for the host, which prints
+// them), DateTimeUtil, DictField and Args.
 using System;
 using System.Collections.Generic;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -9,13 +9,12 @@ namespace Dynamics.AX.Application
 {
     public static class Global
     {
-        /// <summary>The infolog: every message of this session, in order.</summary>
+        /// <summary>The infolog: every message of this session, in order, as "Type: text".</summary>
         public static readonly List<string> Infolog = new List<string>();
 
         private static XppExceptionType Add(XppExceptionType _type, string _text)
         {
-            Infolog.Add(_text);
-            Console.WriteLine(_type + ": " + _text);
+            Infolog.Add(_type + ": " + _text);
             return _type;
         }
 

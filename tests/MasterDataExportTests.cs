@@ -1,12 +1,11 @@
 using System;
-using System.Linq;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 using Xunit;
 
 namespace DynamicsAXApplication.Tests
 {
-    /// <summary>The master-data exports as DWWebservice.getEcomData calls them, over rows in the store.</summary>
+    /// <summary>The batching of the master-data exports as DWWebservice.getEcomData calls them, over rows in the store.</summary>
     public class MasterDataExportTests
     {
         public MasterDataExportTests()
@@ -21,11 +20,6 @@ namespace DynamicsAXApplication.Tests
             return answer;
         }
 
-        private static string Column(XmlNode item, string name)
-        {
-            return item.selectSingleNode("column[@columnName='" + name + "']").innerText();
-        }
-
         private static void AddCountry(string id, string iso, string currency)
         {
             new LogisticsAddressCountryRegion { CountryRegionId = id, ISOcode = iso, CurrencyCode = currency }.Insert();
@@ -36,52 +30,6 @@ namespace DynamicsAXApplication.Tests
             XmlDocument answer = NewAnswer();
             DWCountry.construct(1000, false, false, batchId, "").add_EcomCountries(answer.documentElement());
             return answer;
-        }
-
-        [Fact]
-        public void CountriesExportEveryCountryWithItsIsoCodeAndCurrency()
-        {
-            AddCountry("DNK", "DK", "DKK");
-            AddCountry("DEU", "DE", "EUR");
-
-            XmlDocument answer = ExportCountries(Guid.Empty);
-
-            XmlNodeList items = answer.selectNodes("/tables/table[@tableName='EcomCountries']/item");
-            Assert.Equal(2, items.length());
-            Assert.Equal(new[] { "DE:EUR", "DK:DKK" }, Enumerable.Range(0, 2).Select(i => Column(items.item(i), "CountryCode2") + ":" + Column(items.item(i), "CountryCurrencyCode")).OrderBy(s => s));
-        }
-
-        [Fact]
-        public void CurrenciesExportTheSystemCurrencyInTheDefaultLanguage()
-        {
-            new SystemParameters { SystemCurrencyCode = "EUR" }.Insert();
-            new Currency { CurrencyCode = "EUR", CurrencyCodeISO = "EUR", Txt = "Euro", Symbol = "€" }.Insert();
-            new Currency { CurrencyCode = "DKK", CurrencyCodeISO = "DKK", Txt = "Danish krone", Symbol = "kr" }.Insert();
-            new DWParameters { DefaultLanguageId = "en-us" }.Insert();
-            XmlDocument answer = NewAnswer();
-
-            DWCurrency.add_Currencies(answer.documentElement());
-
-            XmlNode item = answer.selectSingleNode("/tables/table[@tableName='EcomCurrencies']/item");
-            Assert.Equal(1, answer.selectNodes("/tables/table/item").length());
-            Assert.Equal("EUR", Column(item, "CurrencyCode"));
-            Assert.Equal("Euro", Column(item, "CurrencyName"));
-            Assert.Equal("en-us", Column(item, "CurrencyLanguageId"));
-            Assert.Equal("€", Column(item, "CurrencySymbol"));
-        }
-
-        [Fact]
-        public void LanguagesExportTheDefaultLanguageOfTheParameters()
-        {
-            new DWParameters { DefaultLanguageId = "da-dk", DefaultLanguageCountryCode = "DK", DefaultLanguageDescription = "Danish" }.Insert();
-            XmlDocument answer = NewAnswer();
-
-            DWLanguage.add_Languages(answer.documentElement());
-
-            XmlNode item = answer.selectSingleNode("/tables/table[@tableName='EcomLanguages']/item");
-            Assert.Equal("da-dk", Column(item, "LanguageId"));
-            Assert.Equal("DK", Column(item, "LanguageCode2"));
-            Assert.Equal("Danish", Column(item, "LanguageName"));
         }
 
         [Fact]

@@ -1,0 +1,70 @@
+// The start: a console host that does the ERP's part for the connector and no more. It loads the seed rows
+// into the stand-in's store, loads the event handlers as the ERP does, then runs the commands on its command
+// line in order over that one store:
+//   process FILE   sends the file's XML to DWWebservice.process and prints the answer.
+// Like the ERP's service host it catches what a command throws, and prints the infolog of each command.
+using System;
+using System.IO;
+using Dynamics.AX.Application;
+using Dynamics.AX.Application.EventHandler;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace DynamicsAXApplication.Start
+{
+    public static class ServiceHost
+    {
+        public static readonly string SeedFile = Path.Combine(AppContext.BaseDirectory, "data", "seed.txt");
+
+        public static int Main(string[] _args)
+        {
+            if (_args.Length == 0)
+            {
+                Console.Error.WriteLine("usage: DynamicsAXApplication.Start process FILE [process FILE ...]");
+                return 2;
+            }
+            Start(SeedFile);
+            return Run(_args, Console.Out);
+        }
+
+        /// <summary>A fresh session: the store holds the seed rows, the infolog is empty, the handlers are subscribed.</summary>
+        public static void Start(string _seedFile)
+        {
+            // The application's tables are found by name among the loaded assemblies.
+            _ = typeof(DWWebservice).Assembly;
+            TableStore.Reset();
+            DataEventManager.Reset();
+            Global.Infolog.Clear();
+            SeedData.Load(_seedFile);
+            EventHandlersInitializeClass.InitMethod1();
+        }
+
+        /// <summary>Runs the commands in order; the result is 0 when none failed.</summary>
+        public static int Run(string[] _args, TextWriter _output)
+        {
+            int failed = 0;
+            for (int i = 0; i < _args.Length; i++)
+            {
+                int messages = Global.Infolog.Count;
+                try
+                {
+                    switch (_args[i])
+                    {
+                        case "process":
+                            _output.WriteLine(new DWWebservice().process(File.ReadAllText(_args[++i])));
+                            break;
+                        default:
+                            throw new ArgumentException("Unknown command " + _args[i]);
+                    }
+                }
+                catch (Exception e)
+                {
+                    failed++;
+                    TableStore.TtsAbort();
+                    if (!(e is XppException)) Global.Infolog.Add("Error: " + e.Message);
+                }
+                for (int m = messages; m < Global.Infolog.Count; m++) _output.WriteLine(Global.Infolog[m]);
+            }
+            return failed == 0 ? 0 : 1;
+        }
+    }
+}
