@@ -10,7 +10,8 @@ namespace DynamicsAXApplication.Start
 {
     /// <summary>
     /// Reads sections "[Table]", each followed by a line of field names and one line per row, values split by '|'.
-    /// A value "@Table.Field=Value" is the RecId of the first row of that table with that field value.
+    /// A value "@Table.Field=Value" is the RecId of the first row of that table with that field value; the value
+    /// may itself be such a reference.
     /// Lines starting with '#' and empty lines are skipped.
     /// </summary>
     public static class SeedData
@@ -60,7 +61,8 @@ namespace DynamicsAXApplication.Start
             string[] parts = _reference.Split(new[] { '.', '=' }, 3);
             int tableId = XppMetadata.TableId(parts[0]);
             int fieldId = XppMetadata.FieldId(tableId, parts[1]);
-            Dictionary<int, object> row = TableStore.Select(tableId).FirstOrDefault(r => r.ContainsKey(fieldId) && XppCompare.AreEqual(r[fieldId], parts[2]));
+            object key = parts[2].StartsWith("@") ? (object)RecIdOf(parts[2].Substring(1)) : parts[2];
+            Dictionary<int, object> row = TableStore.Select(tableId).FirstOrDefault(r => r.ContainsKey(fieldId) && XppCompare.AreEqual(r[fieldId], key));
             if (row == null) throw new InvalidDataException("No row " + _reference);
             return (long)row[XppMetadata.RecIdFieldId];
         }
