@@ -1,9 +1,8 @@
 // The start's data loader: puts the seed rows of a plain data file into the stand-in's in-memory store.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
+using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace DynamicsAXApplication.Start
@@ -18,8 +17,8 @@ namespace DynamicsAXApplication.Start
     {
         public static void Load(string _file)
         {
-            Type table = null;
-            string[] fields = null;
+            int tableId = 0;
+            int[] fieldIds = null;
             foreach (string raw in File.ReadAllLines(_file))
             {
                 string line = raw.Trim();
@@ -27,30 +26,36 @@ namespace DynamicsAXApplication.Start
                 if (line.StartsWith("[") && line.EndsWith("]"))
                 {
                     string name = line.Substring(1, line.Length - 2);
-                    table = XppMetadata.FindType(name);
+                    Type table = XppMetadata.FindType(name);
                     if (table == null || !typeof(Common).IsAssignableFrom(table)) throw new InvalidDataException(_file + ": no table " + name);
-                    fields = null;
+                    tableId = XppMetadata.TableId(name);
+                    fieldIds = null;
                 }
-                else if (fields == null)
+                else if (fieldIds == null)
                 {
-                    fields = line.Split('|').Select(f => f.Trim()).ToArray();
+                    fieldIds = line.Split('|').Select(f => FieldIdOf(tableId, f.Trim())).ToArray();
                 }
                 else
                 {
-                    Insert(table, fields, line.Split('|').Select(v => v.Trim()).ToArray());
+                    Insert(tableId, fieldIds, line.Split('|').Select(v => v.Trim()).ToArray());
                 }
             }
         }
 
-        private static void Insert(Type _table, string[] _fields, string[] _values)
+        private static int FieldIdOf(int _tableId, string _name)
         {
-            var record = (Common)Activator.CreateInstance(_table);
-            for (int i = 0; i < _fields.Length && i < _values.Length; i++)
+            int fieldId = XppMetadata.FieldIdIfKnown(_tableId, _name);
+            if (fieldId == 0) throw new InvalidDataException("Table " + XppMetadata.TableName(_tableId) + " has no field " + _name);
+            return fieldId;
+        }
+
+        private static void Insert(int _tableId, int[] _fieldIds, string[] _values)
+        {
+            Common record = XppMetadata.NewBuffer(_tableId);
+            for (int i = 0; i < _fieldIds.Length && i < _values.Length; i++)
             {
-                PropertyInfo field = _table.GetProperty(_fields[i], BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-                if (field == null) throw new InvalidDataException("Table " + _table.Name + " has no field " + _fields[i]);
                 object value = _values[i].StartsWith("@") ? RecIdOf(_values[i].Substring(1)) : _values[i];
-                field.SetValue(record, XppMetadata.Convert(value, field.PropertyType));
+                record.FieldSet(XppMetadata.Convert(value, XppMetadata.FieldType(_tableId, _fieldIds[i])), _fieldIds[i]);
             }
             record.Insert();
         }
@@ -60,11 +65,10 @@ namespace DynamicsAXApplication.Start
         {
             string[] parts = _reference.Split(new[] { '.', '=' }, 3);
             int tableId = XppMetadata.TableId(parts[0]);
-            int fieldId = XppMetadata.FieldId(tableId, parts[1]);
             object key = parts[2].StartsWith("@") ? (object)RecIdOf(parts[2].Substring(1)) : parts[2];
-            Dictionary<int, object> row = TableStore.Select(tableId).FirstOrDefault(r => r.ContainsKey(fieldId) && XppCompare.AreEqual(r[fieldId], key));
-            if (row == null) throw new InvalidDataException("No row " + _reference);
-            return (long)row[XppMetadata.RecIdFieldId];
+            long recId = StandardFind.First(XppMetadata.NewBuffer(tableId), XppMetadata.FieldId(tableId, parts[1]), key).RecId;
+            if (recId == 0) throw new InvalidDataException("No row " + _reference);
+            return recId;
         }
     }
 }

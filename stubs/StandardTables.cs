@@ -5,7 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     /// <summary>Selects the first row of a buffer's table whose field equals a value (an X++ find method).</summary>
-    internal static class StandardFind
+    public static class StandardFind
     {
         public static T First<T>(T _buffer, int _fieldId, object _value) where T : Common
         {
