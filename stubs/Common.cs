@@ -24,6 +24,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal Dictionary<int, object> values = new Dictionary<int, object>();
         private Dictionary<int, object> origValues = new Dictionary<int, object>();
 
+        // The fields assigned since the buffer was cleared or fetched, while assignments are tracked.
+        private readonly HashSet<int> fieldsSet = new HashSet<int>();
+        private bool trackFieldsSet = true;
+        private bool checkFieldAccess;
+
         // The select statement being built or run on this buffer; a joined buffer hangs in its root's chain.
         private bool firstOnly;
         private exprNode where;
@@ -63,6 +68,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public object Field(int _fieldId)
         {
+            if (checkFieldAccess && fieldList != null && !values.ContainsKey(_fieldId))
+                throw XppExceptions.Throw(global::Dynamics.AX.Application.Global.error("Field " + _fieldId + " of table " + __tablehandle() + " was not selected."));
             return XppMetadata.RowValue(__tablehandle(), values, _fieldId);
         }
 
@@ -72,7 +79,32 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void FieldSet(object _value, int _fieldId)
         {
             values[_fieldId] = _value;
+            if (trackFieldsSet) fieldsSet.Add(_fieldId);
         }
+
+        /// <summary>Turns on or off the error on reading a field the select's field list left out.</summary>
+        public void checkInvalidFieldAccess(bool _check) { checkFieldAccess = _check; }
+
+        /// <summary>Whether the field was assigned since the buffer was cleared or fetched.</summary>
+        public bool isFieldSet(int _fieldId) { return fieldsSet.Contains(_fieldId); }
+
+        /// <summary>Turns the tracking of assigned fields on or off; fields already marked stay marked.</summary>
+        public void trackFieldExternallySet(bool _track) { trackFieldsSet = _track; }
+
+        /// <summary>Whether a data entity skips validating the data source field its field maps to; nothing asks to skip.</summary>
+        public bool skipDataSourceValidateField(int _fieldId) { return false; }
+
+        /// <summary>A data entity record read from its root data source (id 1) takes that row's RecId.</summary>
+        public void fromViewDataSource(int _dataSourceId, Common _dataSource)
+        {
+            if (_dataSourceId == 1) values[XppMetadata.RecIdFieldId] = _dataSource.RecId;
+        }
+
+        /// <summary>The data source ids a data entity writes, as a list; a plain table has none.</summary>
+        protected virtual string getDataEntityWritableDataSourceIds() { return ""; }
+
+        /// <summary>Writes a data entity record through its persister.</summary>
+        protected void persistEntity(global::Dynamics.AX.Application.DataEntityRuntimeContext _entityCtx) { _entityCtx.Persister.Persist(_entityCtx); }
 
         public virtual string getFieldValue(string _fieldName)
         {
@@ -109,6 +141,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             values.Clear();
             origValues.Clear();
+            fieldsSet.Clear();
         }
 
         public Common orig()
@@ -138,6 +171,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             values.Clear();
             origValues.Clear();
+            fieldsSet.Clear();
         }
 
         public virtual void initValue() { }
@@ -159,21 +193,27 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual void delete() { Delete(); }
 
-        /// <summary>The kernel insert: the row gets its RecId and created and modified times.</summary>
-        public void Insert()
+        public void Insert() { __doInsert(); }
+
+        public void Update() { __doUpdate(); }
+
+        public void Delete() { __doDelete(); }
+
+        /// <summary>The kernel insert: the row gets its RecId and created and modified times. A data entity writes through its data sources instead.</summary>
+        public virtual void __doInsert()
         {
             values.Remove(XppMetadata.RecIdFieldId);
             TableStore.Insert(__tablehandle(), values);
             origValues = new Dictionary<int, object>(values);
         }
 
-        public void Update()
+        public virtual void __doUpdate()
         {
             TableStore.Update(__tablehandle(), values);
             origValues = new Dictionary<int, object>(values);
         }
 
-        public void Delete()
+        public virtual void __doDelete()
         {
             if (RecId == 0) return;
             TableStore.Delete(__tablehandle(), RecId);
@@ -282,6 +322,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             values = fieldList == null ? new Dictionary<int, object>(row)
                 : row.Where(f => fieldList.Contains(f.Key) || f.Key == XppMetadata.RecIdFieldId || f.Key == XppMetadata.TableIdFieldId).ToDictionary(f => f.Key, f => f.Value);
             origValues = new Dictionary<int, object>(values);
+            fieldsSet.Clear();
         }
 
         private List<Common> Chain()
@@ -398,6 +439,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
+    public enum AggregateType { None = 0 }
+
     /// <summary>The field list of a select statement.</summary>
     public class FieldList
     {
@@ -405,6 +448,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         /// <summary>The aggregate function code of each field; 0 for a plain field.</summary>
         internal readonly Dictionary<int, int> Functions = new Dictionary<int, int>();
+
+        public void Add(int _fieldId, AggregateType _function) { Add(_fieldId, (int)_function); }
 
         public void Add(int _fieldId, int _access)
         {

@@ -57,6 +57,20 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return _container != null && _position >= 1 && _position <= _container.Length ? _container[_position - 1] : null;
         }
 
+        public static object qpeek(object _container, int _position) { return qpeek(_container as object[], _position); }
+
+        /// <summary>X++ conLen: the number of elements of a container.</summary>
+        public static int qlen(object _container) { return (_container as object[] ?? new object[0]).Length; }
+
+        /// <summary>X++ strDel: the text without _number characters from the one-based position _start.</summary>
+        public static string delstr(string _text, int _start, int _number)
+        {
+            _text = _text ?? "";
+            int start = System.Math.Max(_start - 1, 0);
+            if (start >= _text.Length || _number <= 0) return _text;
+            return _text.Remove(start, System.Math.Min(_number, _text.Length - start));
+        }
+
         public static object[] ContainerPack(params object[] _values) { return _values; }
 
         /// <summary>Writes a value, or the elements of a container, into the container from a zero-based index on.</summary>

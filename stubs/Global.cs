@@ -9,6 +9,22 @@ namespace Dynamics.AX.Application
 {
     public static class Global
     {
+        private static readonly Dictionary<string, int> configurationKeyIds = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>The id of a configuration key by name; the stand-in numbers names as it meets them.</summary>
+        public static int configurationKeyName2Id(string _name)
+        {
+            lock (configurationKeyIds)
+            {
+                int id;
+                if (!configurationKeyIds.TryGetValue(_name, out id)) configurationKeyIds[_name] = id = configurationKeyIds.Count + 1;
+                return id;
+            }
+        }
+
+        /// <summary>Whether a configuration key is on: the stand-in's installation has every key it knows turned on.</summary>
+        public static bool isConfigurationkeyEnabled(int _configurationKeyId) { return _configurationKeyId != 0; }
+
         /// <summary>The infolog: every message of this session, in order, as "Type: text".</summary>
         public static readonly List<string> Infolog = new List<string>();
 

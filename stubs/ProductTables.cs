@@ -140,6 +140,32 @@ namespace Dynamics.AX.Application
         public long ParentCategory { get { return (long)Field(__k_ParentCategory_ID); } set { FieldSet(value, __k_ParentCategory_ID); } }
     }
 
+    /// <summary>A category hierarchy, looked up by name by the parameters entity.</summary>
+    public class EcoResCategoryHierarchy : Common
+    {
+        public static readonly int __k_EcoResCategoryHierarchyId = PredefinedFunctions.Tablename2id("EcoResCategoryHierarchy");
+        public static readonly int __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_EcoResCategoryHierarchyId, "Name");
+
+        public EcoResCategoryHierarchy() : base(__k_EcoResCategoryHierarchyId) { }
+
+        public override int __tablehandle() { return __k_EcoResCategoryHierarchyId; }
+
+        public string Name { get { return (string)Field(__k_Name_ID); } set { FieldSet(value, __k_Name_ID); } }
+    }
+
+    /// <summary>A product relation type, looked up by name by the parameters entity.</summary>
+    public class EcoResProductRelationType : Common
+    {
+        public static readonly int __k_EcoResProductRelationTypeId = PredefinedFunctions.Tablename2id("EcoResProductRelationType");
+        public static readonly int __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductRelationTypeId, "Name");
+
+        public EcoResProductRelationType() : base(__k_EcoResProductRelationTypeId) { }
+
+        public override int __tablehandle() { return __k_EcoResProductRelationTypeId; }
+
+        public string Name { get { return (string)Field(__k_Name_ID); } set { FieldSet(value, __k_Name_ID); } }
+    }
+
     public class EcoResProductCategory : Common
     {
         public static readonly int __k_EcoResProductCategoryId = PredefinedFunctions.Tablename2id("EcoResProductCategory");

@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
             }
 
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] DWDeleteLogFieldValueEntity _dWDeleteLogFieldValueEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool skip___ReportingOnlyEnabled)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] DWDeleteLogFieldValueEntity _dWDeleteLogFieldValueEntity, [In, Optional] string disabledConfigKey, [In, Optional, DefaultParameterValue(true)] bool skip___ReportingOnlyEnabled)
             {
                 bool flag = false;
                 try

@@ -1193,7 +1193,7 @@ namespace Dynamics.AX.Application
             }
 
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] DWParametersCustomerAddressRoleEntity _dWParametersCustomerAddressRoleEntity, [In] string disabledConfigKey, [In][param: DefaultParameterValueAttribute(true)] bool restrictedToSelectedFields)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] DWParametersCustomerAddressRoleEntity _dWParametersCustomerAddressRoleEntity, [In, Optional] string disabledConfigKey, [In][param: Optional, DefaultParameterValueAttribute(true)] bool restrictedToSelectedFields)
             {
                 bool returnValue;
                 bool calledFromTts = false;
@@ -1237,7 +1237,7 @@ namespace Dynamics.AX.Application
             }
 
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] DWParametersCustomerAddressRoleEntity _dWParametersCustomerAddressRoleEntity, [In] string disabledConfigKey, [In][param: DefaultParameterValueAttribute(true)] bool restrictedToSelectedFields)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] DWParametersCustomerAddressRoleEntity _dWParametersCustomerAddressRoleEntity, [In, Optional] string disabledConfigKey, [In][param: Optional, DefaultParameterValueAttribute(true)] bool restrictedToSelectedFields)
             {
                 bool returnValue;
                 bool calledFromTts = false;
@@ -1277,7 +1277,7 @@ namespace Dynamics.AX.Application
             }
 
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] DWParametersCustomerAddressRoleEntity _dWParametersCustomerAddressRoleEntity, [In] string disabledConfigKey, [In][param: DefaultParameterValueAttribute(true)] bool restrictedToSelectedFields)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] DWParametersCustomerAddressRoleEntity _dWParametersCustomerAddressRoleEntity, [In, Optional] string disabledConfigKey, [In][param: Optional, DefaultParameterValueAttribute(true)] bool restrictedToSelectedFields)
             {
                 bool returnValue;
                 bool calledFromTts = false;

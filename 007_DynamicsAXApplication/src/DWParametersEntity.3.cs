@@ -13,7 +13,6 @@ namespace Dynamics.AX.Application
 
 	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
 	[System.Diagnostics.DebuggerTypeProxy(typeof(Dynamics.AX.Application.DWParametersEntity.DWParametersEntityDebuggerProxy))]
-	[Serializable()]
 	public partial class DWParametersEntity : Microsoft.Dynamics.Ax.Xpp.Common
 	{
 		private partial class __Persister__ : SysDataEntityPersister

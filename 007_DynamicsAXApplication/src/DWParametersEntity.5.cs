@@ -127,8 +127,8 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1(
                     [In]Dynamics.AX.Application.DWParametersEntity _dWParametersEntity,
-                    [In]string disabledConfigKey,
-                    [In][DefaultParameterValue(true)]bool
+                    [In][Optional]string disabledConfigKey,
+                    [In][Optional, DefaultParameterValue(true)]bool
                         callExtensionsMethod)
             {
                 bool inPublisherScope = false;
@@ -183,8 +183,8 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS2(
                     [In]Dynamics.AX.Application.DWParametersEntity _dWParametersEntity,
-                    [In]string disabledConfigKey,
-                    [In][DefaultParameterValue(true)]bool
+                    [In][Optional]string disabledConfigKey,
+                    [In][Optional, DefaultParameterValue(true)]bool
                         callExtensionsMethod)
             {
                 bool inPublisherScope = false;
@@ -218,8 +218,8 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS3(
                     [In]Dynamics.AX.Application.DWParametersEntity _dWParametersEntity,
-                    [In]string disabledConfigKey,
-                    [In][DefaultParameterValue(true)]bool
+                    [In][Optional]string disabledConfigKey,
+                    [In][Optional, DefaultParameterValue(true)]bool
                         callExtensionsMethod)
             {
                 bool inPublisherScope = false;
@@ -252,8 +252,8 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS4(
                     [In]Dynamics.AX.Application.DWParametersEntity _dWParametersEntity,
-                    [In]string disabledConfigKey,
-                    [In][DefaultParameterValue(true)]bool
+                    [In][Optional]string disabledConfigKey,
+                    [In][Optional, DefaultParameterValue(true)]bool
                         callExtensionsMethod)
             {
                 bool inPublisherScope = false;
@@ -287,8 +287,8 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS5(
                     [In]Dynamics.AX.Application.DWParametersEntity _dWParametersEntity,
-                    [In]string disabledConfigKey,
-                    [In][DefaultParameterValue(true)]bool
+                    [In][Optional]string disabledConfigKey,
+                    [In][Optional, DefaultParameterValue(true)]bool
                         callExtensionsMethod)
             {
                 bool inPublisherScope = false;

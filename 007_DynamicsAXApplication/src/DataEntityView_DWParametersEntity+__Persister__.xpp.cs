@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
     public partial class DWParametersEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__:
-            Microsoft.Dynamics.Ax.Xpp.SysDataEntityPersister
+            Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// Maps the parameter record, data source id 1, onto the entity. This is the only
