@@ -1,11 +1,268 @@
-// Stand-in for the ERP runtime: form controls and the table lookup. No client is attached, so no form is
-// shown: a lookup keeps the query and rows it is handed and opens nothing.
+// Stand-in for the ERP runtime: form runs, their data sources and controls, the form design classes, and the table
+// lookup. No client is attached, so no form is shown: a form run builds its data sources and controls by name
+// (a data source reads the table of its name; a control is the form's nested control class of its name),
+// and a lookup keeps the query and rows it is handed and opens nothing.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
+    /// <summary>The kernel's form run: the form's data sources and controls, created by name as the form asks for them.</summary>
+    public class xFormRun : XppObjectBase
+    {
+        private xArgs formArgs;
+        private Form formDefinition;
+        private readonly Dictionary<string, FormDataSource> dataSources = new Dictionary<string, FormDataSource>(StringComparer.OrdinalIgnoreCase);
+        private readonly List<string> controlNames = new List<string>();
+        private readonly Dictionary<int, object> controls = new Dictionary<int, object>();
+
+        public void @new(xArgs _args)
+        {
+            formArgs = _args;
+            formDefinition = new Form(_args.name());
+        }
+
+        public xArgs args() { return formArgs; }
+
+        public Form form() { return formDefinition; }
+
+        /// <summary>Names the compiled class that implements the form; the stand-in runs the class it was made from.</summary>
+        public void RegisterXppILImplementation(string _name) { }
+
+        public virtual int kernelhandle() { return 0; }
+
+        /// <summary>Binds the form's members to its data sources and controls, then fetches each data source's rows.</summary>
+        public virtual void init()
+        {
+            __InitMember();
+            __InitDataMethods();
+            foreach (FormDataSource dataSource in dataSources.Values.ToList()) dataSource.executeQuery();
+        }
+
+        public virtual void __InitMember() { }
+
+        public virtual void __InitDataMethods() { }
+
+        public FormObjectSet dataSource(string _name)
+        {
+            FormDataSource dataSource;
+            if (!dataSources.TryGetValue(_name, out dataSource)) dataSources[_name] = dataSource = new FormDataSource(_name, PredefinedFunctions.Tablename2id(_name));
+            return dataSource;
+        }
+
+        public int controlId(string _name)
+        {
+            int index = controlNames.FindIndex(n => string.Equals(n, _name, StringComparison.OrdinalIgnoreCase));
+            if (index < 0)
+            {
+                controlNames.Add(_name);
+                index = controlNames.Count - 1;
+            }
+            return index + 1;
+        }
+
+        /// <summary>The control of an id: the form's nested control class of that name, made for this form run.</summary>
+        public object control(int _controlId)
+        {
+            object control;
+            if (controls.TryGetValue(_controlId, out control)) return control;
+            string name = _controlId >= 1 && _controlId <= controlNames.Count ? controlNames[_controlId - 1] : "";
+            Type controlType = GetType().GetNestedType(name, BindingFlags.Public | BindingFlags.NonPublic);
+            control = controlType != null
+                ? Activator.CreateInstance(controlType, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { IntPtr.Zero, this }, null)
+                : new FormStringControl();
+            controls[_controlId] = control;
+            return control;
+        }
+    }
+
+    public class FormRun : xFormRun
+    {
+    }
+
+    public class FormObjectSet : XppObjectBase
+    {
+        protected Common buffer;
+
+        public Common cursor() { return buffer; }
+    }
+
+    /// <summary>A form data source over the table of its name: its query and the rows it fetched.</summary>
+    public class FormDataSource : FormObjectSet
+    {
+        private readonly string dataSourceName;
+        private readonly Query dataSourceQuery = new Query();
+        private QueryRun dataSourceQueryRun;
+
+        public FormDataSource(string _name, int _tableId)
+        {
+            dataSourceName = _name;
+            dataSourceQuery.addDataSource(_tableId);
+            buffer = XppMetadata.NewBuffer(_tableId);
+        }
+
+        public string name() { return dataSourceName; }
+
+        public Query query() { return dataSourceQuery; }
+
+        public QueryRun queryRun() { return dataSourceQueryRun; }
+
+        /// <summary>Runs the query; the cursor holds the first row, or is empty when there is none.</summary>
+        public void executeQuery()
+        {
+            dataSourceQueryRun = new QueryRun(dataSourceQuery);
+            if (dataSourceQueryRun.next()) buffer.data(dataSourceQueryRun.get(buffer.TableId));
+            else buffer.Clear();
+        }
+    }
+
     public class FormStringControl : XppObjectBase
     {
+        private string controlText = "";
+
+        public FormStringControl() { }
+
+        public FormStringControl(IntPtr _control) { }
+
+        public string text() { return controlText; }
+
+        public string text(string _text) { controlText = _text ?? ""; return controlText; }
+
+        /// <summary>Opens the control's lookup; with no client there is nothing to show.</summary>
+        public virtual void lookup() { }
+
+        /// <summary>Called after the user changed the value; a control bound to no field accepts it.</summary>
+        public virtual bool modified() { return true; }
+    }
+
+    /// <summary>The design of a form: its data sources and controls by name, made as they are asked for.</summary>
+    public class Form : XppObjectBase
+    {
+        private readonly string formName;
+        private readonly FormBuildDesign formDesign = new FormBuildDesign();
+        private readonly Dictionary<string, FormBuildDataSource> dataSources = new Dictionary<string, FormBuildDataSource>(StringComparer.OrdinalIgnoreCase);
+
+        public Form(string _name) { formName = _name; }
+
+        public string name() { return formName; }
+
+        public FormBuildDesign design() { return formDesign; }
+
+        public FormBuildDataSource dataSource(string _name)
+        {
+            FormBuildDataSource dataSource;
+            if (!dataSources.TryGetValue(_name, out dataSource)) dataSources[_name] = dataSource = new FormBuildDataSource(_name);
+            return dataSource;
+        }
+    }
+
+    public class FormBuildDataSource : XppObjectBase
+    {
+        private readonly string dataSourceName;
+
+        public FormBuildDataSource(string _name) { dataSourceName = _name; }
+
+        public string name() { return dataSourceName; }
+    }
+
+    public class FormBuildControl : XppObjectBase
+    {
+        private string controlName = "";
+        internal readonly List<FormBuildControl> Controls = new List<FormBuildControl>();
+
+        public string name() { return controlName; }
+
+        public string name(string _name) { controlName = _name; return controlName; }
+
+        /// <summary>The child control of that name, made when the design has none yet.</summary>
+        public FormBuildControl control(string _name)
+        {
+            FormBuildControl control = Controls.FirstOrDefault(c => string.Equals(c.name(), _name, StringComparison.OrdinalIgnoreCase));
+            if (control == null)
+            {
+                control = new FormBuildGroupControl();
+                control.name(_name);
+                Controls.Add(control);
+            }
+            return control;
+        }
+
+        /// <summary>Adds a child control of a control class (a quick filter or a plain control).</summary>
+        public FormBuildControl addControlEx(string _className, string _name, object _after, bool _autoDeclaration)
+        {
+            FormBuildControl control = _className == "QuickFilterControl" ? new QuickFilterControlBuild() : new FormBuildControl();
+            control.name(_name);
+            Controls.Add(control);
+            return control;
+        }
+    }
+
+    public class FormBuildDesign : FormBuildControl { }
+    public class FormBuildGroupControl : FormBuildControl { }
+    public class FormBuildActionPaneControl : FormBuildControl { }
+    public class FormBuildTabControl : FormBuildControl { }
+    public class FormBuildTabPageControl : FormBuildControl { }
+    public class FormBuildGridControl : FormBuildControl { }
+    public class FormBuildStringControl : FormBuildControl { }
+    public class FormBuildComboBoxControl : FormBuildControl { }
+
+    /// <summary>A quick filter over a grid: the grid it filters and the column it starts on.</summary>
+    public class QuickFilterControlBuild : FormBuildControl
+    {
+        private int controlWidth;
+        private string targetControl = "";
+        private string defaultColumn = "";
+
+        public int width(int _width, int _mode) { controlWidth = _width; return controlWidth; }
+
+        public string targetControlName(string _name) { targetControl = _name; return targetControl; }
+
+        public string defaultColumnName(string _name) { defaultColumn = _name; return defaultColumn; }
+    }
+
+    /// <summary>A multi-select lookup on a string control: the selected ids, shown by their captions.</summary>
+    public class SysLookupMultiSelectCtrl : XppObjectBase
+    {
+        private FormStringControl control;
+        private object[] selectedIds = new object[0];
+
+        public static SysLookupMultiSelectCtrl construct(FormRun _formRun, FormStringControl _control, string _queryName)
+        {
+            return new SysLookupMultiSelectCtrl { control = _control };
+        }
+
+        /// <summary>Selects ids: a container of the ids' container and their captions' container.</summary>
+        public void set(object[] _selection)
+        {
+            selectedIds = PredefinedFunctions.qpeek(_selection, 1) as object[] ?? new object[0];
+            object[] captions = PredefinedFunctions.qpeek(_selection, 2) as object[] ?? new object[0];
+            control?.text(string.Join(";", captions.Select(c => CastHelper.ObjectToString(c))));
+        }
+
+        /// <summary>The selected ids.</summary>
+        public object[] get() { return selectedIds; }
+    }
+
+    /// <summary>Collects records and inserts them in one go.</summary>
+    public class RecordInsertList : XppObjectBase
+    {
+        private readonly int tableId;
+        private readonly List<Common> records = new List<Common>();
+
+        public RecordInsertList(int _tableId) { tableId = _tableId; }
+
+        public void add(Common _record) { records.Add(_record.data()); }
+
+        public int insertDatabase()
+        {
+            int count = records.Count;
+            records.ForEach(r => r.insert());
+            records.Clear();
+            return count;
+        }
     }
 
     public class SysTableLookup : XppObjectBase
@@ -24,5 +281,34 @@ namespace Dynamics.AX.Application
 
         /// <summary>Opens the lookup on the control; with no client there is nothing to show.</summary>
         public void performFormLookup() { }
+    }
+
+    /// <summary>The no-op scope the kernel's form tracing hands out.</summary>
+    internal sealed class FormTraceScope : IDisposable
+    {
+        public void Dispose() { }
+    }
+}
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public static class FormExtensionDataMethodResolver
+    {
+        /// <summary>The registration of the data methods the form's extensions add; no form extensions are installed.</summary>
+        public static Action<global::Dynamics.AX.Application.xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions(string _formName)
+        {
+            return formRun => { };
+        }
+    }
+
+    public static class MetadataSupport
+    {
+        /// <summary>The names of the tables the installation holds: the table classes of the loaded application and runtime.</summary>
+        public static System.Collections.Specialized.StringEnumerator TableNames()
+        {
+            var names = new System.Collections.Specialized.StringCollection();
+            names.AddRange(XppMetadata.TableClasses().Select(t => t.Name).OrderBy(n => n, StringComparer.OrdinalIgnoreCase).ToArray());
+            return names.GetEnumerator();
+        }
     }
 }

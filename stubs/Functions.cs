@@ -59,6 +59,27 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static object qpeek(object _container, int _position) { return qpeek(_container as object[], _position); }
 
+        /// <summary>X++ conFind: the one-based position of the first element equal to the (first) value sought, or 0.</summary>
+        public static int qfind(object _container, object[] _values)
+        {
+            object[] container = _container as object[] ?? new object[0];
+            object value = qpeek(_values, 1);
+            for (int i = 0; i < container.Length; i++)
+            {
+                if (XppCompare.Compare(container[i], value) == 0) return i + 1;
+            }
+            return 0;
+        }
+
+        /// <summary>X++ conDel: the container without _number elements from the one-based position _start.</summary>
+        public static object[] qdel(object _container, int _start, int _number)
+        {
+            var list = new List<object>(_container as object[] ?? new object[0]);
+            int start = System.Math.Max(_start - 1, 0);
+            if (start < list.Count) list.RemoveRange(start, System.Math.Min(_number, list.Count - start));
+            return list.ToArray();
+        }
+
         /// <summary>X++ conLen: the number of elements of a container.</summary>
         public static int qlen(object _container) { return (_container as object[] ?? new object[0]).Length; }
 
@@ -256,6 +277,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static string Plus(string _left, string _right) { return (_left ?? "") + (_right ?? ""); }
 
+        /// <summary>X++ + on containers: the elements of both, in order (a value that is no container counts as one).</summary>
+        public static object[] Plus(object[] _left, object _right)
+        {
+            return (_left ?? new object[0]).Concat(_right as object[] ?? new[] { _right }).ToArray();
+        }
+
         /// <summary>X++ + on untyped values: strings concatenate, numbers add.</summary>
         public static object Plus(object _left, object _right)
         {
@@ -292,7 +319,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         private static readonly Dictionary<string, int> stringSizes = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase)
         {
-            { "CurrencyCode", 3 }
+            { "CurrencyCode", 3 }, { "Name", 60 }
         };
 
         /// <summary>Cuts a string to the size of its extended data type, where the stand-in knows one.</summary>

@@ -124,8 +124,23 @@ namespace Dynamics.AX.Application
         public SysDictTable(int _tableId) : base(_tableId) { }
     }
 
+    /// <summary>The kernel's Args: the name of the object to run and the object handed to it.</summary>
+    public class xArgs : XppObjectBase
+    {
+        private string argsName = "";
+        private object argsObject;
+
+        public string name() { return argsName; }
+
+        public string name(string _name) { argsName = _name; return argsName; }
+
+        public object @object() { return argsObject; }
+
+        public object @object(object _object) { argsObject = _object; return argsObject; }
+    }
+
     /// <summary>X++ Args: the values handed to a new object.</summary>
-    public class Args : XppObjectBase
+    public class Args : xArgs
     {
         public readonly List<object> Values = new List<object>();
 
@@ -142,6 +157,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
 {
     public static class ReflectionCallHelper
     {
+        // Form initialization is traced by the kernel; the stand-in keeps no trace.
+        public static void TrackFormInitializationMethodStarted(string _method, global::Dynamics.AX.Application.xFormRun _formRun) { }
+
+        public static void TrackFormInitializationMethodEnded(string _method, global::Dynamics.AX.Application.xFormRun _formRun) { }
+
+        public static IDisposable DisposableInitExtDesignETWEvent() { return new global::Dynamics.AX.Application.FormTraceScope(); }
+
         /// <summary>X++ 'new QueryRun(query)' as compiled code makes it.</summary>
         public static object MakeNewQueryRunObj(string _name, object _args)
         {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class, Table, Query, View, DataEntityView, DataEntityType = DataEntityView, Form, Map, Enum, Edt, TABLE = Table, ECLASS = Class }
+    public enum CompilerElementType { Class, Table, Query, View, DataEntityView, DataEntityType = DataEntityView, Form, xForm = Form, Map, Enum, Edt, TABLE = Table, ECLASS = Class }
 
     /// <summary>Marks a method the compiler made for an X++ optional parameter.</summary>
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]

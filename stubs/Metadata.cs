@@ -155,6 +155,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
+        /// <summary>The table classes of the loaded assemblies: the classes of the application namespace that derive from Common.</summary>
+        public static IEnumerable<Type> TableClasses()
+        {
+            return AppDomain.CurrentDomain.GetAssemblies()
+                .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+                .Where(t => t.Namespace == "Dynamics.AX.Application" && !t.IsNested && typeof(Common).IsAssignableFrom(t));
+        }
+
         /// <summary>A new buffer of the table's own class, or a plain Common when it has none.</summary>
         public static Common NewBuffer(int tableId)
         {

@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void populateTablesListTmp()
+        public virtual void populateTablesListTmp()
         {
             if (DWDeleteLogManagementCoCHelper.populateTablesListTmpList.Count <= 0)
             {

@@ -26,6 +26,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> delegateStacks;
         public SysLookupMultiSelectCtrl customerAddressRolesCtrl;
+        private CustomerDefaults_CustomerAddressRoles customerAddressRolesControl;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.DWParameters      _DWParameters;
         public FormDataSource DWParameters_ds;
