@@ -18,7 +18,6 @@ namespace Dynamics.AX.Application
         private readonly Common entityRecord;
         internal readonly DataEntityPersister Persister;
         internal readonly List<DataEntityDataSourceRuntimeContext> DataSources = new List<DataEntityDataSourceRuntimeContext>();
-        private readonly Dictionary<string, object> customProperties = new Dictionary<string, object>();
 
         public DataEntityRuntimeContext(DataEntityDatabaseOperation _operation, Common _entityRecord, DataEntityPersister _persister)
         {
@@ -31,7 +30,8 @@ namespace Dynamics.AX.Application
 
         public Common getEntityRecord() { return entityRecord; }
 
-        public void setCustomProperty(string _name, object _value) { customProperties[_name] = _value; }
+        /// <summary>A hint to the kernel's write (dimension and country data sources); the stand-in's write needs none.</summary>
+        public void setCustomProperty(string _name, object _value) { }
 
         public DataEntityDataSourceRuntimeContext getRuntimeContextByName(string _name)
         {
@@ -47,7 +47,6 @@ namespace Dynamics.AX.Application
         private readonly Common buffer;
         private DataEntityDatabaseOperation operation;
         internal readonly bool IsReadOnly;
-        internal bool DataSaved;
         internal bool ConflictDetected;
 
         internal DataEntityDataSourceRuntimeContext(string _name, int _id, Common _buffer, DataEntityDatabaseOperation _operation, bool _isReadOnly)
@@ -69,7 +68,8 @@ namespace Dynamics.AX.Application
 
         public void setDatabaseOperation(DataEntityDatabaseOperation _operation) { operation = _operation; }
 
-        public void setDataSaved(bool _saved) { DataSaved = _saved; }
+        /// <summary>Marks the data source as handled; the persister's saveDataSources then sets its operation to None itself.</summary>
+        public void setDataSaved(bool _saved) { }
 
         /// <summary>Whether the read-only data source's record was already looked up by its key.</summary>
         public bool conflictDetectionInvoked() { return ConflictDetected; }
@@ -161,10 +161,7 @@ namespace Dynamics.AX.Application
                 case DataEntityDatabaseOperation.Delete:
                     buffer.delete();
                     break;
-                default:
-                    return true;
             }
-            _dataSourceCtx.DataSaved = true;
             return true;
         }
 

@@ -13,7 +13,6 @@ namespace Dynamics.AX.Application
     /// <summary>The kernel's form run: the form's data sources and controls, created by name as the form asks for them.</summary>
     public class xFormRun : XppObjectBase
     {
-        private xArgs formArgs;
         private Form formDefinition;
         private readonly Dictionary<string, FormDataSource> dataSources = new Dictionary<string, FormDataSource>(StringComparer.OrdinalIgnoreCase);
         private readonly List<string> controlNames = new List<string>();
@@ -21,11 +20,8 @@ namespace Dynamics.AX.Application
 
         public void @new(xArgs _args)
         {
-            formArgs = _args;
-            formDefinition = new Form(_args.name());
+            formDefinition = new Form();
         }
-
-        public xArgs args() { return formArgs; }
 
         public Form form() { return formDefinition; }
 
@@ -49,7 +45,7 @@ namespace Dynamics.AX.Application
         public FormObjectSet dataSource(string _name)
         {
             FormDataSource dataSource;
-            if (!dataSources.TryGetValue(_name, out dataSource)) dataSources[_name] = dataSource = new FormDataSource(_name, PredefinedFunctions.Tablename2id(_name));
+            if (!dataSources.TryGetValue(_name, out dataSource)) dataSources[_name] = dataSource = new FormDataSource(PredefinedFunctions.Tablename2id(_name));
             return dataSource;
         }
 
@@ -93,18 +89,14 @@ namespace Dynamics.AX.Application
     /// <summary>A form data source over the table of its name: its query and the rows it fetched.</summary>
     public class FormDataSource : FormObjectSet
     {
-        private readonly string dataSourceName;
         private readonly Query dataSourceQuery = new Query();
         private QueryRun dataSourceQueryRun;
 
-        public FormDataSource(string _name, int _tableId)
+        public FormDataSource(int _tableId)
         {
-            dataSourceName = _name;
             dataSourceQuery.addDataSource(_tableId);
             buffer = XppMetadata.NewBuffer(_tableId);
         }
-
-        public string name() { return dataSourceName; }
 
         public Query query() { return dataSourceQuery; }
 
@@ -141,31 +133,21 @@ namespace Dynamics.AX.Application
     /// <summary>The design of a form: its data sources and controls by name, made as they are asked for.</summary>
     public class Form : XppObjectBase
     {
-        private readonly string formName;
         private readonly FormBuildDesign formDesign = new FormBuildDesign();
         private readonly Dictionary<string, FormBuildDataSource> dataSources = new Dictionary<string, FormBuildDataSource>(StringComparer.OrdinalIgnoreCase);
-
-        public Form(string _name) { formName = _name; }
-
-        public string name() { return formName; }
 
         public FormBuildDesign design() { return formDesign; }
 
         public FormBuildDataSource dataSource(string _name)
         {
             FormBuildDataSource dataSource;
-            if (!dataSources.TryGetValue(_name, out dataSource)) dataSources[_name] = dataSource = new FormBuildDataSource(_name);
+            if (!dataSources.TryGetValue(_name, out dataSource)) dataSources[_name] = dataSource = new FormBuildDataSource();
             return dataSource;
         }
     }
 
     public class FormBuildDataSource : XppObjectBase
     {
-        private readonly string dataSourceName;
-
-        public FormBuildDataSource(string _name) { dataSourceName = _name; }
-
-        public string name() { return dataSourceName; }
     }
 
     public class FormBuildControl : XppObjectBase
