@@ -14,7 +14,7 @@ namespace DynamicsAXApplication.Tests
             ServiceHost.Start(ServiceHost.SeedFile);
         }
 
-        private static string[] Process(string _request, int _expectedResult)
+        internal static string[] Process(string _request, int _expectedResult)
         {
             string file = Path.GetTempFileName();
             File.WriteAllText(file, _request);
