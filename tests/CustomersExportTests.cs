@@ -13,9 +13,9 @@ namespace DynamicsAXApplication.Tests
             ServiceHost.Start(ServiceHost.SeedFile);
         }
 
-        private static XmlDocument Customers(string _type)
+        private static XmlDocument Customers(string _type, string _userNames = "")
         {
-            string[] lines = ServiceHostTests.Process("<GetEcomData><tables><Customers type=\"" + _type + "\"><UserName>C0002</UserName></Customers></tables></GetEcomData>", 0);
+            string[] lines = ServiceHostTests.Process("<GetEcomData><tables><Customers type=\"" + _type + "\">" + _userNames + "</Customers></tables></GetEcomData>", 0);
             var answer = new XmlDocument();
             answer.loadXml(lines[0]);
             return answer;
@@ -53,7 +53,7 @@ namespace DynamicsAXApplication.Tests
         [Fact]
         public void FilterAnswersFullRowsAndActiveAnswersTheExternalIdsAlone()
         {
-            XmlDocument filtered = Customers("filter");
+            XmlDocument filtered = Customers("filter", "<UserName>C0002</UserName>");
             Assert.Equal("Contoso A/S", Column(filtered, Contoso, "AccessUserName"));
             Assert.Equal(1, filtered.selectNodes(Addresses).length());
 
