@@ -15,10 +15,7 @@ namespace DynamicsAXApplication.Tests
 
         private static XmlDocument Customers(string _type, string _userNames = "")
         {
-            string[] lines = ServiceHostTests.Process("<GetEcomData><tables><Customers type=\"" + _type + "\">" + _userNames + "</Customers></tables></GetEcomData>", 0);
-            var answer = new XmlDocument();
-            answer.loadXml(lines[0]);
-            return answer;
+            return ServiceHostTests.Answer("<GetEcomData><tables><Customers type=\"" + _type + "\">" + _userNames + "</Customers></tables></GetEcomData>");
         }
 
         private static string Column(XmlDocument _answer, string _item, string _column)

@@ -15,10 +15,7 @@ namespace DynamicsAXApplication.Tests
 
         private static XmlDocument Manufacturers(string _type, string _attributes = "")
         {
-            string[] lines = ServiceHostTests.Process("<GetEcomData" + _attributes + "><tables><Manufacturers type=\"" + _type + "\"/></tables></GetEcomData>", 0);
-            var answer = new XmlDocument();
-            answer.loadXml(lines[0]);
-            return answer;
+            return ServiceHostTests.Answer("<GetEcomData" + _attributes + "><tables><Manufacturers type=\"" + _type + "\"/></tables></GetEcomData>");
         }
 
         private static string Column(XmlDocument _answer, string _vendor, string _column)

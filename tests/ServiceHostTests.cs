@@ -24,13 +24,18 @@ namespace DynamicsAXApplication.Tests
             return output.ToString().TrimEnd().Split('\n');
         }
 
+        /// <summary>The XML answer of a request that succeeds.</summary>
+        internal static XmlDocument Answer(string _request)
+        {
+            var answer = new XmlDocument();
+            answer.loadXml(Process(_request, 0)[0]);
+            return answer;
+        }
+
         [Fact]
         public void MasterDataRequestAnswersTheSeededCountriesTheSystemCurrencyAndTheDefaultLanguage()
         {
-            string[] lines = Process("<GetEcomData><tables><Countries type=\"all\"/><Currencies type=\"all\"/><Languages type=\"all\"/></tables></GetEcomData>", 0);
-
-            var answer = new XmlDocument();
-            answer.loadXml(lines[0]);
+            XmlDocument answer = Answer("<GetEcomData><tables><Countries type=\"all\"/><Currencies type=\"all\"/><Languages type=\"all\"/></tables></GetEcomData>");
             Assert.Equal(3, answer.selectNodes("/tables/table[@tableName='EcomCountries']/item").length());
             Assert.Equal("DKK", answer.selectSingleNode("//item[column='DK']/column[@columnName='CountryCurrencyCode']").innerText());
             Assert.Equal(1, answer.selectNodes("/tables/table[@tableName='EcomCurrencies']/item").length());
