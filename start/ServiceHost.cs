@@ -1,6 +1,6 @@
 // The start: a console host that does the ERP's part for the connector and no more. It loads the seed rows
-// into the stand-in's store, loads the event handlers as the ERP does, then runs the commands on its command
-// line in order over that one store:
+// into the stand-in's store, defines the application's views, loads the event handlers as the ERP does, then
+// runs the commands on its command line in order over that one store:
 //   process FILE   sends the file's XML to DWWebservice.process and prints the answer.
 // Like the ERP's service host it catches what a command throws, and prints the infolog of each command.
 using System;
@@ -35,6 +35,7 @@ namespace DynamicsAXApplication.Start
             DataEventManager.Reset();
             Global.Infolog.Clear();
             SeedData.Load(_seedFile);
+            DMInventItemViews.define();
             EventHandlersInitializeClass.InitMethod1();
         }
 

@@ -172,6 +172,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_CategoryHierarchy_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductCategoryId, "CategoryHierarchy");
         public static readonly int __k_Category_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductCategoryId, "Category");
         public static readonly int __k_Product_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductCategoryId, "Product");
+        public static readonly int __k_DWPrimary_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductCategoryId, "DWPrimary");
 
         public EcoResProductCategory() : base(__k_EcoResProductCategoryId) { }
 
@@ -182,6 +183,9 @@ namespace Dynamics.AX.Application
         public long Category { get { return (long)Field(__k_Category_ID); } set { FieldSet(value, __k_Category_ID); } }
 
         public long Product { get { return (long)Field(__k_Product_ID); } set { FieldSet(value, __k_Product_ID); } }
+
+        /// <summary>The connector's table extension field: the product's primary e-commerce category.</summary>
+        public NoYes DWPrimary { get { return (NoYes)Field(__k_DWPrimary_ID); } set { FieldSet(value, __k_DWPrimary_ID); } }
     }
 
     public class EcoResCategoryHierarchyRole : Common

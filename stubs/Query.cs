@@ -187,6 +187,9 @@ namespace Dynamics.AX.Application
         /// <summary>The current row of the query's n-th data source (one-based, parents first).</summary>
         public Common getNo(int _number) { return current == null || _number > current.Length ? null : current[_number - 1]; }
 
+        /// <summary>The current row of the data source.</summary>
+        internal Common getDataSource(QueryBuildDataSource _dataSource) { return current[order.IndexOf(_dataSource)]; }
+
         /// <summary>The current row of the query's first data source on the table.</summary>
         public Common get(int _tableId) { return current == null ? null : current.FirstOrDefault(c => c.TableId == _tableId); }
 
@@ -267,6 +270,8 @@ namespace Dynamics.AX.Application
                 return (from.Trim() == "" || XppCompare.Compare(value, Literal(from, type)) >= 0)
                     && (to.Trim() == "" || XppCompare.Compare(value, Literal(to, type)) <= 0);
             }
+            if (term.StartsWith("<=")) return XppCompare.Compare(value, Literal(term.Substring(2), type)) <= 0;
+            if (term.StartsWith(">=")) return XppCompare.Compare(value, Literal(term.Substring(2), type)) >= 0;
             if (term.StartsWith("<")) return XppCompare.Compare(value, Literal(term.Substring(1), type)) < 0;
             if (term.StartsWith(">")) return XppCompare.Compare(value, Literal(term.Substring(1), type)) > 0;
             if (type == typeof(string) && (term.Contains("*") || term.Contains("?")))

@@ -30,9 +30,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return rows;
         }
 
-        /// <summary>Copies of the rows of a table, in insert order.</summary>
+        /// <summary>Copies of the rows of a table, in insert order; a view's rows as its query gives them.</summary>
         public static List<Dictionary<int, object>> Select(int tableId)
         {
+            List<Dictionary<int, object>> viewRows;
+            if (ViewDefinition.TryRows(tableId, out viewRows)) return viewRows;
             return Rows(tableId).Select(r => new Dictionary<int, object>(r)).ToList();
         }
 

@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
 								{
 									checkpointUpdateDateTime = inventItemIISSTmp.ItemModifiedDateTime;
 									checkpointUpdateRecId = inventItemIISSTmp.ItemId;
-									pelnelixProductNode = DWXmlHelper.addElement(_xmlParentNode, "item", "", "", "");
+									pelnelixProductNode = DWXmlHelper.addElement(pelnelixProductsNode, "item", "", "", "");
 									DWXmlHelper.addAttribute(pelnelixProductNode, "table", "EcomProducts");
 									DWXmlHelper.add_Field(pelnelixProductNode, "ProductId", inventItemIISSTmp.ItemId);
 								}
