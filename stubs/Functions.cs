@@ -225,6 +225,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (_value is utcdatetime) return !((utcdatetime)_value).IsNull;
             if (_value is Date) return !((Date)_value).IsNull;
             if (_value is Guid) return (Guid)_value != Guid.Empty;
+            // A table buffer tests true when it holds a record.
+            if (_value is Common) return ((Common)_value).RecId != 0;
             if (_value is Enum || _value is IConvertible) return Convert.ToDecimal(_value is Enum ? Convert.ToInt64(_value) : _value, CultureInfo.InvariantCulture) != 0;
             return true;
         }
