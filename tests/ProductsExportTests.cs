@@ -87,6 +87,20 @@ namespace DynamicsAXApplication.Tests
         }
 
         [Fact]
+        public void QtyLimitsTheProductsAndTheNextBatchFollowsTheCertifiedLastProduct()
+        {
+            XmlDocument first = Request("<Products type=\"active\"/>", " Qty=\"1\"");
+            Assert.Equal(1, Items(first, "EcomProducts"));
+            Assert.Equal(1, first.selectNodes("//item[column='A100']").length());
+
+            Request("<Products type=\"active\"/>", " CertifyBatchAsSuccessful=\"" + first.documentElement().selectSingleNode("@batchId").nodeValue() + "\"");
+
+            XmlDocument next = Request("<Products type=\"active\"/>", " Qty=\"1\"");
+            Assert.Equal(1, Items(next, "EcomProducts"));
+            Assert.Equal(1, next.selectNodes("//item[column='A200']").length());
+        }
+
+        [Fact]
         public void FilteredProductsAnswerTheCustomersPriceAndTheAgreementsOfCustomerGroupAndAll()
         {
             XmlDocument answer = ServiceHostTests.Answer(LiveRequest("C0001", "A100"));
