@@ -10,7 +10,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         private static readonly Dictionary<int, ViewDefinition> views = new Dictionary<int, ViewDefinition>();
         private readonly global::Dynamics.AX.Application.Query query;
-        private readonly List<KeyValuePair<int, KeyValuePair<QueryBuildDataSource, int>>> fields = new List<KeyValuePair<int, KeyValuePair<QueryBuildDataSource, int>>>();
+        private readonly List<(int viewFieldId, QueryBuildDataSource dataSource, int fieldId)> fields = new List<(int viewFieldId, QueryBuildDataSource dataSource, int fieldId)>();
 
         /// <summary>Defines the view of the table id as the rows of the query.</summary>
         public ViewDefinition(int _viewId, global::Dynamics.AX.Application.Query _query)
@@ -22,7 +22,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>The view field reads the field of one of the query's data sources.</summary>
         public void addField(int _viewFieldId, QueryBuildDataSource _dataSource, int _fieldId)
         {
-            fields.Add(new KeyValuePair<int, KeyValuePair<QueryBuildDataSource, int>>(_viewFieldId, new KeyValuePair<QueryBuildDataSource, int>(_dataSource, _fieldId)));
+            fields.Add((_viewFieldId, _dataSource, _fieldId));
         }
 
         /// <summary>The rows of a defined view, with the RecId of its first data source's row; false for a table.</summary>
@@ -36,7 +36,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             while (queryRun.next())
             {
                 var row = new Dictionary<int, object> { [XppMetadata.TableIdFieldId] = _tableId, [XppMetadata.RecIdFieldId] = queryRun.getNo(1).RecId };
-                foreach (var field in view.fields) row[field.Key] = queryRun.getDataSource(field.Value.Key).Field(field.Value.Value);
+                foreach (var field in view.fields) row[field.viewFieldId] = queryRun.getDataSource(field.dataSource).Field(field.fieldId);
                 _rows.Add(row);
             }
             return true;
