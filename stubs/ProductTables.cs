@@ -384,6 +384,8 @@ namespace Dynamics.AX.Application
         private decimal salesPrice;
         private decimal lineDiscPercent;
 
+        internal decimal LineDiscPercent => lineDiscPercent;
+
         private PriceDisc(PriceDiscParameters _parameters) { parameters = _parameters; }
 
         public static PriceDisc newFromPriceDiscParameters(PriceDiscParameters _parameters) { return new PriceDisc(_parameters); }

@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
             if (SalesUnit == "") SalesUnit = sales.UnitId;
         }
 
-        /// <summary>Creates the line on its order: the order's currency and the customer's tax group, then the line amount.</summary>
+        /// <summary>Creates the line on its order: the order's currency and the customer's tax group, the price and line discount of the trade agreements, then the line amount.</summary>
         public bool createLine(bool _validation, bool _initFromSalesTable, bool _initFromInventTable, bool _calcInventQty, bool _searchMarkup, bool _searchPrice, bool _checkReservation, bool _skipCreditLimitCheck, bool _ignoreSalesTableInventDim, bool _skipCWQtyCheck)
         {
             SalesTable salesTable = SalesTable.find(SalesId);
@@ -209,6 +209,23 @@ namespace Dynamics.AX.Application
                 TaxGroup = CustTable.find(salesTable.CustAccount).TaxGroup;
             }
             if (_initFromInventTable) initFromInventTable(InventTable.find(ItemId));
+            if (_searchPrice)
+            {
+                CustTable custTable = CustTable.find(salesTable.CustAccount);
+                PriceDiscParameters parameters = PriceDiscParameters.construct();
+                parameters.parmModuleType(ModuleInventPurchSales.Sales);
+                parameters.parmItemId(ItemId);
+                parameters.parmUnitID(SalesUnit);
+                parameters.parmPriceDiscDate(PredefinedFunctions.systemdateget());
+                parameters.parmQty(SalesQty);
+                parameters.parmAccountNum(salesTable.CustAccount);
+                parameters.parmCurrencyCode(CurrencyCode);
+                PriceDisc priceDisc = PriceDisc.newFromPriceDiscParameters(parameters);
+                priceDisc.findPrice(custTable.PriceGroup);
+                priceDisc.findLineDisc(InventTable.find(ItemId).salesLineDisc(), custTable.LineDisc);
+                SalesPrice = priceDisc.price();
+                LinePercent = priceDisc.LineDiscPercent;
+            }
             LineAmount = calcLineAmount();
             insert();
             return true;
