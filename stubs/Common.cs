@@ -298,7 +298,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             NextRec();
         }
 
-        /// <summary>Fetches the next row of the running select into this buffer and its joined buffers; false, with empty buffers, past the last.</summary>
+        /// <summary>Fetches the next row of the running select into this buffer and its joined buffers; false, with empty buffers, past the last (exists-joined buffers are left as they were).</summary>
         public bool NextRec()
         {
             if (cursorRows == null) Execute();
@@ -309,11 +309,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 for (int i = 0; i < chain.Count; i++)
                 {
                     if (rows[i] != null) chain[i].Load(rows[i]);
-                    else chain[i].Clear();
+                    else if (chain[i].joinType < 2) chain[i].Clear();
                 }
                 return true;
             }
-            chain.ForEach(c => c.Clear());
+            chain.Where(c => c.joinType < 2).ToList().ForEach(c => c.Clear());
             return false;
         }
 
@@ -332,9 +332,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return chain;
         }
 
+        /// <summary>Runs the select; the buffers of exists and notexists joins get no row and keep what they held.</summary>
         private void Execute()
         {
             var chain = Chain();
+            var kept = chain.Where(c => c.joinType >= 2).Select(c => Tuple.Create(c, c.values, c.origValues)).ToList();
             List<Dictionary<int, object>[]> results = JoinEnumeration.Run(chain.Count, level => chain[level].joinType, level =>
             {
                 Common buffer = chain[level];
@@ -351,6 +353,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 if (row == null) chain[level].Clear();
                 else chain[level].Load(row);
             });
+            kept.ForEach(k => { k.Item1.values = k.Item2; k.Item1.origValues = k.Item3; });
             if (groupBy != null) results = Grouped(results);
             cursorRows = firstOnly && results.Count > 1 ? results.GetRange(0, 1) : results;
             cursorPosition = 0;
