@@ -382,9 +382,7 @@ namespace Dynamics.AX.Application
     {
         private readonly PriceDiscParameters parameters;
         private decimal salesPrice;
-        private decimal lineDiscPercent;
-
-        internal decimal LineDiscPercent => lineDiscPercent;
+        internal decimal LineDiscPercent { get; private set; }
 
         private PriceDisc(PriceDiscParameters _parameters) { parameters = _parameters; }
 
@@ -400,7 +398,7 @@ namespace Dynamics.AX.Application
         {
             PriceDiscTable agreement = Best(PriceType.LineDiscSales, parameters.ItemId, PriceDiscProductCodeType.Table, _custLineDisc)
                 ?? Best(PriceType.LineDiscSales, _itemLineDisc, PriceDiscProductCodeType.GroupId, _custLineDisc);
-            lineDiscPercent = agreement != null ? agreement.Percent1 : 0m;
+            LineDiscPercent = agreement != null ? agreement.Percent1 : 0m;
         }
 
         public decimal price() { return salesPrice; }

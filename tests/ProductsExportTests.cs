@@ -2,6 +2,7 @@ using Dynamics.AX.Application;
 using DynamicsAXApplication.Start;
 using Microsoft.Dynamics.Ax.Xpp;
 using Xunit;
+using static DynamicsAXApplication.Tests.ServiceHostTests;
 
 namespace DynamicsAXApplication.Tests
 {
@@ -16,16 +17,6 @@ namespace DynamicsAXApplication.Tests
         private static XmlDocument Request(string _tables, string _attributes = "")
         {
             return ServiceHostTests.Answer("<GetEcomData" + _attributes + "><tables>" + _tables + "</tables></GetEcomData>");
-        }
-
-        private static string Column(XmlDocument _answer, string _table, string _key, string _column)
-        {
-            return _answer.selectSingleNode("/tables/table[@tableName='" + _table + "']/item[column='" + _key + "']/column[@columnName='" + _column + "']").innerText();
-        }
-
-        private static int Items(XmlDocument _answer, string _table)
-        {
-            return _answer.selectNodes("/tables/table[@tableName='" + _table + "']/item").length();
         }
 
         private static string CategoryId(string _name)

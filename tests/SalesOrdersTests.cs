@@ -2,6 +2,7 @@ using Dynamics.AX.Application;
 using DynamicsAXApplication.Start;
 using Microsoft.Dynamics.Ax.Xpp;
 using Xunit;
+using static DynamicsAXApplication.Tests.ServiceHostTests;
 
 namespace DynamicsAXApplication.Tests
 {
@@ -13,16 +14,6 @@ namespace DynamicsAXApplication.Tests
         public SalesOrdersTests()
         {
             ServiceHost.Start(ServiceHost.SeedFile);
-        }
-
-        private static string Column(XmlDocument _answer, string _table, string _key, string _column)
-        {
-            return _answer.selectSingleNode("/tables/table[@tableName='" + _table + "']/item[column='" + _key + "']/column[@columnName='" + _column + "']").innerText();
-        }
-
-        private static int Items(XmlDocument _answer, string _table)
-        {
-            return _answer.selectNodes("/tables/table[@tableName='" + _table + "']/item").length();
         }
 
         private static string Field(string _name, string _value)
@@ -47,11 +38,6 @@ namespace DynamicsAXApplication.Tests
         private static SalesTable WebOrder()
         {
             return StandardFind.First(new SalesTable(), PredefinedFunctions.Fieldname2id(SalesTable.__k_SalesTableId, "DWSalesId"), "ORDER42");
-        }
-
-        private static string LastLine(string[] _lines)
-        {
-            return _lines[_lines.Length - 1];
         }
 
         [Fact]
@@ -102,7 +88,7 @@ namespace DynamicsAXApplication.Tests
 
             ServiceHost.Start(ServiceHost.SeedFile);
             string[] lines = ServiceHostTests.Process(Order("C9999", "A100"), 1);
-            Assert.Equal("Error: CalculateOrder: Customer account C9999 does not exist.", LastLine(lines));
+            Assert.Equal("Error: CalculateOrder: Customer account C9999 does not exist.", lines[lines.Length - 1]);
             Assert.Equal(0L, WebOrder().RecId);
         }
 
@@ -111,7 +97,7 @@ namespace DynamicsAXApplication.Tests
         {
             string[] lines = ServiceHostTests.Process(Order("C0001", "Z999"), 1);
 
-            Assert.Equal("Error: Item Z999 does not exist", LastLine(lines));
+            Assert.Equal("Error: Item Z999 does not exist", lines[lines.Length - 1]);
             Assert.Equal(0L, WebOrder().RecId);
             Assert.Equal(1, Items(ServiceHostTests.Answer(Export), "EcomOrders"));
         }

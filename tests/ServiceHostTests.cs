@@ -32,6 +32,17 @@ namespace DynamicsAXApplication.Tests
             return answer;
         }
 
+        /// <summary>A column of the answer's item whose column holds the key, in the table of that name.</summary>
+        internal static string Column(XmlDocument _answer, string _table, string _key, string _column)
+        {
+            return _answer.selectSingleNode("/tables/table[@tableName='" + _table + "']/item[column='" + _key + "']/column[@columnName='" + _column + "']").innerText();
+        }
+
+        internal static int Items(XmlDocument _answer, string _table)
+        {
+            return _answer.selectNodes("/tables/table[@tableName='" + _table + "']/item").length();
+        }
+
         [Fact]
         public void MasterDataRequestAnswersTheSeededCountriesTheSystemCurrencyAndTheDefaultLanguage()
         {
