@@ -2,6 +2,7 @@
 // into the stand-in's store, defines the application's views, loads the event handlers as the ERP does, then
 // runs the commands on its command line in order over that one store:
 //   process FILE   sends the file's XML to DWWebservice.process and prints the answer.
+//   job CLASS      runs the class's static main(Args) with an empty Args, as the ERP runs a job.
 // Like the ERP's service host it catches what a command throws, and prints the infolog of each command.
 using System;
 using System.IO;
@@ -19,7 +20,7 @@ namespace DynamicsAXApplication.Start
         {
             if (_args.Length == 0)
             {
-                Console.Error.WriteLine("usage: DynamicsAXApplication.Start process FILE [process FILE ...]");
+                Console.Error.WriteLine("usage: DynamicsAXApplication.Start (process FILE | job CLASS) ...");
                 return 2;
             }
             Start(SeedFile);
@@ -53,6 +54,9 @@ namespace DynamicsAXApplication.Start
                         case "process":
                             _output.WriteLine(new DWWebservice().process(File.ReadAllText(_args[++i])));
                             break;
+                        case "job":
+                            Job(_args[++i]).Invoke(new Args());
+                            break;
                         default:
                             throw new ArgumentException("Unknown command " + _args[i]);
                     }
@@ -66,6 +70,14 @@ namespace DynamicsAXApplication.Start
                 for (int m = messages; m < Global.Infolog.Count; m++) _output.WriteLine(Global.Infolog[m]);
             }
             return failed == 0 ? 0 : 1;
+        }
+
+        /// <summary>The static main(Args) of the application's class of that name.</summary>
+        private static Action<Args> Job(string _className)
+        {
+            var main = typeof(DWWebservice).Assembly.GetType("Dynamics.AX.Application." + _className)?.GetMethod("main", new[] { typeof(Args) });
+            if (main == null) throw new ArgumentException("No job " + _className);
+            return (Action<Args>)Delegate.CreateDelegate(typeof(Action<Args>), main);
         }
     }
 }

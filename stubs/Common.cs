@@ -207,8 +207,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             origValues = new Dictionary<int, object>(values);
         }
 
+        /// <summary>The kernel update; like the kernel it refuses a buffer that was never selected.</summary>
         public virtual void __doUpdate()
         {
+            if (RecId == 0)
+                throw XppExceptions.Throw(global::Dynamics.AX.Application.Global.error("Cannot edit a record in " + XppMetadata.TableName(__tablehandle()) + ". The record has never been selected."));
             TableStore.Update(__tablehandle(), values);
             origValues = new Dictionary<int, object>(values);
         }

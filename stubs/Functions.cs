@@ -157,7 +157,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return Regex.Replace(_format ?? "", "%([1-9])", m =>
             {
                 int index = m.Groups[1].Value[0] - '1';
-                return index < _args.Length ? CastHelper.ObjectToString(_args[index]) : m.Value;
+                if (index >= _args.Length) return m.Value;
+                // A guid is written as X++ writes it: upper case, in braces.
+                return _args[index] is Guid ? Guid2Str((Guid)_args[index]) : CastHelper.ObjectToString(_args[index]);
             });
         }
 

@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                 {
                     return;
                 }
-                _batching.init(_xmlParentNode, this.cntLimit, this.reimportTable);
+                _batching.init(_xmlParentNode, this.cntLimit, this.reimportTable, this.setCheckpointToNow, false, false);
 
                 // Sales orders changed since the checkpoint
                 ((Common)_salesTable).Search(_salesTable.__tablehandle());

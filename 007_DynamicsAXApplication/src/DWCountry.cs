@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
 
                 if (!batching.IsCertifying(_xmlParentNode))
                 {
-                    batching.init(_xmlParentNode, cntLimit, reimportTable);
+                    batching.init(_xmlParentNode, cntLimit, reimportTable, setCheckpointToNow, false, false);
                     xmlNode = DWXmlHelper.addElement(_xmlParentNode, "table", "", "", "");
                     DWXmlHelper.addAttribute(xmlNode, "tableName", "EcomCountries");
 

@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                 {
                     // init runs before any range or join is added, so everything below goes onto
                     // the data source that it prepares.
-                    dWBatching.init(_xmlParentNode, this.cntLimit, this.reimportTable);
+                    dWBatching.init(_xmlParentNode, this.cntLimit, this.reimportTable, this.setCheckpointToNow, false, false);
                     // These are three ranges on the same field. In AX queries, repeated ranges on
                     // one field combine as alternatives, so a relation qualifies when its type
                     // equals any of the three configured relation types.
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                 DWBatching dWBatching = new DWBatching(InventTable.__k_InventTableId, 61440, InventTable.__k_ItemId_ID, this.batchId, "add_ProductStock", this.customIdentifier);
                 if (!dWBatching.IsCertifying(_xmlParentNode))
                 {
-                    dWBatching.init(_xmlParentNode, this.cntLimit, this.reimportTable);
+                    dWBatching.init(_xmlParentNode, this.cntLimit, this.reimportTable, this.setCheckpointToNow, false, false);
                     // Items are joined to their product category, and then to categories that are
                     // active and belong to the configured e-commerce hierarchy. Unlike the
                     // relations export, no sales-setup filter is applied here.
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
                 DWBatching dWBatching = new DWBatching(ecoResCategory.TableId, 61440, 65534, this.batchId, "add_EcomGroups", this.customIdentifier);
                 if (!dWBatching.IsCertifying(_xmlParentNode))
                 {
-                    dWBatching.init(_xmlParentNode, this.cntLimit, this.reimportTable);
+                    dWBatching.init(_xmlParentNode, this.cntLimit, this.reimportTable, this.setCheckpointToNow, false, false);
                     // The query keeps categories in the configured hierarchy that are active, and
                     // excludes level 1, so the hierarchy's top level is never exported.
                     dWBatching.getQueryBuildDataSource().addRange(EcoResCategory.__k_CategoryHierarchy_ID).value(SysQuery.value(DWParameters.find().EcomGroupHierarchy));

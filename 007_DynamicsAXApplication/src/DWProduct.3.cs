@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
                 {
                     // init comes first because the ranges and joins below are added to the data
                     // source it prepares, and getQueryRun must come after all of them.
-                    basicCheckpoint.init(_xmlParentNode, this.cntLimit, this.reimportTable);
+                    basicCheckpoint.init(_xmlParentNode, this.cntLimit, this.reimportTable, this.setCheckpointToNow, false, false);
 
                     // The ExtensibleEnumValues column only supports enum values. Hence it's notb needed to use a methodcall like "enum2str()"
                     // or explicitly cast the enum value to a string.
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
                     #endregion
 
                     #region OptionList
-                    basicCheckpoint.init(_xmlParentNode, this.cntLimit, this.reimportTable);
+                    basicCheckpoint.init(_xmlParentNode, this.cntLimit, this.reimportTable, this.setCheckpointToNow, false, false);
                     // Options go into their own EcomVariantsOptions table, placed after the group
                     // table in the same parent node.
                     tableVariants= DWXmlHelper.addElement(_xmlParentNode, "table", "", "", "");

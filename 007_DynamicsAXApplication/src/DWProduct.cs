@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
 				DWBatching dimension = new DWBatching(DWInventItemIISSTmp.__k_DWInventItemIISSTmpId, DWInventItemIISSTmp.__k_ItemModifiedDateTime_ID, DWInventItemIISSTmp.__k_ItemId_ID, batchId, @"add_EcomProducts", customIdentifier);
 				if (!dimension.IsCertifying(_xmlParentNode))
 				{
-					dimension.init(_xmlParentNode, cntLimit, reimportTable);
+					dimension.init(_xmlParentNode, cntLimit, reimportTable, setCheckpointToNow, false, false);
 					inventItemModView.Search(inventItemModView.__tablehandle());
 					DMInventItemIISSModView inventItemModView_DS = inventItemModView;
 					binNode itemModifiedNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventItemModView_DS, DMInventItemIISSModView.__k_ItemModifiedDateTime_ID), new valueNode(dimension.getCheckpointDateTime()), 21);

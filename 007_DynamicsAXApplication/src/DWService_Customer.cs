@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                     "add_AccessUser", customIdentifier);
                 if (!batching.IsCertifying(_xmlParentNode))
                 {
-                    batching.init(_xmlParentNode, cntLimit, reimportTable);
+                    batching.init(_xmlParentNode, cntLimit, reimportTable, setCheckpointToNow, false, false);
                     listItemNode = DWXmlHelper.addElement(_xmlParentNode, "table", "", "", "");
                     DWXmlHelper.addAttribute(listItemNode, "tableName", "AccessUser");
                     QueryRun qr = batching.getQueryRun();

@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                 {
                     // init must run before getQueryRun. It receives the parent node, cntLimit and
                     // reimportTable.
-                    batch.init(_xmlParentNode, this.cntLimit, this.reimportTable);
+                    batch.init(_xmlParentNode, this.cntLimit, this.reimportTable, this.setCheckpointToNow, false, false);
                     // exportNode starts as the table element named EcomManufacturers. It then
                     // serves as a moving cursor: down into each item and back up again.
                     exportNode = global::Dynamics.AX.Application.DWXmlHelper.addElement(_xmlParentNode, "table", "", "", "");
