@@ -157,9 +157,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return Regex.Replace(_format ?? "", "%([1-9])", m =>
             {
                 int index = m.Groups[1].Value[0] - '1';
-                if (index >= _args.Length) return m.Value;
-                // A guid is written as X++ writes it: upper case, in braces.
-                return _args[index] is Guid ? Guid2Str((Guid)_args[index]) : CastHelper.ObjectToString(_args[index]);
+                return index < _args.Length ? CastHelper.ObjectToString(_args[index]) : m.Value;
             });
         }
 
@@ -252,6 +250,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static string ObjectToString(object _value)
         {
             if (_value == null) return "";
+            // A guid is written as X++ writes it: upper case, in braces.
+            if (_value is Guid) return PredefinedFunctions.Guid2Str((Guid)_value);
             if (_value is decimal) return ((decimal)_value).ToString(CultureInfo.InvariantCulture);
             if (_value is double) return ((double)_value).ToString(CultureInfo.InvariantCulture);
             return Convert.ToString(_value, CultureInfo.InvariantCulture);
