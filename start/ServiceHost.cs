@@ -3,6 +3,7 @@
 // runs the commands on its command line in order over that one store:
 //   process FILE   sends the file's XML to DWWebservice.process and prints the answer.
 //   job CLASS      runs the class's static main(Args) with an empty Args, as the ERP runs a job.
+//   delete TABLE FIELD=VALUE   deletes the first row of the table with that field value, as a user deletes it.
 // Like the ERP's service host it catches what a command throws, and prints the infolog of each command.
 using System;
 using System.IO;
@@ -20,7 +21,7 @@ namespace DynamicsAXApplication.Start
         {
             if (_args.Length == 0)
             {
-                Console.Error.WriteLine("usage: DynamicsAXApplication.Start (process FILE | job CLASS) ...");
+                Console.Error.WriteLine("usage: DynamicsAXApplication.Start (process FILE | job CLASS | delete TABLE FIELD=VALUE) ...");
                 return 2;
             }
             Start(SeedFile);
@@ -57,6 +58,9 @@ namespace DynamicsAXApplication.Start
                         case "job":
                             Job(_args[++i]).Invoke(new Args());
                             break;
+                        case "delete":
+                            Delete(_args[++i], _args[++i]);
+                            break;
                         default:
                             throw new ArgumentException("Unknown command " + _args[i]);
                     }
@@ -70,6 +74,22 @@ namespace DynamicsAXApplication.Start
                 for (int m = messages; m < Global.Infolog.Count; m++) _output.WriteLine(Global.Infolog[m]);
             }
             return failed == 0 ? 0 : 1;
+        }
+
+        /// <summary>Deletes the first row of the table whose field has the value through the table's delete, which raises its data events.</summary>
+        private static void Delete(string _table, string _fieldValue)
+        {
+            Type table = XppMetadata.FindType(_table);
+            if (table == null || !typeof(Common).IsAssignableFrom(table)) throw new ArgumentException("No table " + _table);
+            int tableId = XppMetadata.TableId(_table);
+            string[] pair = _fieldValue.Split('=', 2);
+            int fieldId = XppMetadata.FieldIdIfKnown(tableId, pair[0]);
+            if (fieldId == 0) throw new ArgumentException("Table " + _table + " has no field " + pair[0]);
+            Common record = StandardFind.First(XppMetadata.NewBuffer(tableId), fieldId, XppMetadata.Convert(pair.Length > 1 ? pair[1] : "", XppMetadata.FieldType(tableId, fieldId)));
+            if (record.RecId == 0) throw new ArgumentException("No " + _table + " row with " + _fieldValue);
+            PredefinedFunctions.ttsbegin();
+            record.delete();
+            PredefinedFunctions.ttscommit();
         }
 
         /// <summary>The static main(Args) of the application's class of that name.</summary>

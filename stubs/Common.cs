@@ -350,11 +350,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 }
                 return candidates;
             },
-            // Each buffer's candidates are matched with the earlier buffers' rows loaded.
+            // Each buffer's candidates are matched with the earlier buffers' whole rows loaded: a field list limits
+            // only what is fetched.
             (level, row) =>
             {
                 if (row == null) chain[level].Clear();
-                else chain[level].Load(row);
+                else chain[level].values = new Dictionary<int, object>(row);
             });
             kept.ForEach(k => { k.Item1.values = k.Item2; k.Item1.origValues = k.Item3; });
             if (groupBy != null) results = Grouped(results);

@@ -118,7 +118,8 @@ namespace Dynamics.AX.Application
         public string value() { return text; }
     }
 
-    /// <summary>Runs a query: nested loops over its data sources, joined by their links and join modes.</summary>
+    /// <summary>Runs a query: nested loops over its data sources, joined by their links and join modes; once
+    /// next has answered false, the next call runs the query again.</summary>
     public class QueryRun : XppObjectBase
     {
         private readonly Query query;
@@ -150,7 +151,8 @@ namespace Dynamics.AX.Application
                 if (query.rowLimit > 0 && rows.Count > query.rowLimit) rows = rows.GetRange(0, query.rowLimit);
                 position = 0;
             }
-            if (position >= rows.Count) return false;
+            // Past the last row the run starts over: the next call runs the query again.
+            if (position >= rows.Count) { reset(); return false; }
             Dictionary<int, object>[] combination = rows[position++];
             current = new Common[order.Count];
             for (int i = 0; i < order.Count; i++)

@@ -22,7 +22,7 @@ namespace DynamicsAXApplication.Tests
         }
 
         /// <summary>A live order ORDER42 of two of the item, to the street in Hellerup unless another is given.</summary>
-        private static string Order(string _customer, string _item, string _createOrder = "True", string _street = "Strandvej 9", string _zip = "2900", string _city = "Hellerup")
+        internal static string Order(string _customer, string _item, string _createOrder = "True", string _street = "Strandvej 9", string _zip = "2900", string _city = "Hellerup")
         {
             return "<tables source=\"LiveIntegration\"><table tableName=\"EcomOrders\"><item table=\"EcomOrders\">"
                 + Field("OrderId", "ORDER42") + Field("CreateOrder", _createOrder) + Field("OrderCustomerAccessUserExternalId", _customer)
