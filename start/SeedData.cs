@@ -26,9 +26,8 @@ namespace DynamicsAXApplication.Start
                 if (line.StartsWith("[") && line.EndsWith("]"))
                 {
                     string name = line.Substring(1, line.Length - 2);
-                    Type table = XppMetadata.FindType(name);
-                    if (table == null || !typeof(Common).IsAssignableFrom(table)) throw new InvalidDataException(_file + ": no table " + name);
-                    tableId = XppMetadata.TableId(name);
+                    tableId = TableIdOf(name);
+                    if (tableId == 0) throw new InvalidDataException(_file + ": no table " + name);
                     fieldIds = null;
                 }
                 else if (fieldIds == null)
@@ -42,7 +41,14 @@ namespace DynamicsAXApplication.Start
             }
         }
 
-        private static int FieldIdOf(int _tableId, string _name)
+        /// <summary>The id of the table of that name, or 0 when no table class has it.</summary>
+        internal static int TableIdOf(string _name)
+        {
+            Type table = XppMetadata.FindType(_name);
+            return table != null && typeof(Common).IsAssignableFrom(table) ? XppMetadata.TableId(_name) : 0;
+        }
+
+        internal static int FieldIdOf(int _tableId, string _name)
         {
             int fieldId = XppMetadata.FieldIdIfKnown(_tableId, _name);
             if (fieldId == 0) throw new InvalidDataException("Table " + XppMetadata.TableName(_tableId) + " has no field " + _name);

@@ -79,12 +79,10 @@ namespace DynamicsAXApplication.Start
         /// <summary>Deletes the first row of the table whose field has the value through the table's delete, which raises its data events.</summary>
         private static void Delete(string _table, string _fieldValue)
         {
-            Type table = XppMetadata.FindType(_table);
-            if (table == null || !typeof(Common).IsAssignableFrom(table)) throw new ArgumentException("No table " + _table);
-            int tableId = XppMetadata.TableId(_table);
+            int tableId = SeedData.TableIdOf(_table);
+            if (tableId == 0) throw new ArgumentException("No table " + _table);
             string[] pair = _fieldValue.Split('=', 2);
-            int fieldId = XppMetadata.FieldIdIfKnown(tableId, pair[0]);
-            if (fieldId == 0) throw new ArgumentException("Table " + _table + " has no field " + pair[0]);
+            int fieldId = SeedData.FieldIdOf(tableId, pair[0]);
             Common record = StandardFind.First(XppMetadata.NewBuffer(tableId), fieldId, XppMetadata.Convert(pair.Length > 1 ? pair[1] : "", XppMetadata.FieldType(tableId, fieldId)));
             if (record.RecId == 0) throw new ArgumentException("No " + _table + " row with " + _fieldValue);
             PredefinedFunctions.ttsbegin();
