@@ -4,9 +4,14 @@
 //   process FILE   sends the file's XML to DWWebservice.process and prints the answer.
 //   job CLASS      runs the class's static main(Args) with an empty Args, as the ERP runs a job.
 //   delete TABLE FIELD=VALUE   deletes the first row of the table with that field value, as a user deletes it.
+//   form NAME [DATASOURCE.FIELD=VALUE | CONTROL=VALUE]...   opens the form as a user does: selects the data source's
+//                  row with that field value, or enters the value in the control; then prints the data sources'
+//                  rows, and each control's value with the rows its lookup lists.
 // Like the ERP's service host it catches what a command throws, and prints the infolog of each command.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Dynamics.AX.Application;
 using Dynamics.AX.Application.EventHandler;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -21,7 +26,7 @@ namespace DynamicsAXApplication.Start
         {
             if (_args.Length == 0)
             {
-                Console.Error.WriteLine("usage: DynamicsAXApplication.Start (process FILE | job CLASS | delete TABLE FIELD=VALUE) ...");
+                Console.Error.WriteLine("usage: DynamicsAXApplication.Start (process FILE | job CLASS | delete TABLE FIELD=VALUE | form NAME [SETTING=VALUE]...) ...");
                 return 2;
             }
             Start(SeedFile);
@@ -61,6 +66,12 @@ namespace DynamicsAXApplication.Start
                         case "delete":
                             Delete(_args[++i], _args[++i]);
                             break;
+                        case "form":
+                            string formName = _args[++i];
+                            var settings = new List<string>();
+                            while (i + 1 < _args.Length && _args[i + 1].Contains('=')) settings.Add(_args[++i]);
+                            OpenForm(formName, settings, _output);
+                            break;
                         default:
                             throw new ArgumentException("Unknown command " + _args[i]);
                     }
@@ -88,6 +99,55 @@ namespace DynamicsAXApplication.Start
             PredefinedFunctions.ttsbegin();
             record.delete();
             PredefinedFunctions.ttscommit();
+        }
+
+        /// <summary>Opens the application's form of that name (init, run), applies the settings as the user's choices
+        /// and prints what the form shows.</summary>
+        private static void OpenForm(string _name, List<string> _settings, TextWriter _output)
+        {
+            Type formType = typeof(DWWebservice).Assembly.GetType("Dynamics.AX.Application.Forms." + _name);
+            if (formType == null || !typeof(FormRun).IsAssignableFrom(formType)) throw new ArgumentException("No form " + _name);
+            var form = (FormRun)Activator.CreateInstance(formType);
+            form.init();
+            form.run();
+            foreach (string setting in _settings)
+            {
+                string[] pair = setting.Split('=', 2);
+                string[] dataSourceField = pair[0].Split('.', 2);
+                if (dataSourceField.Length == 2)
+                {
+                    FormDataSource dataSource = form.DataSources.FirstOrDefault(d => string.Equals(d.name(), dataSourceField[0], StringComparison.OrdinalIgnoreCase));
+                    if (dataSource == null) throw new ArgumentException("Form " + _name + " has no data source " + dataSourceField[0]);
+                    int tableId = dataSource.cursor().TableId;
+                    int fieldId = SeedData.FieldIdOf(tableId, dataSourceField[1]);
+                    if (!dataSource.findValue(fieldId, XppMetadata.Convert(pair[1], XppMetadata.FieldType(tableId, fieldId))))
+                        throw new ArgumentException("No " + dataSourceField[0] + " row with " + dataSourceField[1] + "=" + pair[1]);
+                    continue;
+                }
+                // A control is named by its full name or by the part after its group's name.
+                FormStringControl control = form.Controls.FirstOrDefault(c => string.Equals(c.Key, pair[0], StringComparison.OrdinalIgnoreCase)
+                    || c.Key.EndsWith("_" + pair[0], StringComparison.OrdinalIgnoreCase)).Value;
+                if (control == null) throw new ArgumentException("Form " + _name + " has no control " + pair[0]);
+                control.text(pair[1]);
+                control.modified();
+            }
+            foreach (FormDataSource dataSource in form.DataSources)
+            {
+                _output.WriteLine("[" + dataSource.name() + "]");
+                int tableId = dataSource.cursor().TableId;
+                QueryRun rows = new QueryRun(dataSource.query());
+                while (rows.next())
+                {
+                    Common row = rows.get(tableId);
+                    _output.WriteLine(string.Join("|", XppMetadata.TableFieldIds(tableId).Select(f => XppMetadata.FieldName(tableId, f) + "=" + CastHelper.ObjectToString(row.Field(f)))));
+                }
+            }
+            foreach (var control in form.Controls)
+            {
+                _output.WriteLine(control.Key + "=" + control.Value.text());
+                control.Value.lookup();
+                foreach (string row in control.Value.LookupRows) _output.WriteLine("  " + row);
+            }
         }
 
         /// <summary>The static main(Args) of the application's class of that name.</summary>

@@ -1,7 +1,7 @@
 // Stand-in for the ERP runtime: form runs, their data sources and controls, the form design classes, and the table
 // lookup. No client is attached, so no form is shown: a form run builds its data sources and controls by name
 // (a data source reads the table of its name; a control is the form's nested control class of its name),
-// and a lookup keeps the query and rows it is handed and opens nothing.
+// and a lookup keeps the rows it would show on its control for the host to read.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -30,13 +30,28 @@ namespace Dynamics.AX.Application
 
         public virtual int kernelhandle() { return 0; }
 
-        /// <summary>Binds the form's members to its data sources and controls, then fetches each data source's rows.</summary>
+        /// <summary>Binds the form's members to its data sources and controls, and builds the controls of its design:
+        /// the form's nested control classes.</summary>
         public virtual void init()
         {
             __InitMember();
             __InitDataMethods();
+            foreach (Type controlType in GetType().GetNestedTypes(BindingFlags.Public | BindingFlags.NonPublic).Where(t => typeof(FormStringControl).IsAssignableFrom(t)))
+                control(controlId(controlType.Name));
+        }
+
+        /// <summary>Shows the form: each data source fetches its rows.</summary>
+        public virtual void run()
+        {
             foreach (FormDataSource dataSource in dataSources.Values.ToList()) dataSource.executeQuery();
         }
+
+        /// <summary>The form's data sources, in the order the form asked for them.</summary>
+        public IEnumerable<FormDataSource> DataSources => dataSources.Values;
+
+        /// <summary>The form's controls with their names, in the order the form asked for them.</summary>
+        public IEnumerable<KeyValuePair<string, FormStringControl>> Controls =>
+            controls.OrderBy(c => c.Key).Select(c => new KeyValuePair<string, FormStringControl>(controlNames[c.Key - 1], c.Value as FormStringControl)).Where(c => c.Value != null);
 
         public virtual void __InitMember() { }
 
@@ -45,7 +60,7 @@ namespace Dynamics.AX.Application
         public FormObjectSet dataSource(string _name)
         {
             FormDataSource dataSource;
-            if (!dataSources.TryGetValue(_name, out dataSource)) dataSources[_name] = dataSource = new FormDataSource(PredefinedFunctions.Tablename2id(_name));
+            if (!dataSources.TryGetValue(_name, out dataSource)) dataSources[_name] = dataSource = new FormDataSource(_name, PredefinedFunctions.Tablename2id(_name));
             return dataSource;
         }
 
@@ -89,14 +104,18 @@ namespace Dynamics.AX.Application
     /// <summary>A form data source over the table of its name: its query and the rows it fetched.</summary>
     public class FormDataSource : FormObjectSet
     {
+        private readonly string dataSourceName;
         private readonly Query dataSourceQuery = new Query();
         private QueryRun dataSourceQueryRun;
 
-        public FormDataSource(int _tableId)
+        public FormDataSource(string _name, int _tableId)
         {
+            dataSourceName = _name;
             dataSourceQuery.addDataSource(_tableId);
             buffer = XppMetadata.NewBuffer(_tableId);
         }
+
+        public string name() { return dataSourceName; }
 
         public Query query() { return dataSourceQuery; }
 
@@ -109,11 +128,29 @@ namespace Dynamics.AX.Application
             if (dataSourceQueryRun.next()) buffer.data(dataSourceQueryRun.get(buffer.TableId));
             else buffer.Clear();
         }
+
+        /// <summary>Makes the first fetched row with the field value the current one, as the user selects it.</summary>
+        public bool findValue(int _fieldId, object _value)
+        {
+            QueryRun rows = new QueryRun(dataSourceQuery);
+            while (rows.next())
+            {
+                Common row = rows.get(buffer.TableId);
+                if (!XppCompare.AreEqual(row.Field(_fieldId), _value)) continue;
+                buffer.data(row);
+                return true;
+            }
+            return false;
+        }
     }
 
     public class FormStringControl : XppObjectBase
     {
         private string controlText = "";
+        internal SysLookupMultiSelectCtrl multiSelect;
+
+        /// <summary>The rows the control's last lookup showed, each as Field=Value pairs split by '|'.</summary>
+        public List<string> LookupRows { get; } = new List<string>();
 
         public FormStringControl() { }
 
@@ -123,8 +160,8 @@ namespace Dynamics.AX.Application
 
         public string text(string _text) { controlText = _text ?? ""; return controlText; }
 
-        /// <summary>Opens the control's lookup; with no client there is nothing to show.</summary>
-        public virtual void lookup() { }
+        /// <summary>Opens the control's lookup: a multi-select control's rows, else none.</summary>
+        public virtual void lookup() { multiSelect?.lookup(); }
 
         /// <summary>Called after the user changed the value; a control bound to no field accepts it.</summary>
         public virtual bool modified() { return true; }
@@ -205,15 +242,20 @@ namespace Dynamics.AX.Application
         public string defaultColumnName(string _name) { defaultColumn = _name; return defaultColumn; }
     }
 
-    /// <summary>A multi-select lookup on a string control: the selected ids, shown by their captions.</summary>
+    /// <summary>A multi-select lookup on a string control over a stored query: the selected ids (the rows' RecIds),
+    /// shown in the control by their captions (the fields the query selects), split by ';'.</summary>
     public class SysLookupMultiSelectCtrl : XppObjectBase
     {
         private FormStringControl control;
+        private Query query;
         private object[] selectedIds = new object[0];
+        private string selectedText = "";
 
         public static SysLookupMultiSelectCtrl construct(FormRun _formRun, FormStringControl _control, string _queryName)
         {
-            return new SysLookupMultiSelectCtrl { control = _control };
+            var multiSelect = new SysLookupMultiSelectCtrl { control = _control, query = new Query(_queryName) };
+            _control.multiSelect = multiSelect;
+            return multiSelect;
         }
 
         /// <summary>Selects ids: a container of the ids' container and their captions' container.</summary>
@@ -221,11 +263,45 @@ namespace Dynamics.AX.Application
         {
             selectedIds = PredefinedFunctions.qpeek(_selection, 1) as object[] ?? new object[0];
             object[] captions = PredefinedFunctions.qpeek(_selection, 2) as object[] ?? new object[0];
-            control?.text(string.Join(";", captions.Select(c => CastHelper.ObjectToString(c))));
+            selectedText = control?.text(string.Join(";", captions.Select(c => CastHelper.ObjectToString(c)))) ?? "";
         }
 
-        /// <summary>The selected ids.</summary>
-        public object[] get() { return selectedIds; }
+        /// <summary>The selected ids; captions entered in the control since are looked up among the query's rows.</summary>
+        public object[] get()
+        {
+            if (control == null || control.text() == selectedText) return selectedIds;
+            var rows = Rows();
+            selectedIds = control.text().Split(';', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries).Select(caption =>
+            {
+                Common row = rows.FirstOrDefault(r => string.Equals(r.Value, caption, StringComparison.OrdinalIgnoreCase)).Key;
+                if (row == null) throw new ArgumentException("The lookup has no row " + caption);
+                return (object)row.RecId;
+            }).ToArray();
+            selectedText = control.text();
+            return selectedIds;
+        }
+
+        /// <summary>Shows the query's rows on the control.</summary>
+        internal void lookup()
+        {
+            control.LookupRows.Clear();
+            control.LookupRows.AddRange(Rows().Select(r => string.Join("|", query.dataSources[0].selectedFields.Select(f => XppMetadata.FieldName(r.Key.TableId, f) + "=" + CastHelper.ObjectToString(r.Key.Field(f))))));
+        }
+
+        /// <summary>The query's rows with their captions.</summary>
+        private List<KeyValuePair<Common, string>> Rows()
+        {
+            var rows = new List<KeyValuePair<Common, string>>();
+            if (query.dataSources.Count == 0) return rows;
+            QueryBuildDataSource dataSource = query.dataSources[0];
+            QueryRun run = new QueryRun(query);
+            while (run.next())
+            {
+                Common row = run.getNo(1);
+                rows.Add(new KeyValuePair<Common, string>(row, string.Join(" ", dataSource.selectedFields.Select(f => CastHelper.ObjectToString(row.Field(f))))));
+            }
+            return rows;
+        }
     }
 
     /// <summary>Collects records and inserts them in one go.</summary>
@@ -247,22 +323,35 @@ namespace Dynamics.AX.Application
         }
     }
 
+    /// <summary>A lookup on a control: the rows of its query, with its lookup fields, over the temporary buffer it is handed.</summary>
     public class SysTableLookup : XppObjectBase
     {
+        private FormStringControl control;
+        private readonly List<int> lookupFields = new List<int>();
         private Query query;
         private Common tmpBuffer;
 
-        public static SysTableLookup newParameters(int _tableId, FormStringControl _control) { return new SysTableLookup(); }
+        public static SysTableLookup newParameters(int _tableId, FormStringControl _control) { return new SysTableLookup { control = _control }; }
 
         /// <summary>Adds a column to the lookup form.</summary>
-        public void addLookupfield(int _fieldId) { }
+        public void addLookupfield(int _fieldId) { lookupFields.Add(_fieldId); }
 
         public Query parmQuery(Query _query) { query = _query; return query; }
 
         public Common parmTmpBuffer(Common _buffer) { tmpBuffer = _buffer; return tmpBuffer; }
 
-        /// <summary>Opens the lookup on the control; with no client there is nothing to show.</summary>
-        public void performFormLookup() { }
+        /// <summary>Opens the lookup on the control; with no client, the control keeps the rows it would show.</summary>
+        public void performFormLookup()
+        {
+            QueryRun run = new QueryRun(query);
+            if (tmpBuffer != null) run.setRecord(tmpBuffer);
+            control.LookupRows.Clear();
+            while (run.next())
+            {
+                Common row = run.getNo(1);
+                control.LookupRows.Add(string.Join("|", lookupFields.Select(f => XppMetadata.FieldName(row.TableId, f) + "=" + CastHelper.ObjectToString(row.Field(f)))));
+            }
+        }
     }
 
     /// <summary>The no-op scope the kernel's form tracing hands out.</summary>

@@ -15,8 +15,18 @@ namespace Dynamics.AX.Application
 
         public Query() { }
 
-        /// <summary>A query of the application by name; the stand-in holds no stored query definitions, so it starts with no data source.</summary>
-        public Query(string _name) { }
+        /// <summary>The ERP's stored queries that the application opens by name: the stand-in holds only the lookup query of
+        /// the location roles (their names); any other starts with no data source.</summary>
+        private static readonly Dictionary<string, Action<Query>> storedQueries = new Dictionary<string, Action<Query>>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["LogisticsLocationRolePostalLookup"] = q => q.addDataSource(LogisticsLocationRole.__k_LogisticsLocationRoleId).selectedFields.Add(LogisticsLocationRole.__k_Name_ID),
+        };
+
+        public Query(string _name)
+        {
+            Action<Query> define;
+            if (storedQueries.TryGetValue(_name, out define)) define(this);
+        }
 
         public void topRows(int _rows) { rowLimit = _rows; }
 
@@ -40,6 +50,7 @@ namespace Dynamics.AX.Application
         internal readonly List<QueryBuildDataSource> children = new List<QueryBuildDataSource>();
         internal readonly List<KeyValuePair<int, int>> links = new List<KeyValuePair<int, int>>();
         internal JoinMode mode;
+        internal readonly List<int> selectedFields = new List<int>();
 
         public QueryBuildDataSource(int _tableId) { tableId = _tableId; }
 
