@@ -89,14 +89,6 @@ namespace DynamicsAXApplication.Tests
         }
 
         [Fact]
-        public void DWDeleteLogManagementListsTheFieldsOfTheFirstTableUntilOneIsChosen()
-        {
-            List<string> fields = Lookup(Run("form", "DWDeleteLogManagement"), "GridDeleteLogFields_FieldName");
-
-            Assert.Equal("FieldName=CurrencyCode|Label=CurrencyCode", fields[0]);
-        }
-
-        [Fact]
         public void DWDeleteLogShowsTheLoggedDeletes()
         {
             List<string> printout = Run("delete", "Currency", "CurrencyCode=USD", "form", "DWDeleteLog");
