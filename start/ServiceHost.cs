@@ -138,8 +138,7 @@ namespace DynamicsAXApplication.Start
                 QueryRun rows = new QueryRun(dataSource.query());
                 while (rows.next())
                 {
-                    Common row = rows.get(tableId);
-                    _output.WriteLine(string.Join("|", XppMetadata.TableFieldIds(tableId).Select(f => XppMetadata.FieldName(tableId, f) + "=" + CastHelper.ObjectToString(row.Field(f)))));
+                    _output.WriteLine(XppMetadata.FieldValues(rows.get(tableId), XppMetadata.TableFieldIds(tableId)));
                 }
             }
             foreach (var control in form.Controls)

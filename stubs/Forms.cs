@@ -270,10 +270,10 @@ namespace Dynamics.AX.Application
         public object[] get()
         {
             if (control == null || control.text() == selectedText) return selectedIds;
-            var rows = Rows();
+            List<Common> rows = Rows();
             selectedIds = control.text().Split(';', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries).Select(caption =>
             {
-                Common row = rows.FirstOrDefault(r => string.Equals(r.Value, caption, StringComparison.OrdinalIgnoreCase)).Key;
+                Common row = rows.FirstOrDefault(r => string.Equals(Caption(r), caption, StringComparison.OrdinalIgnoreCase));
                 if (row == null) throw new ArgumentException("The lookup has no row " + caption);
                 return (object)row.RecId;
             }).ToArray();
@@ -285,22 +285,22 @@ namespace Dynamics.AX.Application
         internal void lookup()
         {
             control.LookupRows.Clear();
-            control.LookupRows.AddRange(Rows().Select(r => string.Join("|", query.dataSources[0].selectedFields.Select(f => XppMetadata.FieldName(r.Key.TableId, f) + "=" + CastHelper.ObjectToString(r.Key.Field(f))))));
+            control.LookupRows.AddRange(Rows().Select(r => XppMetadata.FieldValues(r, query.dataSources[0].selectedFields)));
         }
 
-        /// <summary>The query's rows with their captions.</summary>
-        private List<KeyValuePair<Common, string>> Rows()
+        /// <summary>The query's rows.</summary>
+        private List<Common> Rows()
         {
-            var rows = new List<KeyValuePair<Common, string>>();
-            if (query.dataSources.Count == 0) return rows;
-            QueryBuildDataSource dataSource = query.dataSources[0];
+            var rows = new List<Common>();
             QueryRun run = new QueryRun(query);
-            while (run.next())
-            {
-                Common row = run.getNo(1);
-                rows.Add(new KeyValuePair<Common, string>(row, string.Join(" ", dataSource.selectedFields.Select(f => CastHelper.ObjectToString(row.Field(f))))));
-            }
+            while (run.next()) rows.Add(run.getNo(1));
             return rows;
+        }
+
+        /// <summary>A row's caption: the fields the query selects.</summary>
+        private string Caption(Common _row)
+        {
+            return string.Join(" ", query.dataSources[0].selectedFields.Select(f => CastHelper.ObjectToString(_row.Field(f))));
         }
     }
 
@@ -346,11 +346,7 @@ namespace Dynamics.AX.Application
             QueryRun run = new QueryRun(query);
             if (tmpBuffer != null) run.setRecord(tmpBuffer);
             control.LookupRows.Clear();
-            while (run.next())
-            {
-                Common row = run.getNo(1);
-                control.LookupRows.Add(string.Join("|", lookupFields.Select(f => XppMetadata.FieldName(row.TableId, f) + "=" + CastHelper.ObjectToString(row.Field(f)))));
-            }
+            while (run.next()) control.LookupRows.Add(XppMetadata.FieldValues(run.getNo(1), lookupFields));
         }
     }
 

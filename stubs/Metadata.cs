@@ -105,6 +105,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return ids.Where(id => !systemFieldTypes.ContainsKey(id)).Distinct().OrderBy(id => id).ToList();
         }
 
+        /// <summary>A row's fields as Field=Value pairs split by '|', as the start prints rows and lookups.</summary>
+        public static string FieldValues(Common row, IEnumerable<int> fieldIds)
+        {
+            return string.Join("|", fieldIds.Select(f => FieldName(row.TableId, f) + "=" + CastHelper.ObjectToString(row.Field(f))));
+        }
+
         public static string FieldName(int tableId, int fieldId)
         {
             foreach (var pair in systemFields)
