@@ -7,6 +7,8 @@
 //   form NAME [DATASOURCE.FIELD=VALUE | CONTROL=VALUE]...   opens the form as a user does: selects the data source's
 //                  row with that field value, or enters the value in the control; then prints the data sources'
 //                  rows, and each control's value with the rows its lookup lists.
+//   import ENTITY FILE   imports the XML file's rows into the data entity through its staging table, as the ERP's
+//                  data management does: each row is inserted, or updates the row of the same key.
 // Like the ERP's service host it catches what a command throws, and prints the infolog of each command.
 using System;
 using System.Collections.Generic;
@@ -26,7 +28,7 @@ namespace DynamicsAXApplication.Start
         {
             if (_args.Length == 0)
             {
-                Console.Error.WriteLine("usage: DynamicsAXApplication.Start (process FILE | job CLASS | delete TABLE FIELD=VALUE | form NAME [SETTING=VALUE]...) ...");
+                Console.Error.WriteLine("usage: DynamicsAXApplication.Start (process FILE | job CLASS | delete TABLE FIELD=VALUE | form NAME [SETTING=VALUE]... | import ENTITY FILE) ...");
                 return 2;
             }
             Start(SeedFile);
@@ -71,6 +73,9 @@ namespace DynamicsAXApplication.Start
                             var settings = new List<string>();
                             while (i + 1 < _args.Length && _args[i + 1].Contains('=')) settings.Add(_args[++i]);
                             OpenForm(formName, settings, _output);
+                            break;
+                        case "import":
+                            DataManagementImport.import(_args[++i], _args[++i]);
                             break;
                         default:
                             throw new ArgumentException("Unknown command " + _args[i]);

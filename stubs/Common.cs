@@ -68,7 +68,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public object Field(int _fieldId)
         {
-            if (checkFieldAccess && fieldList != null && !values.ContainsKey(_fieldId))
+            if (checkFieldAccess && fieldList != null && !fieldList.Contains(_fieldId) && !values.ContainsKey(_fieldId))
                 throw XppExceptions.Throw(global::Dynamics.AX.Application.Global.error("Field " + _fieldId + " of table " + __tablehandle() + " was not selected."));
             return XppMetadata.RowValue(__tablehandle(), values, _fieldId);
         }

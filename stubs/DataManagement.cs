@@ -1,7 +1,13 @@
 // Stand-in for the ERP runtime (data management framework): the data entity runtime contexts and the persister
-// base that writes an entity record through its data sources, and the types the staging tables name.
+// base that writes an entity record through its data sources, the types the staging tables name, and the import of a
+// file into a data entity through its staging table.
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -47,7 +53,6 @@ namespace Dynamics.AX.Application
         private readonly Common buffer;
         private DataEntityDatabaseOperation operation;
         internal readonly bool IsReadOnly;
-        internal bool ConflictDetected;
 
         internal DataEntityDataSourceRuntimeContext(string _name, int _id, Common _buffer, DataEntityDatabaseOperation _operation, bool _isReadOnly)
         {
@@ -71,8 +76,9 @@ namespace Dynamics.AX.Application
         /// <summary>Marks the data source as handled; the persister's saveDataSources then sets its operation to None itself.</summary>
         public void setDataSaved(bool _saved) { }
 
-        /// <summary>Whether the read-only data source's record was already looked up by its key.</summary>
-        public bool conflictDetectionInvoked() { return ConflictDetected; }
+        /// <summary>Whether a conflict task ran on the data source; the stand-in runs none (looking a read-only
+        /// data source's row up by its key is none), so the persister hands the row found on as a foreign key.</summary>
+        public bool conflictDetectionInvoked() { return false; }
     }
 
     /// <summary>
@@ -84,6 +90,7 @@ namespace Dynamics.AX.Application
     {
         protected bool validateFieldFailed;
         private readonly Dictionary<string, int> dataSourceIds = new Dictionary<string, int>();
+        private bool savingSkipped;
 
         /// <summary>Runs the write: data sources, mapping with validation, save or delete, and the saved values back onto the entity.</summary>
         internal void Persist(DataEntityRuntimeContext _entityCtx)
@@ -95,6 +102,33 @@ namespace Dynamics.AX.Application
             if (!saved) throw XppExceptions.Throw(XppExceptionType.Error);
             if (_entityCtx.getDatabaseOperation() == DataEntityDatabaseOperation.Delete) return;
             foreach (DataEntityDataSourceRuntimeContext dataSource in _entityCtx.DataSources) doMapDataSourceToEntity(_entityCtx, dataSource);
+        }
+
+        /// <summary>
+        /// The data management framework's read of the entity record an import updates. The imported record goes
+        /// through the write without saving, so its keys and foreign keys reach the root data source (id 1); where that
+        /// data source's unique key finds a row, the row is mapped onto _existing, and the result is true.
+        /// </summary>
+        internal bool FindExisting(Common _imported, Common _existing)
+        {
+            var probe = new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, _imported, this);
+            savingSkipped = true;
+            try
+            {
+                initializeDataSources(probe);
+                mapEntityToDataSources(probe);
+                saveDataSources(probe);
+            }
+            finally
+            {
+                savingSkipped = false;
+            }
+            DataEntityDataSourceRuntimeContext root = probe.DataSources.First(d => d.id() == 1);
+            Common found = doFindDataSource(probe, root);
+            if (found == null || found.RecId == 0) return false;
+            doMapDataSourceToEntity(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, _existing, this),
+                new DataEntityDataSourceRuntimeContext(root.name(), root.id(), found, DataEntityDatabaseOperation.Update, false));
+            return true;
         }
 
         /// <summary>The data source's id: 1, 2, … in the order the persister first names them.</summary>
@@ -136,7 +170,6 @@ namespace Dynamics.AX.Application
         /// <summary>Looks the read-only data source's row up by the key mapped onto it; the buffer then holds the row found.</summary>
         protected Common detectConflictForDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
         {
-            _dataSourceCtx.ConflictDetected = true;
             Common found = doFindDataSource(_entityCtx, _dataSourceCtx) ?? new Common();
             if (found.RecId != 0) _dataSourceCtx.getBuffer().data(found);
             return found;
@@ -150,6 +183,7 @@ namespace Dynamics.AX.Application
         public bool saveDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
         {
             Common buffer = _dataSourceCtx.getBuffer();
+            if (savingSkipped) return true;
             switch (_dataSourceCtx.getDatabaseOperation())
             {
                 case DataEntityDatabaseOperation.Insert:
@@ -225,5 +259,73 @@ namespace Dynamics.AX.Application
     /// <summary>The application's persister base the generated persisters derive from.</summary>
     public abstract class SysDataEntityPersister : DataEntityPersister
     {
+    }
+
+    /// <summary>
+    /// The data management framework's import of a file into a data entity, as far as the start's import command needs it.
+    /// The file is plain XML: under its root one element a row, with one child element a field, named as the entity's
+    /// fields. The rows go into the entity's staging table (the entity's name with Staging for Entity); then each staging
+    /// row is copied into the entity by field name and written through the entity's own insert, or its update where the
+    /// entity's persister finds the row of the same key. Each row is written in its own transaction and gets its staging
+    /// row's transfer status; the infolog tells the counts, and an error ends the import where a row failed.
+    /// </summary>
+    public static class DataManagementImport
+    {
+        public static void import(string _entityName, string _file)
+        {
+            Type entityType = XppMetadata.FindType(_entityName);
+            Type persisterType = entityType?.GetNestedType("__Persister__", BindingFlags.NonPublic);
+            if (persisterType == null || !typeof(Common).IsAssignableFrom(entityType)) throw new ArgumentException("No data entity " + _entityName);
+            int entityId = XppMetadata.TableId(entityType.Name);
+            int stagingId = XppMetadata.TableId(Regex.Replace(entityType.Name, "Entity$", "") + "Staging");
+            string executionId = Guid.NewGuid().ToString();
+            var stagingRows = new List<Common>();
+            foreach (XElement row in XDocument.Load(_file).Root.Elements())
+            {
+                Common staging = XppMetadata.NewBuffer(stagingId);
+                staging.setFieldValue("DefinitionGroup", Path.GetFileNameWithoutExtension(_file));
+                staging.setFieldValue("ExecutionId", executionId);
+                foreach (XElement field in row.Elements())
+                {
+                    int fieldId = XppMetadata.FieldIdIfKnown(stagingId, field.Name.LocalName);
+                    if (fieldId == 0) throw new InvalidDataException(_entityName + " has no field " + field.Name.LocalName);
+                    staging.FieldSet(XppMetadata.Convert(field.Value, XppMetadata.FieldType(stagingId, fieldId)), fieldId);
+                }
+                staging.insert();
+                stagingRows.Add(staging);
+            }
+            int inserted = 0, updated = 0, failed = 0;
+            foreach (Common staging in stagingRows)
+            {
+                Common imported = XppMetadata.NewBuffer(entityId);
+                foreach (int fieldId in XppMetadata.TableFieldIds(stagingId))
+                {
+                    int entityFieldId = XppMetadata.FieldIdIfKnown(entityId, XppMetadata.FieldName(stagingId, fieldId));
+                    if (entityFieldId != 0) imported.FieldSet(staging.Field(fieldId), entityFieldId);
+                }
+                try
+                {
+                    PredefinedFunctions.ttsbegin();
+                    Common entity = XppMetadata.NewBuffer(entityId);
+                    bool exists = ((DataEntityPersister)Activator.CreateInstance(persisterType, true)).FindExisting(imported, entity);
+                    foreach (int fieldId in XppMetadata.TableFieldIds(entityId).Where(imported.isFieldSet)) entity.FieldSet(imported.Field(fieldId), fieldId);
+                    if (exists) entity.update();
+                    else entity.insert();
+                    PredefinedFunctions.ttscommit();
+                    staging.setFieldValue("TransferStatus", DMFTransferStatus.Completed);
+                    if (exists) updated++;
+                    else inserted++;
+                }
+                catch (XppException)
+                {
+                    TableStore.TtsAbort();
+                    staging.setFieldValue("TransferStatus", DMFTransferStatus.Error);
+                    failed++;
+                }
+                staging.update();
+            }
+            Global.info(PredefinedFunctions.strfmt("%1: %2 record(s) inserted, %3 record(s) updated.", _entityName, inserted, updated));
+            if (failed > 0) throw XppExceptions.Throw(Global.error(PredefinedFunctions.strfmt("%1: %2 record(s) failed.", _entityName, failed)));
+        }
     }
 }

@@ -116,10 +116,11 @@ namespace DynamicsAXApplication.Tests
         [Fact]
         public void ProductGroupsAllAnswersTheTranslatedGroupsBelowTheRootWithTheirParents()
         {
-            EcoResCategory helmets = new EcoResCategory { CategoryHierarchy = 1, Name = "Helmets", Level = 3, IsActive = NoYes.Yes, ParentCategory = long.Parse(CategoryId("Accessories")) };
+            long webShop = DWParameters.find().EcomGroupHierarchy;
+            EcoResCategory helmets = new EcoResCategory { CategoryHierarchy = webShop, Name = "Helmets", Level = 3, IsActive = NoYes.Yes, ParentCategory = long.Parse(CategoryId("Accessories")) };
             helmets.Insert();
             new EcoResCategoryTranslation { Category = helmets.RecId, LanguageId = "en-us", FriendlyName = "Helmets" }.Insert();
-            new EcoResCategory { CategoryHierarchy = 1, Name = "Untranslated", Level = 2, IsActive = NoYes.Yes }.Insert();
+            new EcoResCategory { CategoryHierarchy = webShop, Name = "Untranslated", Level = 2, IsActive = NoYes.Yes }.Insert();
 
             XmlDocument answer = Request("<ProductGroups type=\"all\"/>");
 
