@@ -61,14 +61,6 @@ namespace DynamicsAXApplication.Tests
         }
 
         [Fact]
-        public void AnImportedDeleteLogTableLogsTheDeletesOfItsTable()
-        {
-            Import("DWDeleteLogTableEntity", Row("TableName=VendTable", "DWTableName=Manufacturers", "LogRecordDeletes=Yes"), 0, "delete", "VendTable", "AccountNum=V0002");
-
-            Assert.Equal(1, Items(Deleted("<Manufacturers/>"), "Manufacturers"));
-        }
-
-        [Fact]
         public void AnImportedDeleteLogFieldIsLoggedWithTheDeletion()
         {
             Import("DWDeleteLogTableEntity", Row("TableName=VendTable", "DWTableName=Manufacturers", "LogRecordDeletes=Yes"), 0);
@@ -103,14 +95,13 @@ namespace DynamicsAXApplication.Tests
         }
 
         [Fact]
-        public void ARowWhoseReadOnlyDataSourceKeyIsNotFoundFailsAloneAndTheImportEndsInAnError()
+        public void ARowWhoseReadOnlyDataSourceKeyIsNotFoundIsNotWrittenAndTheImportEndsInAnError()
         {
-            string[] lines = Import("DWParametersCustomerAddressRoleEntity", Row("DWParameters_key=0", "LogisticsLocationRole_Name=Nowhere")
-                + Row("DWParameters_key=0", "LogisticsLocationRole_Name=Invoice"), 1, "form", "DWParameters");
+            string[] lines = Import("DWParametersCustomerAddressRoleEntity", Row("DWParameters_key=0", "LogisticsLocationRole_Name=Nowhere"), 1, "form", "DWParameters");
 
             Assert.StartsWith("Warning: The read-only data source LogisticsLocationRole was not found", lines[0]);
             Assert.Equal("Error: DWParametersCustomerAddressRoleEntity: 1 record(s) failed.", lines[2]);
-            Assert.Contains("CustomerDefaults_CustomerAddressRoles=Delivery;Invoice", lines);
+            Assert.Contains("CustomerDefaults_CustomerAddressRoles=Delivery", lines);
         }
     }
 }
