@@ -5,6 +5,7 @@ using Dynamics.AX.Application;
 using DynamicsAXApplication.Start;
 using Microsoft.Dynamics.Ax.Xpp;
 using Xunit;
+using static DynamicsAXApplication.Tests.DeleteLogTests;
 using static DynamicsAXApplication.Tests.ServiceHostTests;
 
 namespace DynamicsAXApplication.Tests
@@ -32,11 +33,6 @@ namespace DynamicsAXApplication.Tests
         private static string Row(params string[] _fieldValues)
         {
             return "<Row>" + string.Concat(_fieldValues.Select(p => p.Split('=', 2)).Select(p => "<" + p[0] + ">" + p[1] + "</" + p[0] + ">")) + "</Row>";
-        }
-
-        private static XmlDocument Deleted(string _tables)
-        {
-            return Answer("<GetDeletedEcomData><tables>" + _tables + "</tables></GetDeletedEcomData>");
         }
 
         [Fact]

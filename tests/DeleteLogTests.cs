@@ -31,7 +31,7 @@ namespace DynamicsAXApplication.Tests
             Assert.Equal("", output.ToString());
         }
 
-        private static XmlDocument Deleted(string _tables, string _qty = "100")
+        internal static XmlDocument Deleted(string _tables, string _qty = "100")
         {
             return Answer("<GetDeletedEcomData Qty=\"" + _qty + "\"><tables>" + _tables + "</tables></GetDeletedEcomData>");
         }
