@@ -294,21 +294,21 @@ namespace Dynamics.AX.Application
                 staging.insert();
                 stagingRows.Add(staging);
             }
+            // The staging fields the entity has, paired with the entity's field of the same name.
+            var entityFields = XppMetadata.TableFieldIds(stagingId)
+                .Select(f => new { Staging = f, Entity = XppMetadata.FieldIdIfKnown(entityId, XppMetadata.FieldName(stagingId, f)) })
+                .Where(f => f.Entity != 0).ToList();
             int inserted = 0, updated = 0, failed = 0;
             foreach (Common staging in stagingRows)
             {
                 Common imported = XppMetadata.NewBuffer(entityId);
-                foreach (int fieldId in XppMetadata.TableFieldIds(stagingId))
-                {
-                    int entityFieldId = XppMetadata.FieldIdIfKnown(entityId, XppMetadata.FieldName(stagingId, fieldId));
-                    if (entityFieldId != 0) imported.FieldSet(staging.Field(fieldId), entityFieldId);
-                }
+                foreach (var field in entityFields) imported.FieldSet(staging.Field(field.Staging), field.Entity);
                 try
                 {
                     PredefinedFunctions.ttsbegin();
                     Common entity = XppMetadata.NewBuffer(entityId);
                     bool exists = ((DataEntityPersister)Activator.CreateInstance(persisterType, true)).FindExisting(imported, entity);
-                    foreach (int fieldId in XppMetadata.TableFieldIds(entityId).Where(imported.isFieldSet)) entity.FieldSet(imported.Field(fieldId), fieldId);
+                    foreach (var field in entityFields) entity.FieldSet(staging.Field(field.Staging), field.Entity);
                     if (exists) entity.update();
                     else entity.insert();
                     PredefinedFunctions.ttscommit();
