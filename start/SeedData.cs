@@ -44,8 +44,7 @@ namespace DynamicsAXApplication.Start
         /// <summary>The id of the table of that name, or 0 when no table class has it.</summary>
         internal static int TableIdOf(string _name)
         {
-            Type table = XppMetadata.FindType(_name);
-            return table != null && typeof(Common).IsAssignableFrom(table) ? XppMetadata.TableId(_name) : 0;
+            return PredefinedFunctions.Tablename2id(_name);
         }
 
         internal static int FieldIdOf(int _tableId, string _name)

@@ -17,9 +17,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static int ClassName2Id(string _name) { return XppMetadata.ClassId(_name); }
 
-        public static int Tablename2id(string _name) { return XppMetadata.TableId(_name); }
+        /// <summary>The table's id, or 0 when no table class has that name.</summary>
+        public static int Tablename2id(string _name)
+        {
+            Type table = XppMetadata.FindType(_name);
+            return table != null && typeof(Common).IsAssignableFrom(table) ? XppMetadata.TableId(_name) : 0;
+        }
 
-        public static int Fieldname2id(int _tableId, string _name) { return XppMetadata.FieldId(_tableId, _name); }
+        /// <summary>The field's id, or 0 when the table has no field of that name (system fields are known).</summary>
+        public static int Fieldname2id(int _tableId, string _name) { return XppMetadata.FieldIdIfKnown(_tableId, _name); }
 
         public static int Indexname2id(int _tableId, string _name) { return XppMetadata.IndexId(_tableId, _name); }
 

@@ -61,6 +61,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_InventSiteId_ID = PredefinedFunctions.Fieldname2id(__k_SalesTableId, "InventSiteId");
         public static readonly int __k_InventLocationId_ID = PredefinedFunctions.Fieldname2id(__k_SalesTableId, "InventLocationId");
         public static readonly int __k_ShipCarrierDeliveryContact_ID = PredefinedFunctions.Fieldname2id(__k_SalesTableId, "ShipCarrierDeliveryContact");
+        public static readonly int __k_DWSalesId_ID = PredefinedFunctions.Fieldname2id(__k_SalesTableId, "DWSalesId");
 
         public SalesTable() : base(__k_SalesTableId) { }
 
@@ -91,6 +92,9 @@ namespace Dynamics.AX.Application
         public string InventLocationId { get { return (string)Field(__k_InventLocationId_ID); } set { FieldSet(value, __k_InventLocationId_ID); } }
 
         public string ShipCarrierDeliveryContact { get { return (string)Field(__k_ShipCarrierDeliveryContact_ID); } set { FieldSet(value, __k_ShipCarrierDeliveryContact_ID); } }
+
+        /// <summary>The connector's field on the sales order (the web order id), which DWSalesOrder sets and reads by name.</summary>
+        public string DWSalesId { get { return (string)Field(__k_DWSalesId_ID); } set { FieldSet(value, __k_DWSalesId_ID); } }
 
         public static SalesTable find(string _salesId, bool _forUpdate = false) { return StandardFind.First(new SalesTable(), __k_SalesId_ID, _salesId); }
 

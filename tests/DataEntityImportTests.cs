@@ -90,6 +90,20 @@ namespace DynamicsAXApplication.Tests
         }
 
         [Fact]
+        public void AMisspelledTableOrFieldNameIsRejectedAndNotWritten()
+        {
+            string[] tableLines = Import("DWDeleteLogTableEntity", Row("TableName=NoSuchTable", "DWTableName=X", "LogRecordDeletes=Yes"), 1);
+            string[] fieldLines = Import("DWDeleteLogFieldEntity", Row("TableName=VendTable", "DynamicwebField=ManufacturerId", "AXField=NoSuchField"), 1);
+
+            Assert.Equal("Warning: Table NoSuchTable does not exist", tableLines[0]);
+            Assert.Equal("Error: DWDeleteLogTableEntity: 1 record(s) failed.", tableLines[2]);
+            Assert.Equal("Warning: Field NoSuchField does not exist in the VendTable table", fieldLines[0]);
+            Assert.Equal("Error: DWDeleteLogFieldEntity: 1 record(s) failed.", fieldLines[2]);
+            Assert.Equal(0, StandardFind.First(new DWDeleteLogTable(), DWDeleteLogTable.__k_TableName_ID, "NoSuchTable").RecId);
+            Assert.Equal(0, StandardFind.First(new DWDeleteLogField(), DWDeleteLogField.__k_FieldName_ID, "NoSuchField").RecId);
+        }
+
+        [Fact]
         public void ARowWhoseReadOnlyDataSourceKeyIsNotFoundIsNotWrittenAndTheImportEndsInAnError()
         {
             string[] lines = Import("DWParametersCustomerAddressRoleEntity", Row("DWParameters_key=0", "LogisticsLocationRole_Name=Nowhere"), 1, "form", "DWParameters");
