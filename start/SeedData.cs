@@ -26,7 +26,7 @@ namespace DynamicsAXApplication.Start
                 if (line.StartsWith("[") && line.EndsWith("]"))
                 {
                     string name = line.Substring(1, line.Length - 2);
-                    tableId = TableIdOf(name);
+                    tableId = PredefinedFunctions.Tablename2id(name);
                     if (tableId == 0) throw new InvalidDataException(_file + ": no table " + name);
                     fieldIds = null;
                 }
@@ -39,12 +39,6 @@ namespace DynamicsAXApplication.Start
                     Insert(tableId, fieldIds, line.Split('|').Select(v => v.Trim()).ToArray());
                 }
             }
-        }
-
-        /// <summary>The id of the table of that name, or 0 when no table class has it.</summary>
-        internal static int TableIdOf(string _name)
-        {
-            return PredefinedFunctions.Tablename2id(_name);
         }
 
         internal static int FieldIdOf(int _tableId, string _name)

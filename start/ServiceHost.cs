@@ -95,7 +95,7 @@ namespace DynamicsAXApplication.Start
         /// <summary>Deletes the first row of the table whose field has the value through the table's delete, which raises its data events.</summary>
         private static void Delete(string _table, string _fieldValue)
         {
-            int tableId = SeedData.TableIdOf(_table);
+            int tableId = PredefinedFunctions.Tablename2id(_table);
             if (tableId == 0) throw new ArgumentException("No table " + _table);
             string[] pair = _fieldValue.Split('=', 2);
             int fieldId = SeedData.FieldIdOf(tableId, pair[0]);
