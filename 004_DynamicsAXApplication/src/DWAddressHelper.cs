@@ -171,6 +171,7 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
+				getSplittedAddress_stackFrame._address = _address;
 				getSplittedAddress_stackFrame.street = PredefinedFunctions.GetNullString();
 				getSplittedAddress_stackFrame.streetSub = PredefinedFunctions.GetNullString();
 				getSplittedAddress_stackFrame.streetLine1Len = 0;
