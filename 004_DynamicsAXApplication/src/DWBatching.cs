@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsabort();
 
                     // Rethrow exception
-                    if(tryStartKey_1 != 0)
+                    if(tryStartKey_1 != 0 || (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(DWCheckpointInstance.RecId) && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(DWCheckpointInstance_2.RecId)))
                     {
 
                         throw;
