@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
                 // handler below still runs.
                 if (!batching.IsCertifying(_xmlParentNode))
                 {
-                    batching.init(_xmlParentNode, this.cntLimit, this.reimportTable);
+                    batching.init(_xmlParentNode, this.cntLimit, this.reimportTable, this.setCheckpointToNow, false, false);
                     // A single table element is added per call; each row's item is appended
                     // beneath it.
                     node = DWXmlHelper.addElement(_xmlParentNode, "table", "", "", "");
