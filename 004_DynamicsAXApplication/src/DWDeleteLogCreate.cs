@@ -479,8 +479,8 @@ namespace Dynamics.AX.Application
                 {
                     deleteLogCreate = new DWDeleteLogCreate();
                 }
-                deleteLogCreate.parmBuffer(_common, true);
-                deleteLogCreate.parmUpdateType(_updateType, true);
+                deleteLogCreate.parmBuffer(_common, false);
+                deleteLogCreate.parmUpdateType(_updateType, false);
                 create = deleteLogCreate;
                 if (construct_Post != null)
                 {
