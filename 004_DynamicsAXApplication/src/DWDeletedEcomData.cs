@@ -187,6 +187,7 @@ namespace Dynamics.AX.Application
                     xmlNodeListIterator1 = new xMLNodeListIterator(xmlNodeList1);
                     while (xmlNodeListIterator1.moreValues() && this.counter < this.cntLimit)
                     {
+                        _qr.reset();
                         add_DeletedTableRecords(xmlNode1, _qr, xmlNodeListIterator1.value().nodeName(), flag);
                         xmlNodeListIterator1.nextValue();
                     }
