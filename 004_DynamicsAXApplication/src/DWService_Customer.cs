@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
                 DWBatching batching = new DWBatching(CustTable.__k_CustTableId, 61440, CustTable.__k_AccountNum_ID, batchId, @"add_AccessUser", customIdentifier);
                 if (!batching.IsCertifying(_xmlParentNode))
                 {
-                    batching.init(_xmlParentNode, cntLimit, reimportTable);
+                    batching.init(_xmlParentNode, cntLimit, reimportTable, setCheckpointToNow, false, false);
                     again = DWXmlHelper.addElement(_xmlParentNode, @"table", @"", @"", @"");
                     DWXmlHelper.addAttribute(again, @"tableName", @"AccessUser");
                     QueryRun qrCustAddrDel = batching.getQueryRun();
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
                             emailDlv = getElectronicAddress(customers.Party, ExtensibleEnumValues.LogisticsLocationRoleType_Values.Delivery, ExtensibleEnumValues.LogisticsElectronicAddressMethodType_Values.Email);
                             if (!TrueFalseHelper.TrueFalse(emailDlv))
                                 emailDlv = customers.email();
-                            DWXmlHelper.add_Field(again, @"AccessUserEmail", @"");
+                            DWXmlHelper.add_Field(again, @"AccessUserEmail", emailDlv);
                             ph = getElectronicAddress(customers.Party, ExtensibleEnumValues.LogisticsLocationRoleType_Values.Delivery, ExtensibleEnumValues.LogisticsElectronicAddressMethodType_Values.Phone);
                             if (!TrueFalseHelper.TrueFalse(ph))
                                 ph = customers.phone();
