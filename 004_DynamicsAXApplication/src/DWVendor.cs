@@ -258,7 +258,8 @@ namespace Dynamics.AX.Application
                 {
                     batch.init(_xmlParentNode
                                , cntLimit
-                               , reimportTable);
+                               , reimportTable
+                               , setCheckpointToNow, false, false);
 
                     xmlParentNode = DWXmlHelper.addElement(_xmlParentNode, "table", "", "", "");
                     DWXmlHelper.addAttribute(xmlParentNode, "tableName", "EcomManufacturers");
