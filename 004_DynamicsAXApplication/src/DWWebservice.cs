@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
                 DWBatching batching = new DWBatching(DWSalesOrderTmp.__k_DWSalesOrderTmpId, DWSalesOrderTmp.__k_OrderModifiedDateTime_ID, DWSalesOrderTmp.__k_SalesId_ID, this.batchId, "DWWebservice.add_SalesOrders", this.customIdentifier);
                 if (!batching.IsCertifying(_xmlParentNode))
                 {
-                    batching.init(_xmlParentNode, this.cntLimit, this.reimportTable);
+                    batching.init(_xmlParentNode, this.cntLimit, this.reimportTable, this.setCheckpointToNow, false, false);
                     salesTable.Search(salesTable.__tablehandle());
                     binNode salesTypeCondition = PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(salesTable, SalesTable.__k_SalesType_ID), (exprNode) new valueNode((int) ExtensibleEnumValues.SalesType_Values.Sales), 0x12);
                     PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) salesTypeCondition, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(salesTable, PredefinedFunctions.Fieldname2id(salesTable.__tablehandle(), "ModifiedDateTime")), (exprNode) new valueNode(batching.getCheckpointDateTime()), 0x15), 13), salesTable);
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                             currentOrderTmp.SetNullCursor();
                         }
                         salesOrderTmp = currentOrderTmp;
-                        lastModifiedDateTime = salesOrderTmp.modifiedDateTime;
+                        lastModifiedDateTime = salesOrderTmp.OrderModifiedDateTime;
                         lastSalesId = salesOrderTmp.SalesId;
                         salesOrder.parmSalesId(salesOrderTmp.SalesId);
                         salesOrder.add_SalesHeader(ordersTableNode);
