@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                         _current.SetNullCursor();
                     }
                     tmp = _current;
-                    newCheckpoint = tmp.modifiedDateTime;
+                    newCheckpoint = tmp.OrderModifiedDateTime;
                     newIdentifier = tmp.SalesId;
                     _order.parmSalesId(tmp.SalesId, false);
                     _order.add_SalesHeader(_xmlHeaderNode);
