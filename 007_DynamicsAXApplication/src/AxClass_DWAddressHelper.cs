@@ -147,6 +147,7 @@ namespace Dynamics.AX.Application
                 System.String address1 = PredefinedFunctions.GetNullString();
                 System.String address2 = PredefinedFunctions.GetNullString();
                 System.String houseNumber = PredefinedFunctions.GetNullString();
+                address = _address;
                 street = EdtHelper.GetEdtStringTruncated(address.Street, @"LogisticsAddressStreet");
 
                 while (TrueFalseHelper.TrueFalse(nextPos))
