@@ -215,6 +215,7 @@ namespace Dynamics.AX.Application {
                     nl = _xmlDocIn.selectNodes("//tables/*");
                     nlIt = new xMLNodeListIterator(nl);
                     while (nlIt.moreValues() && counter < cntLimit) {
+                        qr.reset();
                         add_DeletedTableRecords(xmlTables, qr, nlIt.value().nodeName(), reimportTable);
                         nlIt.nextValue();
                     }
