@@ -74,12 +74,12 @@ namespace Dynamics.AX.Application
 				for (int i = 1; i <= Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qlen(_fieldNames); i++)
 				{
 					// A field is listed in the message only when its requested value in _values is
-					// non-empty. The text shown for it comes from _existingValues.
+					// non-empty. The text shown for it also comes from _values.
 					if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((object)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((object)_values, i)))
 					{
 						object[] args = new object[2];
 						args[0] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((object)_fieldNames, i);
-						args[1] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((object)_existingValues, i);
+						args[1] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((object)_values, i);
 						keyText = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyText, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", args));
 					}
 				}
