@@ -555,6 +555,8 @@ namespace Dynamics.AX.Application
 					inventTable = InventTable.find(_filterNodes.item(count).selectSingleNode("ProductId").innerText());
 					if (!EqualHelper.Equal(inventTable.RecId, 0L))
 					{
+						price = 1;
+						productIdentifier = PredefinedFunctions.GetNullString();
 						if (TrueFalseHelper.TrueFalse(_filterNodes.item(count).selectSingleNode("Quantity")))
 						{
 							price = PredefinedFunctions.str2int(_filterNodes.item(count).selectSingleNode("Quantity").innerText());
