@@ -114,6 +114,7 @@ namespace Dynamics.AX.Application
 
 				decimal amountCur = 0;
 				decimal salesMarkup = 0;
+				decimal salesTax = 0;
 
 				CustInvoiceJour custInvoiceJourCount = new CustInvoiceJour();
 				((Common)custInvoiceJourCount).Search(custInvoiceJourCount.__tablehandle());
@@ -122,14 +123,15 @@ namespace Dynamics.AX.Application
 				{
 					amountCur = amountCur + custInvoiceJourCount.InvoiceAmount;
 					salesMarkup = salesMarkup + custInvoiceJourCount.SumMarkup;
+					salesTax = salesTax + custInvoiceJourCount.SumTax;
 				}
 
 				add_ShippingFee(xmlRow, salesTable);
 
 				DWXmlHelper.add_Field(xmlRow, "OrderPriceWithVat", amountCur);
-				DWXmlHelper.add_Field(xmlRow, "OrderPriceWithoutVat", amountCur);
+				DWXmlHelper.add_Field(xmlRow, "OrderPriceWithoutVat", amountCur - salesTax);
 				DWXmlHelper.add_Field(xmlRow, "OrderPriceBeforeFeesWithVat", amountCur - salesMarkup);
-				DWXmlHelper.add_Field(xmlRow, "OrderPriceBeforeFeesWithoutVat", amountCur - salesMarkup);
+				DWXmlHelper.add_Field(xmlRow, "OrderPriceBeforeFeesWithoutVat", amountCur - salesMarkup - salesTax);
 			}
 		}
 
@@ -171,7 +173,7 @@ namespace Dynamics.AX.Application
 
 				Microsoft.Dynamics.Ax.Xpp.AxShared.Date taxDate = DateTimeUtil.getSystemDate(DateTimeUtil.getUserPreferredTimeZone());
 				taxamount = Tax.calcTaxAmount(salesLine.TaxGroup, salesLine.TaxItemGroup, taxDate, salesLine.CurrencyCode, salesLine.SalesQty * salesLine.SalesPrice, ExtensibleEnumValues.TaxModuleType_Values.Sales);
-				taxamountExactExact = Tax.calcTaxAmount(salesLine.TaxGroup, salesLine.TaxItemGroup, taxDate, salesLine.CurrencyCode, salesLine.lineAmountMSTExclTax(), ExtensibleEnumValues.TaxModuleType_Values.Sales);
+				taxamountExactExact = Tax.calcTaxAmount(salesLine.TaxGroup, salesLine.TaxItemGroup, taxDate, salesLine.CurrencyCode, salesLine.LineAmount, ExtensibleEnumValues.TaxModuleType_Values.Sales);
 				taxamountExact = taxTmpWorkTransForm.parmTaxAmountCurTotal();
 
 				sum = sum + (taxamountExactExact - taxamountExact);
@@ -206,7 +208,7 @@ namespace Dynamics.AX.Application
 				DWXmlHelper.add_Field(xmlRow, "OrderLineIsGiftCardDiscount", "FALSE");
 				DWXmlHelper.add_Field(xmlRow, "OrderLineFieldValues", "");
 
-				discountAmount = (salesLine.SalesQty * salesLine.SalesPrice) - salesLine.lineAmountMSTExclTax();
+				discountAmount = (salesLine.SalesQty * salesLine.SalesPrice) - salesLine.LineAmount;
 
 				if (discountAmount != 0)
 				{
@@ -467,12 +469,14 @@ namespace Dynamics.AX.Application
 					((Common)logisticsLocationRoleSearch).Find(logisticsLocationRoleSearch.__tablehandle());
 					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(logisticsLocationRoleSearch, LogisticsLocationRole.__k_Name_ID), new valueNode("Web delivery"), OperatorEqual), logisticsLocationRoleSearch);
 					((Common)logisticsLocationRoleSearch).EndFind();
+					long webDeliveryRoleRecId = ((Common)logisticsLocationRoleSearch).RecId;
 
 					((Common)postalAddressSalesTable).Find(postalAddressSalesTable.__tablehandle());
 					((Common)postalAddressSalesTable).FirstOnly();
 					((Common)logisticsLocation).Join(2, postalAddressSalesTable, logisticsLocation.__tablehandle());
 					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(logisticsLocation, PredefinedFunctions.Fieldname2id(logisticsLocation.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(postalAddressSalesTable, LogisticsPostalAddress.__k_Location_ID), OperatorEqual), logisticsLocation);
 					((Common)logisticsLocationRoleSearch).Join(2, logisticsLocation, logisticsLocationRoleSearch.__tablehandle());
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(logisticsLocationRoleSearch, PredefinedFunctions.Fieldname2id(logisticsLocationRoleSearch.__tablehandle(), "RecId")), new valueNode(webDeliveryRoleRecId), OperatorEqual), logisticsLocationRoleSearch);
 					((Common)dirPartyLocation).Join(2, logisticsLocationRoleSearch, dirPartyLocation.__tablehandle());
 					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
 						PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dirPartyLocation, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(logisticsLocation, PredefinedFunctions.Fieldname2id(logisticsLocation.__tablehandle(), "RecId")), OperatorEqual),
@@ -508,7 +512,7 @@ namespace Dynamics.AX.Application
 						dirPartyPostalAddressView.Party = custTable.Party;
 
 						DirParty parentDirParty = DirParty.constructFromPartyRecId(custTable.Party);
-						object[] shipArginContainer = new object[] { ((Common)logisticsLocationRoleSearch).RecId };
+						object[] shipArginContainer = new object[] { webDeliveryRoleRecId };
 						dirPartyPostalAddressView = parentDirParty.createOrUpdatePostalAddress(dirPartyPostalAddressView, shipArginContainer);
 
 						salesTable.DeliveryPostalAddress = dirPartyPostalAddressView._RecId_LogisticsPostalAddress;
