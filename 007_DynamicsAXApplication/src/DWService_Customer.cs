@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
                                 sEmailLoc = customerTableLoc.email();
                             }
 
-                            DWXmlHelper.add_Field(listItemNode, "AccessUserEmail", "");
+                            DWXmlHelper.add_Field(listItemNode, "AccessUserEmail", sEmailLoc);
                             sPhoneLoc = getElectronicAddress(customerTableLoc.Party, ExtensibleEnumValues.LogisticsLocationRoleType_Values.Delivery, ExtensibleEnumValues.LogisticsElectronicAddressMethodType_Values.Phone);
                             if (!TrueFalseHelper.TrueFalse(sPhoneLoc))
                             {
