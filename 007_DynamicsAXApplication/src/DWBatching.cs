@@ -459,9 +459,9 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
                         CLRInterop.setCLRException(exception);
                         PredefinedFunctions.ttsabort();
-                        // A nonzero value from TryStart makes the exception propagate to the
-                        // caller; with zero, it is turned into a message that names the table.
-                        if (outerTransaction != 0)
+                        // A nonzero value from TryStart, or both checkpoints found, makes the exception
+                        // propagate to the caller; else it is turned into a message that names the table.
+                        if (outerTransaction != 0 || (localCheckpoint.RecId != 0 && batchCheckpoint.RecId != 0))
                         {
                             throw;
                         }
