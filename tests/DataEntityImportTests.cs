@@ -108,7 +108,7 @@ namespace DynamicsAXApplication.Tests
         {
             string[] lines = Import("DWParametersCustomerAddressRoleEntity", Row("DWParameters_key=0", "LogisticsLocationRole_Name=Nowhere"), 1, "form", "DWParameters");
 
-            Assert.StartsWith("Warning: The read-only data source LogisticsLocationRole was not found", lines[0]);
+            Assert.Equal("Warning: The read-only data source LogisticsLocationRole was not found with key 'Name': Nowhere.", lines[0]);
             Assert.Equal("Error: DWParametersCustomerAddressRoleEntity: 1 record(s) failed.", lines[2]);
             Assert.Contains("CustomerDefaults_CustomerAddressRoles=Delivery", lines);
         }

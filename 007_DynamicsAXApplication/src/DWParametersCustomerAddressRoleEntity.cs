@@ -737,7 +737,7 @@ namespace Dynamics.AX.Application
                                     {
                                         formatArgs = new object[2];
                                         formatArgs[0] = PredefinedFunctions.qpeek((object) keyNames, i);
-                                        formatArgs[1] = PredefinedFunctions.qpeek((object) fieldValues, i);
+                                        formatArgs[1] = PredefinedFunctions.qpeek((object) keyValues, i);
                                         keySet = PlusHelper.Plus(keySet, PredefinedFunctions.strfmt("'%1': %2, ", formatArgs));
                                     }
                                 }
@@ -838,7 +838,7 @@ namespace Dynamics.AX.Application
                                     {
                                         formatArgs = new object[2];
                                         formatArgs[0] = PredefinedFunctions.qpeek((object) keyNames, i);
-                                        formatArgs[1] = PredefinedFunctions.qpeek((object) fieldValues, i);
+                                        formatArgs[1] = PredefinedFunctions.qpeek((object) keyValues, i);
                                         keySet = PlusHelper.Plus(keySet, PredefinedFunctions.strfmt("'%1': %2, ", formatArgs));
                                     }
                                 }
