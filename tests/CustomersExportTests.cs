@@ -36,6 +36,7 @@ namespace DynamicsAXApplication.Tests
             Assert.Equal("Vestergade 12", Column(answer, Contoso, "AccessUserAddress"));
             Assert.Equal("DK", Column(answer, Contoso, "AccessUserCountryCode"));
             Assert.Equal("+45 86 00 00 01", Column(answer, Contoso, "AccessUserPhone"));
+            Assert.Equal("orders@contoso.example", Column(answer, Contoso, "AccessUserEmail"));
             Assert.Equal("true", Column(answer, Contoso, "AccessUserActive"));
             Assert.Equal("false", Column(answer, "//item[column='C0002']", "AccessUserActive"));
 
