@@ -243,6 +243,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_InvoicingName_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceJourId, "InvoicingName");
         public static readonly int __k_InvoiceAmount_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceJourId, "InvoiceAmount");
         public static readonly int __k_SumMarkup_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceJourId, "SumMarkup");
+        public static readonly int __k_SumTax_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceJourId, "SumTax");
         public static readonly int __k_InvoicePostalAddress_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceJourId, "InvoicePostalAddress");
         public static readonly int __k_DeliveryPostalAddress_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceJourId, "DeliveryPostalAddress");
         public static readonly int __k_DeliveryName_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceJourId, "DeliveryName");
@@ -258,6 +259,8 @@ namespace Dynamics.AX.Application
         public decimal InvoiceAmount { get { return (decimal)Field(__k_InvoiceAmount_ID); } set { FieldSet(value, __k_InvoiceAmount_ID); } }
 
         public decimal SumMarkup { get { return (decimal)Field(__k_SumMarkup_ID); } set { FieldSet(value, __k_SumMarkup_ID); } }
+
+        public decimal SumTax { get { return (decimal)Field(__k_SumTax_ID); } set { FieldSet(value, __k_SumTax_ID); } }
 
         public long InvoicePostalAddress { get { return (long)Field(__k_InvoicePostalAddress_ID); } set { FieldSet(value, __k_InvoicePostalAddress_ID); } }
 

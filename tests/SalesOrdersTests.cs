@@ -79,6 +79,26 @@ namespace DynamicsAXApplication.Tests
         }
 
         [Fact]
+        public void QtyLimitsTheOrdersAndTheNextBatchFollowsTheCertifiedLastOrder()
+        {
+            // Two orders changed on days before the seeded order, SO-0002 first.
+            for (int day = 1; day <= 2; day++)
+            {
+                SalesTable order = new SalesTable { SalesId = "SO-000" + (day + 1), CustAccount = "C0001", CurrencyCode = "DKK", SalesType = SalesType.Sales };
+                order.setFieldValue("modifiedDateTime", new Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime(new System.DateTime(2026, 1, day)));
+                order.Insert();
+            }
+            const string Batch = "<GetEcomData{0}><tables><SalesHeaders type=\"all\"/></tables></GetEcomData>";
+
+            XmlDocument first = ServiceHostTests.Answer(string.Format(Batch, " Qty=\"1\""));
+            Assert.Equal("SO-0002", first.selectSingleNode("//item/column[@columnName='OrderId']").innerText());
+            ServiceHostTests.Answer(string.Format(Batch, " CertifyBatchAsSuccessful=\"" + first.documentElement().selectSingleNode("@batchId").nodeValue() + "\""));
+
+            XmlDocument next = ServiceHostTests.Answer(string.Format(Batch, " Qty=\"1\""));
+            Assert.Equal("SO-0003", next.selectSingleNode("//item/column[@columnName='OrderId']").innerText());
+        }
+
+        [Fact]
         public void AnAnonymousOrderGoesToTheSharedAccountAndAnUnknownCustomerEndsInAnError()
         {
             XmlDocument answer = ServiceHostTests.Answer(Order("anonymous", "A200"));
@@ -139,6 +159,10 @@ namespace DynamicsAXApplication.Tests
             DirPartyLocation partyLocation = StandardFind.First(new DirPartyLocation(), DirPartyLocation.__k_Location_ID, added.Location);
             long webDelivery = StandardFind.First(new LogisticsLocationRole(), LogisticsLocationRole.__k_Name_ID, "Web delivery").RecId;
             Assert.Equal(webDelivery, StandardFind.First(new DirPartyLocationRole(), DirPartyLocationRole.__k_PartyLocation_ID, partyLocation.RecId).LocationRole);
+
+            // A later order to the same address reuses the Web delivery location.
+            XmlDocument later = ServiceHostTests.Answer(Order("C0001", "A100").Replace("ORDER42", "ORDER43"));
+            Assert.Equal(added.RecId, SalesTable.find(Column(later, "EcomOrders", "ORDER43", "OrderIntegrationOrderId")).DeliveryPostalAddress);
         }
 
         [Fact]
@@ -147,7 +171,7 @@ namespace DynamicsAXApplication.Tests
             SalesTable salesTable = SalesTable.find("SO-0001");
             salesTable.SalesStatus = SalesStatus.Invoiced;
             salesTable.Update();
-            new CustInvoiceJour { SalesId = "SO-0001", InvoicingName = "Contoso Invoicing", InvoiceAmount = 5075m, SumMarkup = 75m }.Insert();
+            new CustInvoiceJour { SalesId = "SO-0001", InvoicingName = "Contoso Invoicing", InvoiceAmount = 5075m, SumMarkup = 75m, SumTax = 1000m }.Insert();
 
             XmlDocument answer = ServiceHostTests.Answer(Export);
 
@@ -155,6 +179,8 @@ namespace DynamicsAXApplication.Tests
             Assert.Equal("75.00", Column(answer, "EcomOrders", "SO-0001", "OrderShippingFee"));
             Assert.Equal("5075.00", Column(answer, "EcomOrders", "SO-0001", "OrderPriceWithVat"));
             Assert.Equal("5000.00", Column(answer, "EcomOrders", "SO-0001", "OrderPriceBeforeFeesWithVat"));
+            Assert.Equal("4075.00", Column(answer, "EcomOrders", "SO-0001", "OrderPriceWithoutVat"));
+            Assert.Equal("4000.00", Column(answer, "EcomOrders", "SO-0001", "OrderPriceBeforeFeesWithoutVat"));
         }
     }
 }

@@ -185,6 +185,7 @@ namespace Dynamics.AX.Application
             CustInvoiceJour custInvoiceJourAll = new CustInvoiceJour();
             decimal priceWithVatTotal = 0;
             decimal shippingFee = 0;
+            decimal salesTax = 0;
             object[] conFields = ContainerHelper.connull;
             LogisticsPostalAddress billingAddress = new LogisticsPostalAddress();
             SalesTable salesTable = new SalesTable();
@@ -275,19 +276,21 @@ namespace Dynamics.AX.Application
                 
                 priceWithVatTotal = 0;
                 shippingFee = 0;
+                salesTax = 0;
                 custInvoiceJourAll.Search(custInvoiceJourAll.__tablehandle());
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(new valueNode(salesTable.SalesId), PredefinedFunctions.newFieldExpr(custInvoiceJourAll, CustInvoiceJour.__k_SalesId_ID), 18), custInvoiceJourAll);
                 while (custInvoiceJourAll.NextRec())
                 {
                     priceWithVatTotal = priceWithVatTotal + custInvoiceJourAll.InvoiceAmount;
                     shippingFee = shippingFee + custInvoiceJourAll.SumMarkup;
+                    salesTax = salesTax + custInvoiceJourAll.SumTax;
                 }
                 
                 add_ShippingFee(xmlElement, salesTable);
                 DWXmlHelper.add_Field(xmlElement, "OrderPriceWithVat", priceWithVatTotal);
-                DWXmlHelper.add_Field(xmlElement, "OrderPriceWithoutVat", priceWithVatTotal);
+                DWXmlHelper.add_Field(xmlElement, "OrderPriceWithoutVat", priceWithVatTotal - salesTax);
                 DWXmlHelper.add_Field(xmlElement, "OrderPriceBeforeFeesWithVat", priceWithVatTotal - shippingFee);
-                DWXmlHelper.add_Field(xmlElement, "OrderPriceBeforeFeesWithoutVat", priceWithVatTotal - shippingFee);
+                DWXmlHelper.add_Field(xmlElement, "OrderPriceBeforeFeesWithoutVat", priceWithVatTotal - shippingFee - salesTax);
             }
             
             if ((DWSalesOrder.postAdd_SalesHeader != null))
@@ -366,7 +369,7 @@ namespace Dynamics.AX.Application
                 taxWorkTrans.updateTaxShowTaxesSourceSingleLine(SalesLine.__k_SalesLineId, salesLine.RecId, true);
                 
                 lineTaxAmount = Tax.calcTaxAmount(salesLine.TaxGroup, salesLine.TaxItemGroup, PredefinedFunctions.systemdateget(), salesLine.CurrencyCode, salesLine.SalesQty * salesLine.SalesPrice, ExtensibleEnumValues.TaxModuleType_Values.Sales);
-                lineTaxAmountAfterDiscount = Tax.calcTaxAmount(salesLine.TaxGroup, salesLine.TaxItemGroup, PredefinedFunctions.systemdateget(), salesLine.CurrencyCode, salesLine.lineAmountMSTExclTax(), ExtensibleEnumValues.TaxModuleType_Values.Sales);
+                lineTaxAmountAfterDiscount = Tax.calcTaxAmount(salesLine.TaxGroup, salesLine.TaxItemGroup, PredefinedFunctions.systemdateget(), salesLine.CurrencyCode, salesLine.LineAmount, ExtensibleEnumValues.TaxModuleType_Values.Sales);
                 taxAmountCurTotal = taxWorkTrans.parmTaxAmountCurTotal();
                 orderDiscountTax = orderDiscountTax + (lineTaxAmountAfterDiscount - taxAmountCurTotal);
                 
@@ -395,7 +398,7 @@ namespace Dynamics.AX.Application
                 DWXmlHelper.add_Field(xmlElement, "OrderLineIsGiftCardDiscount", "FALSE");
                 DWXmlHelper.add_Field(xmlElement, "OrderLineFieldValues", "");
                 
-                discountAmount = salesLine.SalesQty * salesLine.SalesPrice - salesLine.lineAmountMSTExclTax();
+                discountAmount = salesLine.SalesQty * salesLine.SalesPrice - salesLine.LineAmount;
                 if (discountAmount != 0)
                 {
                     xmlElement = DWXmlHelper.addElement(_xmlSalesLines, "item", "", "", "");
@@ -687,12 +690,14 @@ namespace Dynamics.AX.Application
                     webDeliveryRole.Find(webDeliveryRole.__tablehandle());
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(webDeliveryRole, LogisticsLocationRole.__k_Name_ID), new valueNode("Web delivery"), 18), webDeliveryRole);
                     webDeliveryRole.EndFind();
+                    long webDeliveryRoleRecId = webDeliveryRole.RecId;
                     
                     existingAddress.Find(existingAddress.__tablehandle());
                     existingAddress.FirstOnly();
                     logisticsLocation.Join(2, existingAddress, logisticsLocation.__tablehandle());
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(logisticsLocation, PredefinedFunctions.Fieldname2id(logisticsLocation.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(existingAddress, LogisticsPostalAddress.__k_Location_ID), 18), logisticsLocation);
                     webDeliveryRole.Join(2, logisticsLocation, webDeliveryRole.__tablehandle());
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(webDeliveryRole, PredefinedFunctions.Fieldname2id(webDeliveryRole.__tablehandle(), "RecId")), new valueNode(webDeliveryRoleRecId), 18), webDeliveryRole);
                     dirPartyLocation.Join(2, webDeliveryRole, dirPartyLocation.__tablehandle());
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dirPartyLocation, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(logisticsLocation, PredefinedFunctions.Fieldname2id(logisticsLocation.__tablehandle(), "RecId")), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dirPartyLocation, DirPartyLocation.__k_Party_ID), new valueNode(custTable.Party), 18), 13), dirPartyLocation);
                     dirPartyLocationRole.Join(2, dirPartyLocation, dirPartyLocationRole.__tablehandle());
@@ -718,7 +723,7 @@ namespace Dynamics.AX.Application
                         dirPartyPostalAddressView.Party = custTable.Party;
                         dirParty = DirParty.constructFromPartyRecId(custTable.Party);
                         object[] roleContainer = new object[1];
-                        PredefinedFunctions.AddToContainer(webDeliveryRole.RecId, 0, roleContainer);
+                        PredefinedFunctions.AddToContainer(webDeliveryRoleRecId, 0, roleContainer);
                         conRoles = roleContainer;
                         dirPartyPostalAddressView = dirParty.createOrUpdatePostalAddress(dirPartyPostalAddressView, conRoles);
                         salesTable.DeliveryPostalAddress = dirPartyPostalAddressView._RecId_LogisticsPostalAddress;
