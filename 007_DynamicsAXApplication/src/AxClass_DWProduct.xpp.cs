@@ -1,11 +1,11 @@
 /*
  * Cleans product text and prepares customer product export data for DWProduct, with delegates that
  * can step into each operation. RemoveProblemChars strips one control character from a string.
- * When le or lf is set, RemoveProblemChars passes its input and result through one shared
+ * When RemoveProblemCharsPreHandler or RemoveProblemCharsPostHandler is set, RemoveProblemChars passes its input and result through one shared
  * XppPrePostArgs object, before and after the filtering. getProcurementCategory hands the item to
- * DWProductCoCHelper.wy when that is set; otherwise it runs a single-row joined lookup of the
+ * DWProductCoCHelper.getProductUnitFunc when that is set; otherwise it runs a single-row joined lookup of the
  * product's active category in a procurement hierarchy. add_ProductCustomerLive adjusts quantity
- * and identifier, then forwards everything to DWProductCoCHelper.wz or, when that is null, to me.
+ * and identifier, then forwards everything to DWProductCoCHelper.add_ProductCustomerLiveFunc or, when that is null, to add_ProductCustomerLiveImpl.
  */
 using System;
 namespace Dynamics.AX.Application
@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application
     {
         /// <summary>
         /// Returns inputValue with every match of the character class removed. For example, a name
-        /// holding that character twice comes back two characters shorter. le may replace the input
-        /// before filtering, and lf may replace the result afterwards.
+        /// holding that character twice comes back two characters shorter. RemoveProblemCharsPreHandler may replace the input
+        /// before filtering, and RemoveProblemCharsPostHandler may replace the result afterwards.
         /// </summary>
         public string RemoveProblemChars([In]string inputValue)
         {
@@ -33,16 +33,16 @@ namespace Dynamics.AX.Application
                 xppHasArgs = ManagedSessionState.EnterPublisherScope("class:DWProduct.RemoveProblemChars", (int)895972010, "Dynamicweb");
             
                 // The argument object is built only when at least one delegate is set. That
-                // guarantees it exists when lf is called below, even if le is null.
-                if ((le != null) || (lf != null))
+                // guarantees it exists when RemoveProblemCharsPostHandler is called below, even if RemoveProblemCharsPreHandler is null.
+                if ((RemoveProblemCharsPreHandler != null) || (RemoveProblemCharsPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if (le != null)
+                    if (RemoveProblemCharsPreHandler != null)
                     {
                         xppPrePostArgs.addArg("inputValue", inputValue);
-                        le(xppPrePostArgs);
-                        // The input is read back from the arguments so that any value le stored
+                        RemoveProblemCharsPreHandler(xppPrePostArgs);
+                        // The input is read back from the arguments so that any value RemoveProblemCharsPreHandler stored
                         // under "inputValue" is what gets filtered. A null here would make
                         // Regex.Replace throw ArgumentNullException.
                         inputValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("inputValue"));
@@ -54,14 +54,14 @@ namespace Dynamics.AX.Application
                 string FilteredProductName = Regex.Replace(inputValue, "[\x1A]", "");
                 return_value = FilteredProductName;
 
-                if (lf != null)
+                if (RemoveProblemCharsPostHandler != null)
                 {
-                    // lf receives the possibly replaced input, a Post marker and the filtered
+                    // RemoveProblemCharsPostHandler receives the possibly replaced input, a Post marker and the filtered
                     // result. Whatever it leaves as the return value replaces the filtered string.
                     xppPrePostArgs.setArg("inputValue", inputValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(return_value);
-                    lf(xppPrePostArgs);
+                    RemoveProblemCharsPostHandler(xppPrePostArgs);
                     return_value = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             } finally
@@ -85,11 +85,11 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         private string getProcurementCategory([In]InventTable _inventTable)
         {
-            // When wy is set, its result is returned as is, and getProcurementCategory_orig does
+            // When getProductUnitFunc is set, its result is returned as is, and getProcurementCategory_orig does
             // not run at all.
-            if (DWProductCoCHelper.wy != null)
+            if (DWProductCoCHelper.getProductUnitFunc != null)
             {
-                return DWProductCoCHelper.wy(this, _inventTable); }
+                return DWProductCoCHelper.getProductUnitFunc(this, _inventTable); }
             else
             {
                 return this.getProcurementCategory_orig(_inventTable);
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
             [In]string _custAccount, [In]string _currency, [In]int _qty, [In]string _productIdentifier,
             [In, Optional, DefaultParameterValue(true)]bool isRootProduct, [In, Optional, DefaultParameterValue(true)]bool _isConfigurable)
         {
-            // These adjustments happen before the dispatch, so wz and me both get the changed
+            // These adjustments happen before the dispatch, so add_ProductCustomerLiveFunc and add_ProductCustomerLiveImpl both get the changed
             // values. With the default true flags, a call passing quantity 5 and an identifier
             // forwards quantity 1 and an empty identifier.
             if (isRootProduct)
@@ -249,15 +249,15 @@ namespace Dynamics.AX.Application
             {
                 _productIdentifier = "";
             }
-            // When wz is set, it takes over the whole operation and me is not called.
-            if (DWProductCoCHelper.wz != null){
-                DWProductCoCHelper.wz(
+            // When add_ProductCustomerLiveFunc is set, it takes over the whole operation and add_ProductCustomerLiveImpl is not called.
+            if (DWProductCoCHelper.add_ProductCustomerLiveFunc != null){
+                DWProductCoCHelper.add_ProductCustomerLiveFunc(
                     this, _xmlParentItemsNode, _xmlParentPricesNode,
                     _inventTable, _language, _name, _description, _custAccount,
                     _currency, _qty, _productIdentifier, isRootProduct, _isConfigurable);
             }
             else {
-                this.me(
+                this.add_ProductCustomerLiveImpl(
                     _xmlParentItemsNode, _xmlParentPricesNode, _inventTable, _language,
                     _name, _description, _custAccount, _currency, _qty,
                     _productIdentifier, isRootProduct, _isConfigurable);

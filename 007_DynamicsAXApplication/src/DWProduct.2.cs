@@ -38,25 +38,25 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                // The stack li is created on first use, and one entry is pushed for each call that
+                // The stack add_ProductRelationsCallStack is created on first use, and one entry is pushed for each call that
                 // is currently running the chain, so a nested or reentrant call adds another
                 // level. The finally pops even when the chain throws, and it drops the stack once
-                // the last level is gone, so li is null again between calls.
-                if (this.li == null)
+                // the last level is gone, so add_ProductRelationsCallStack is null again between calls.
+                if (this.add_ProductRelationsCallStack == null)
                 {
-                    this.li = new global::System.Collections.Generic.Stack<int>();
+                    this.add_ProductRelationsCallStack = new global::System.Collections.Generic.Stack<int>();
                 }
-                this.li.Push(0);
+                this.add_ProductRelationsCallStack.Push(0);
                 try
                 {
                     DWProduct.DWProductCoCHelper.add_ProductRelations(this, _xmlParentNode);
                 }
                 finally
                 {
-                    this.li.Pop();
-                    if (this.li.Count == 0)
+                    this.add_ProductRelationsCallStack.Pop();
+                    if (this.add_ProductRelationsCallStack.Count == 0)
                     {
-                        this.li = null;
+                        this.add_ProductRelationsCallStack = null;
                     }
                 }
             }
@@ -81,13 +81,13 @@ namespace Dynamics.AX.Application
                 // The args object is built when either handler is set, because the post-handler
                 // further down reuses it. Only the pre-handler reads _xmlParentNode back, so it
                 // can redirect where the whole export is written.
-                if (DWProduct.ks != null || DWProduct.kt != null)
+                if (DWProduct.add_ProductRelationsPreHandler != null || DWProduct.add_ProductRelationsPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DWProduct.ks != null)
+                    if (DWProduct.add_ProductRelationsPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_xmlParentNode", _xmlParentNode);
-                        DWProduct.ks(xppPrePostArgs);
+                        DWProduct.add_ProductRelationsPreHandler(xppPrePostArgs);
                         _xmlParentNode = (XmlNode)xppPrePostArgs.getArg("_xmlParentNode");
                     }
                 }
@@ -232,12 +232,12 @@ namespace Dynamics.AX.Application
                     dWBatching.updateCheckpointAfterOperation(TrueFalseHelper.TrueFalse(utcdatetime) ? utcdatetime : DateTimeUtil.utcNow(), text);
                 }
                 // The post-handler receives the node as possibly replaced by the pre-handler.
-                // xppPrePostArgs is not null here, because it was created whenever kt was set.
-                if (DWProduct.kt != null)
+                // xppPrePostArgs is not null here, because it was created whenever add_ProductRelationsPostHandler was set.
+                if (DWProduct.add_ProductRelationsPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_xmlParentNode", _xmlParentNode);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DWProduct.kt(xppPrePostArgs);
+                    DWProduct.add_ProductRelationsPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -271,24 +271,24 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                // lj tracks nesting for the stock chain in the same way li does for relations. It
+                // add_ProductStockCallStack tracks nesting for the stock chain in the same way add_ProductRelationsCallStack does for relations. It
                 // is pushed on entry, popped in finally even on exception, and set to null when it
                 // empties.
-                if (this.lj == null)
+                if (this.add_ProductStockCallStack == null)
                 {
-                    this.lj = new global::System.Collections.Generic.Stack<int>();
+                    this.add_ProductStockCallStack = new global::System.Collections.Generic.Stack<int>();
                 }
-                this.lj.Push(0);
+                this.add_ProductStockCallStack.Push(0);
                 try
                 {
                     DWProduct.DWProductCoCHelper.add_ProductStock(this, _xmlParentNode);
                 }
                 finally
                 {
-                    this.lj.Pop();
-                    if (this.lj.Count == 0)
+                    this.add_ProductStockCallStack.Pop();
+                    if (this.add_ProductStockCallStack.Count == 0)
                     {
-                        this.lj = null;
+                        this.add_ProductStockCallStack = null;
                     }
                 }
             }
@@ -308,13 +308,13 @@ namespace Dynamics.AX.Application
                 flag = ManagedSessionState.EnterPublisherScope("class:DWProduct.add_ProductStock", 895972010, "Dynamicweb");
                 // As in the relations export, the args object is shared by both handlers. Only the
                 // pre-handler can replace the parent node.
-                if (DWProduct.ku != null || DWProduct.kv != null)
+                if (DWProduct.add_ProductStockPreHandler != null || DWProduct.add_ProductStockPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DWProduct.ku != null)
+                    if (DWProduct.add_ProductStockPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_xmlParentNode", _xmlParentNode);
-                        DWProduct.ku(xppPrePostArgs);
+                        DWProduct.add_ProductStockPreHandler(xppPrePostArgs);
                         _xmlParentNode = (XmlNode)xppPrePostArgs.getArg("_xmlParentNode");
                     }
                 }
@@ -389,11 +389,11 @@ namespace Dynamics.AX.Application
                 }
                 // Runs even when certifying skipped the export, with the node as possibly replaced
                 // by the pre-handler.
-                if (DWProduct.kv != null)
+                if (DWProduct.add_ProductStockPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_xmlParentNode", _xmlParentNode);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DWProduct.kv(xppPrePostArgs);
+                    DWProduct.add_ProductStockPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -426,23 +426,23 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                // lk counts the nesting of the groups chain. Each call pushes one entry and pops
+                // add_ProductGroupsCallStack counts the nesting of the groups chain. Each call pushes one entry and pops
                 // it in finally, and the stack is set to null once it is empty.
-                if (this.lk == null)
+                if (this.add_ProductGroupsCallStack == null)
                 {
-                    this.lk = new global::System.Collections.Generic.Stack<int>();
+                    this.add_ProductGroupsCallStack = new global::System.Collections.Generic.Stack<int>();
                 }
-                this.lk.Push(0);
+                this.add_ProductGroupsCallStack.Push(0);
                 try
                 {
                     DWProduct.DWProductCoCHelper.add_ProductGroups(this, _xmlParentNode, _outputType);
                 }
                 finally
                 {
-                    this.lk.Pop();
-                    if (this.lk.Count == 0)
+                    this.add_ProductGroupsCallStack.Pop();
+                    if (this.add_ProductGroupsCallStack.Count == 0)
                     {
-                        this.lk = null;
+                        this.add_ProductGroupsCallStack = null;
                     }
                 }
             }
@@ -460,16 +460,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Dynamicweb\\AxClass_DWProduct.xpp", "Dynamics.AX.Application.DWProduct::add_ProductGroups", 394u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DWProduct.add_ProductGroups", 895972010, "Dynamicweb");
-                if (DWProduct.kw != null || DWProduct.kx != null)
+                if (DWProduct.add_ProductGroupsPreHandler != null || DWProduct.add_ProductGroupsPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DWProduct.kw != null)
+                    if (DWProduct.add_ProductGroupsPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_xmlParentNode", _xmlParentNode);
                         // Both arguments can be replaced by the pre-handler. The output type is
                         // read back through CastHelper as an int.
                         xppPrePostArgs.addArg("_outputType", _outputType);
-                        DWProduct.kw(xppPrePostArgs);
+                        DWProduct.add_ProductGroupsPreHandler(xppPrePostArgs);
                         _xmlParentNode = (XmlNode)xppPrePostArgs.getArg("_xmlParentNode");
                         _outputType = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_outputType"));
                     }
@@ -601,12 +601,12 @@ namespace Dynamics.AX.Application
                 }
                 // Both arguments, as possibly replaced by the pre-handler, are set back on the
                 // shared args object before the post-handler runs.
-                if (DWProduct.kx != null)
+                if (DWProduct.add_ProductGroupsPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_xmlParentNode", _xmlParentNode);
                     xppPrePostArgs.setArg("_outputType", _outputType);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DWProduct.kx(xppPrePostArgs);
+                    DWProduct.add_ProductGroupsPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -640,23 +640,23 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                // ll counts nested calls into the prices chain. It is popped in finally even when
+                // add_ProductPricesCallStack counts nested calls into the prices chain. It is popped in finally even when
                 // the chain throws, and set to null when no level remains.
-                if (this.ll == null)
+                if (this.add_ProductPricesCallStack == null)
                 {
-                    this.ll = new global::System.Collections.Generic.Stack<int>();
+                    this.add_ProductPricesCallStack = new global::System.Collections.Generic.Stack<int>();
                 }
-                this.ll.Push(0);
+                this.add_ProductPricesCallStack.Push(0);
                 try
                 {
                     DWProduct.DWProductCoCHelper.add_ProductPrices(this, _xmlParentNode);
                 }
                 finally
                 {
-                    this.ll.Pop();
-                    if (this.ll.Count == 0)
+                    this.add_ProductPricesCallStack.Pop();
+                    if (this.add_ProductPricesCallStack.Count == 0)
                     {
-                        this.ll = null;
+                        this.add_ProductPricesCallStack = null;
                     }
                 }
             }

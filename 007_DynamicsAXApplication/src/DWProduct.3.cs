@@ -49,17 +49,17 @@ namespace Dynamics.AX.Application
 
                 #region Pre-handler
 
-                // The args object is built when either ky or kz is non-null, because the post step
-                // reuses it. Only ky is invoked at this point.
-                if (ky != null || kz != null)
+                // The args object is built when either add_ProductPricesPreHandler or add_ProductPricesPostHandler is non-null, because the post step
+                // reuses it. Only add_ProductPricesPreHandler is invoked at this point.
+                if (add_ProductPricesPreHandler != null || add_ProductPricesPostHandler != null)
                 {
                     __pre_args = new XppPrePostArgs((object)this);
-                    if (ky != null)
+                    if (add_ProductPricesPreHandler != null)
                     {
-                        // The node goes into the args and is read back after ky runs, so the rest
-                        // of the method writes into whatever node ky left there.
+                        // The node goes into the args and is read back after add_ProductPricesPreHandler runs, so the rest
+                        // of the method writes into whatever node add_ProductPricesPreHandler left there.
                         __pre_args.addArg("_xmlParentNode", _xmlParentNode);
-                        ky(__pre_args);
+                        add_ProductPricesPreHandler(__pre_args);
                         _xmlParentNode = (XmlNode)__pre_args.getArg("_xmlParentNode");
                     }
                 }
@@ -199,14 +199,14 @@ namespace Dynamics.AX.Application
 
                 #region Post-handler
 
-                // When kz is non-null, the args object already exists from the pre-handler step.
-                // The current node is placed in it and marked as a post call before kz runs, and
+                // When add_ProductPricesPostHandler is non-null, the args object already exists from the pre-handler step.
+                // The current node is placed in it and marked as a post call before add_ProductPricesPostHandler runs, and
                 // this happens even when the export body was skipped.
-                if (kz != null)
+                if (add_ProductPricesPostHandler != null)
                 {
                     __pre_args.setArg("_xmlParentNode", _xmlParentNode);
                     __pre_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    kz.Invoke(__pre_args);
+                    add_ProductPricesPostHandler.Invoke(__pre_args);
                 }
 
                 #endregion
@@ -246,22 +246,22 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    // lm is created lazily and gets one pushed value per active call. The finally
+                    // add_UnitsCallStack is created lazily and gets one pushed value per active call. The finally
                     // block pops it and resets it to null once the count drops to zero, so nested
                     // calls share one stack and it is released after the outermost call.
-                    if (this.lm == null)
+                    if (this.add_UnitsCallStack == null)
                     {
-                        this.lm = new System.Collections.Generic.Stack<int>();
+                        this.add_UnitsCallStack = new System.Collections.Generic.Stack<int>();
                     }
-                    this.lm.Push(0);
+                    this.add_UnitsCallStack.Push(0);
                     DWProduct.DWProductCoCHelper.add_Units(this, _xmlParentNode);
                 }
                 finally
                 {
-                    this.lm.Pop();
-                    if (this.lm.Count <= 0)
+                    this.add_UnitsCallStack.Pop();
+                    if (this.add_UnitsCallStack.Count <= 0)
                     {
-                        this.lm = null;
+                        this.add_UnitsCallStack = null;
                     }
                 }
             }
@@ -300,15 +300,15 @@ namespace Dynamics.AX.Application
 
                 #region Pre-handler
 
-                // As in the price export, the args object exists whenever la or lb is non-null,
-                // and only la runs before the body, possibly replacing the node.
-                if (la != null || lb != null)
+                // As in the price export, the args object exists whenever add_UnitsPreHandler or add_UnitsPostHandler is non-null,
+                // and only add_UnitsPreHandler runs before the body, possibly replacing the node.
+                if (add_UnitsPreHandler != null || add_UnitsPostHandler != null)
                 {
                     __pre_args = new XppPrePostArgs((object)this);
-                    if (la != null)
+                    if (add_UnitsPreHandler != null)
                     {
                         __pre_args.addArg("_xmlParentNode", _xmlParentNode);
-                        la(__pre_args);
+                        add_UnitsPreHandler(__pre_args);
                         _xmlParentNode = (XmlNode)__pre_args.getArg("_xmlParentNode");
                     }
                 }
@@ -387,13 +387,13 @@ namespace Dynamics.AX.Application
 
                 #region Post-handler
 
-                // lb is invoked with the current node after the body, whether or not IsCertifying
+                // add_UnitsPostHandler is invoked with the current node after the body, whether or not IsCertifying
                 // skipped it.
-                if (lb != null)
+                if (add_UnitsPostHandler != null)
                 {
                     __pre_args.setArg("_xmlParentNode", _xmlParentNode);
                     __pre_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    lb.Invoke(__pre_args);
+                    add_UnitsPostHandler.Invoke(__pre_args);
                 }
 
                 #endregion
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
         private void add_Product([In] XmlNode _xmlParentNode, [In] InventTable _inventTable, [In] string _language, [In] string _custId, [In] string _currency)
         {
             // A registered delegate fully replaces the original product export and receives every
-            // argument unchanged. Otherwise add_Product_Original is called directly.
+            // argument unchanged. Otherwise add_ProductInner is called directly.
             if (DWProduct.DWProductCoCHelper.s_add_Product_Delegate != null)
             {
                 DWProduct.DWProductCoCHelper.s_add_Product_Delegate(this, _xmlParentNode, _inventTable, _language, _custId, _currency);

@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
         /// <param name="_productIdentifier">
         /// Product identifier.
         /// </param>
-        private void me(
+        private void add_ProductCustomerLiveImpl(
             XmlNode _xmlParentItemsNode,          // Parent Items Node
             XmlNode _xmlParentPricesNode,         // Parent Prices Node
             InventTable _inventTable,             // Record inventory table

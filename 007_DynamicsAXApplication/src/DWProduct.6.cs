@@ -33,17 +33,17 @@ namespace Dynamics.AX.Application
         public partial class DWProductCoCHelper
         {
             /// <summary>
-            /// Chooses how a DWProduct gets built. With a non-empty stack from DWProduct.mi() and
+            /// Chooses how a DWProduct gets built. With a non-empty stack from DWProduct.getConstructStack() and
             /// an index below constructList.Count, it moves the top forward and returns what
             /// constructList[index] builds. There is no type filter here, because there is no
-            /// instance to compare yet. Otherwise wk builds the object when it is set, and lp is
+            /// instance to compare yet. Otherwise constructFunc builds the object when it is set, and constructImpl is
             /// called last.
             /// </summary>
             [DebuggerHidden]
-            public static DWProduct construct(DWProduct instance, int _costCenterId, bool _printFetch, bool _pimFetch, Guid _productNumberPropertyId, string _tableName)
+            public static DWProduct construct(DWProduct instance, int _cntLimit, bool _reimportTable, bool _setCheckpointToNow, Guid _batchId, string _customIdentifier)
             {
                 Stack<int> stack;
-                if (((stack = DWProduct.mi()) != null) && (constructList != null) && (stack.Count != 0))
+                if (((stack = DWProduct.getConstructStack()) != null) && (constructList != null) && (stack.Count != 0))
                 {
                     // Peek leaves the stack untouched when the index is already past the end of
                     // constructList.
@@ -53,32 +53,32 @@ namespace Dynamics.AX.Application
                         // Replacing the top with index + 1 lets a wrapper that calls construct
                         // again reach the next entry. For example, with a top of 0 and two
                         // wrappers, entry 0 runs, then entry 1, then the top is 2 and the call
-                        // falls through to wk or lp.
+                        // falls through to constructFunc or constructImpl.
                         stack.Pop();
                         stack.Push(index + 1);
-                        return constructList[index](_costCenterId, _printFetch, _pimFetch, _productNumberPropertyId, _tableName);
+                        return constructList[index](_cntLimit, _reimportTable, _setCheckpointToNow, _batchId, _customIdentifier);
                     }
                 }
-                if (wk != null)
+                if (constructFunc != null)
                 {
-                    return wk(_costCenterId, _printFetch, _pimFetch, _productNumberPropertyId, _tableName);
+                    return constructFunc(_cntLimit, _reimportTable, _setCheckpointToNow, _batchId, _customIdentifier);
                 }
-                return DWProduct.lp(_costCenterId, _printFetch, _pimFetch, _productNumberPropertyId, _tableName);
+                return DWProduct.constructImpl(_cntLimit, _reimportTable, _setCheckpointToNow, _batchId, _customIdentifier);
             }
 
             /// <summary>
-            /// Dispatches add_Products using the stack in lg. Starting at the top index, it skips
+            /// Dispatches add_Products using the stack in add_ProductsCallStack. Starting at the top index, it skips
             /// every list entry whose registered type is neither the instance's type nor a base of
-            /// it, runs the first match, and records the next index. If no match remains, wl is
-            /// used when set, and otherwise lq.
+            /// it, runs the first match, and records the next index. If no match remains, add_ProductsFunc is
+            /// used when set, and otherwise add_ProductsImpl.
             /// </summary>
             [DebuggerHidden]
-            public static void add_Products(DWProduct instance, XmlNode _root, int _recId)
+            public static void add_Products(DWProduct instance, XmlNode _root, int _outputType)
             {
                 Stack<int> stack;
-                // A null lg, a null wrapper list or an empty stack all go straight to the wl or lq
+                // A null add_ProductsCallStack, a null wrapper list or an empty stack all go straight to the add_ProductsFunc or add_ProductsImpl
                 // fallback.
-                if (((stack = instance.lg) != null) && (add_ProductsList != null) && (stack.Count != 0))
+                if (((stack = instance.add_ProductsCallStack) != null) && (add_ProductsList != null) && (stack.Count != 0))
                 {
                     int index = stack.Peek();
                     if (index < add_ProductsList.Count)
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                             // Storing index + 1 before the call is what makes a nested call inside
                             // the wrapper continue past it, not repeat it.
                             stack.Push(index + 1);
-                            add_ProductsList[index](instance, _root, _recId);
+                            add_ProductsList[index](instance, _root, _outputType);
                             return;
                         }
                         // No matching wrapper is left, so the scanned index is stored. Any later
@@ -107,26 +107,26 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                // wl is reached only when no wrapper ran for this call. After wl returns, lq is
+                // add_ProductsFunc is reached only when no wrapper ran for this call. After add_ProductsFunc returns, add_ProductsImpl is
                 // not called from here.
-                if (wl != null)
+                if (add_ProductsFunc != null)
                 {
-                    wl(instance, _root, _recId);
+                    add_ProductsFunc(instance, _root, _outputType);
                     return;
                 }
-                instance.lq(_root, _recId);
+                instance.add_ProductsImpl(_root, _outputType);
             }
 
             /// <summary>
-            /// Same dispatch as add_Products, keyed on the stack in lh. The root node, node list
+            /// Same dispatch as add_Products, keyed on the stack in add_ProductsCustomerLiveCallStack. The root node, node list
             /// and currency code go unchanged to whichever handler is chosen: a matching wrapper,
-            /// then wm, then lr.
+            /// then add_ProductsCustomerLiveFunc, then add_ProductsCustomerLiveImpl.
             /// </summary>
             [DebuggerHidden]
-            public static void add_ProductsCustomerLive(DWProduct instance, XmlNode _root, XmlNodeList _nodelist, string _currencyCode)
+            public static void add_ProductsCustomerLive(DWProduct instance, XmlNode _root, XmlNodeList _filterNodes, string _custId)
             {
                 Stack<int> stack;
-                if (((stack = instance.lh) != null) && (add_ProductsCustomerLiveList != null) && (stack.Count != 0))
+                if (((stack = instance.add_ProductsCustomerLiveCallStack) != null) && (add_ProductsCustomerLiveList != null) && (stack.Count != 0))
                 {
                     int index = stack.Peek();
                     if (index < add_ProductsCustomerLiveList.Count)
@@ -141,29 +141,29 @@ namespace Dynamics.AX.Application
                         if (index < add_ProductsCustomerLiveList.Count)
                         {
                             stack.Push(index + 1);
-                            add_ProductsCustomerLiveList[index](instance, _root, _nodelist, _currencyCode);
+                            add_ProductsCustomerLiveList[index](instance, _root, _filterNodes, _custId);
                             return;
                         }
                         stack.Push(index);
                     }
                 }
-                if (wm != null)
+                if (add_ProductsCustomerLiveFunc != null)
                 {
-                    wm(instance, _root, _nodelist, _currencyCode);
+                    add_ProductsCustomerLiveFunc(instance, _root, _filterNodes, _custId);
                     return;
                 }
-                instance.lr(_root, _nodelist, _currencyCode);
+                instance.add_ProductsCustomerLiveImpl(_root, _filterNodes, _custId);
             }
 
             /// <summary>
-            /// Same dispatch for add_ProductRelations, using the stack in li. It works on a single
+            /// Same dispatch for add_ProductRelations, using the stack in add_ProductRelationsCallStack. It works on a single
             /// product node and falls back to add_ProductRelationsFunc and then add_ProductRelationsImpl.
             /// </summary>
             [DebuggerHidden]
             public static void add_ProductRelations(DWProduct instance, XmlNode _productNode)
             {
                 Stack<int> stack;
-                if (((stack = instance.li) != null) && (add_ProductRelationsList != null) && (stack.Count != 0))
+                if (((stack = instance.add_ProductRelationsCallStack) != null) && (add_ProductRelationsList != null) && (stack.Count != 0))
                 {
                     int index = stack.Peek();
                     if (index < add_ProductRelationsList.Count)
@@ -193,14 +193,14 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch for add_ProductStock, using the stack in lj. The fallback order is
+            /// Same dispatch for add_ProductStock, using the stack in add_ProductStockCallStack. The fallback order is
             /// add_ProductStockFunc, then add_ProductStockImpl.
             /// </summary>
             [DebuggerHidden]
             public static void add_ProductStock(DWProduct instance, XmlNode _root)
             {
                 Stack<int> stack;
-                if (((stack = instance.lj) != null) && (add_ProductStockList != null) && (stack.Count != 0))
+                if (((stack = instance.add_ProductStockCallStack) != null) && (add_ProductStockList != null) && (stack.Count != 0))
                 {
                     int index = stack.Peek();
                     if (index < add_ProductStockList.Count)
@@ -228,15 +228,15 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch for add_ProductGroups, using the stack in lk. The _rootRecId argument
+            /// Same dispatch for add_ProductGroups, using the stack in add_ProductGroupsCallStack. The _outputType argument
             /// is forwarded to whichever handler runs, ending with add_ProductGroupsFunc
             /// and then add_ProductGroupsImpl.
             /// </summary>
             [DebuggerHidden]
-            public static void add_ProductGroups(DWProduct instance, XmlNode _root, int _rootRecId)
+            public static void add_ProductGroups(DWProduct instance, XmlNode _root, int _outputType)
             {
                 Stack<int> stack;
-                if (((stack = instance.lk) != null) && (add_ProductGroupsList != null) && (stack.Count != 0))
+                if (((stack = instance.add_ProductGroupsCallStack) != null) && (add_ProductGroupsList != null) && (stack.Count != 0))
                 {
                     int index = stack.Peek();
                     if (index < add_ProductGroupsList.Count)
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
                         if (index < add_ProductGroupsList.Count)
                         {
                             stack.Push(index + 1);
-                            add_ProductGroupsList[index](instance, _root, _rootRecId);
+                            add_ProductGroupsList[index](instance, _root, _outputType);
                             return;
                         }
                         stack.Push(index);
@@ -257,21 +257,21 @@ namespace Dynamics.AX.Application
                 }
                 if (add_ProductGroupsFunc != null)
                 {
-                    add_ProductGroupsFunc(instance, _root, _rootRecId);
+                    add_ProductGroupsFunc(instance, _root, _outputType);
                     return;
                 }
-                instance.add_ProductGroupsImpl(_root, _rootRecId);
+                instance.add_ProductGroupsImpl(_root, _outputType);
             }
 
             /// <summary>
-            /// Same dispatch for add_ProductPrices, using the stack in ll. The fallback order is
+            /// Same dispatch for add_ProductPrices, using the stack in add_ProductPricesCallStack. The fallback order is
             /// add_ProductPricesFunc, then add_ProductPrices_Original.
             /// </summary>
             [DebuggerHidden]
             public static void add_ProductPrices(DWProduct instance, XmlNode _productsNode)
             {
                 Stack<int> stack;
-                if (((stack = instance.ll) != null) && (add_ProductPricesList != null) && (stack.Count != 0))
+                if (((stack = instance.add_ProductPricesCallStack) != null) && (add_ProductPricesList != null) && (stack.Count != 0))
                 {
                     int index = stack.Peek();
                     if (index < add_ProductPricesList.Count)
@@ -299,14 +299,14 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same dispatch for add_Units, using the stack in lm. The fallback order is
+            /// Same dispatch for add_Units, using the stack in add_UnitsCallStack. The fallback order is
             /// s_add_Units_Delegate, then add_Units_Original.
             /// </summary>
             [DebuggerHidden]
             public static void add_Units(DWProduct instance, XmlNode _root)
             {
                 Stack<int> stack;
-                if (((stack = instance.lm) != null) && (add_UnitsList != null) && (stack.Count != 0))
+                if (((stack = instance.add_UnitsCallStack) != null) && (add_UnitsList != null) && (stack.Count != 0))
                 {
                     int index = stack.Peek();
                     if (index < add_UnitsList.Count)
@@ -334,14 +334,14 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Value-returning form of the same dispatch, using the stack in ln. The decimal comes
-            /// unchanged from the first handler reached: a matching wrapper, then wv, then ma.
+            /// Value-returning form of the same dispatch, using the stack in calcInventOnHandAvailPhysicalCallStack. The decimal comes
+            /// unchanged from the first handler reached: a matching wrapper, then calcInventOnHandAvailPhysicalFunc, then calcInventOnHandAvailPhysicalImpl.
             /// </summary>
             [DebuggerHidden]
-            public static decimal calcInventOnHandAvailPhysical(DWProduct instance, string _inventDim)
+            public static decimal calcInventOnHandAvailPhysical(DWProduct instance, string _itemId)
             {
                 Stack<int> stack;
-                if (((stack = instance.ln) != null) && (calcInventOnHandAvailPhysicalList != null) && (stack.Count != 0))
+                if (((stack = instance.calcInventOnHandAvailPhysicalCallStack) != null) && (calcInventOnHandAvailPhysicalList != null) && (stack.Count != 0))
                 {
                     int index = stack.Peek();
                     if (index < calcInventOnHandAvailPhysicalList.Count)
@@ -357,27 +357,27 @@ namespace Dynamics.AX.Application
                             // The wrapper's result is returned as is. The stack top already points
                             // past this wrapper, so a nested call from inside it reaches the next
                             // entry.
-                            return calcInventOnHandAvailPhysicalList[index](instance, _inventDim);
+                            return calcInventOnHandAvailPhysicalList[index](instance, _itemId);
                         }
                         stack.Push(index);
                     }
                 }
-                if (wv != null)
+                if (calcInventOnHandAvailPhysicalFunc != null)
                 {
-                    return wv(instance, _inventDim);
+                    return calcInventOnHandAvailPhysicalFunc(instance, _itemId);
                 }
-                return instance.ma(_inventDim);
+                return instance.calcInventOnHandAvailPhysicalImpl(_itemId);
             }
 
             /// <summary>
-            /// String-returning dispatch using the stack in lo. The text goes to a matching
-            /// wrapper, then wx, then RemoveProblemChars, and the first result reached is returned.
+            /// String-returning dispatch using the stack in RemoveProblemCharsCallStack. The text goes to a matching
+            /// wrapper, then RemoveProblemCharsFunc, then RemoveProblemChars, and the first result reached is returned.
             /// </summary>
             [DebuggerHidden]
             public static string RemoveProblemChars(DWProduct instance, string _str)
             {
                 Stack<int> stack;
-                if (((stack = instance.lo) != null) && (RemoveProblemCharsList != null) && (stack.Count != 0))
+                if (((stack = instance.RemoveProblemCharsCallStack) != null) && (RemoveProblemCharsList != null) && (stack.Count != 0))
                 {
                     int index = stack.Peek();
                     if (index < RemoveProblemCharsList.Count)
@@ -398,9 +398,9 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                if (wx != null)
+                if (RemoveProblemCharsFunc != null)
                 {
-                    return wx(instance, _str);
+                    return RemoveProblemCharsFunc(instance, _str);
                 }
                 return instance.RemoveProblemChars(_str);
             }
@@ -411,31 +411,31 @@ namespace Dynamics.AX.Application
         /// only the build arguments and returns a new DWProduct. Every signature after it takes the
         /// DWProduct instance first.
         /// </summary>
-        public delegate DWProduct ManagedClassConstructDelegateSignature_msCusCategoriesID4884540(int _costCenterId, bool _printFetch, bool _pimFetch, Guid _productNumberPropertyId, string _tableName);
+        public delegate DWProduct ManagedClassConstructDelegateSignature_msCusCategoriesID4884540(int _cntLimit, bool _reimportTable, bool _setCheckpointToNow, Guid _batchId, string _customIdentifier);
         /// <summary>
         /// Each delegate from here on mirrors the parameters of the step it wraps, after the
         /// instance argument, so a wrapper receives exactly what the dispatcher was given.
         /// </summary>
-        public delegate void ManagedClassAdd_ProductsDelegateSignature_1172368529(DWProduct instance, XmlNode _root, int _recId);
-        public delegate void ManagedClassAdd_ProductsCustomerLiveDelegateSignature_msCusCategoriesID451961005(DWProduct instance, XmlNode _root, XmlNodeList _nodelist, string _currencyCode);
+        public delegate void ManagedClassAdd_ProductsDelegateSignature_1172368529(DWProduct instance, XmlNode _root, int _outputType);
+        public delegate void ManagedClassAdd_ProductsCustomerLiveDelegateSignature_msCusCategoriesID451961005(DWProduct instance, XmlNode _root, XmlNodeList _filterNodes, string _custId);
         public delegate void ManagedClassAdd_ProductRelationsDelegateSignature_140495906(DWProduct instance, XmlNode _productNode);
         public delegate void ManagedClassAdd_ProductStockDelegateSignature_msCusCategoriesID771891277(DWProduct instance, XmlNode _root);
-        public delegate void ManagedClassAdd_ProductGroupsDelegateSignature_msCusCategoriesID870094538(DWProduct instance, XmlNode _root, int _rootRecId);
+        public delegate void ManagedClassAdd_ProductGroupsDelegateSignature_msCusCategoriesID870094538(DWProduct instance, XmlNode _root, int _outputType);
         public delegate void ManagedClassAdd_ProductPricesDelegateSignature_2007717679(DWProduct instance, XmlNode _productsNode);
         public delegate void ManagedClassAdd_UnitsDelegateSignature_msCusCategoriesID1239537138(DWProduct instance, XmlNode _root);
-        public delegate decimal ManagedClassCalcInventOnHandAvailPhysicalDelegateSignature_3474560877(DWProduct instance, string _inventDim);
+        public delegate decimal ManagedClassCalcInventOnHandAvailPhysicalDelegateSignature_3474560877(DWProduct instance, string _itemId);
         public delegate string ManagedClassRemoveProblemCharsDelegateSignature_1023712168(DWProduct instance, string _str);
         /// <summary>
-        /// Product-level signatures carry the InventTable record together with customer account,
-        /// currency and unit strings.
+        /// The product signature carries the InventTable record together with the language,
+        /// customer account and currency.
         /// </summary>
-        public delegate void ManagedClassCalcProductDelegateSignature_msCusSizeVariants_6860425(DWProduct instance, XmlNode _root, InventTable _inventTable, string _custAccount, string _currencyCode, string _unit);
+        public delegate void ManagedClassCalcProductDelegateSignature_msCusSizeVariants_6860425(DWProduct instance, XmlNode _xmlParentNode, InventTable _inventTable, string _language, string _custId, string _currency);
         /// <summary>
         /// The AddProduct signature has thirteen parameters. Besides the XML nodes and the product
-        /// record, it takes unit, display unit, inventory dimension, unit RecId, categories, and
-        /// two flags, _customersOnly and _callingFromField.
+        /// record, it takes language, name, description, customer account, currency, quantity,
+        /// product identifier and the two flags of add_ProductCustomerLive.
         /// </summary>
-        public delegate void ManagedClassAddProductDelegateSignature_msCusCategoriesID3226601139(DWProduct instance, XmlNode _root, XmlNode _productsNode, InventTable _product, string _custAccount, string _currencyCode, string _unit, string _displayUnit, string _inventDim, int _unitRecId, string _categories, bool _customersOnly, bool _callingFromField);
+        public delegate void ManagedClassAddProductDelegateSignature_msCusCategoriesID3226601139(DWProduct instance, XmlNode _xmlParentItemsNode, XmlNode _xmlParentPricesNode, InventTable _inventTable, string _language, string _name, string _description, string _custAccount, string _currency, int _qty, string _productIdentifier, bool isRootProduct, bool _isConfigurable);
         public delegate void ManagedClassaddTmpUnit_msCusAdditionalContent_msPimFetch_1000055DelegateSignature_msCusCategoriesID3792099477(DWProduct instance, XmlNode _root, string _itemId, string _unit, string _displayUnit, int _unitRecId);
         /// <summary>
         /// These two signatures differ only in their return type. Both take an InventTable: one

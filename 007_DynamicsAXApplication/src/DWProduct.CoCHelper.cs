@@ -21,19 +21,19 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// The construct stack of this session, or null when no construct wrapper is running.
         /// </summary>
-        private static Stack<int> mi()
+        private static Stack<int> getConstructStack()
         {
             return constructStack;
         }
 
-        private static void mj(Stack<int> _stack)
+        private static void setConstructStack(Stack<int> _stack)
         {
             constructStack = _stack;
         }
 
         /// <summary>
-        /// Dispatches like add_Units: through the wrapper list on the stack in ln, else the
-        /// replacement delegate wv, else ma.
+        /// Dispatches like add_Units: through the wrapper list on the stack in calcInventOnHandAvailPhysicalCallStack, else the
+        /// replacement delegate calcInventOnHandAvailPhysicalFunc, else calcInventOnHandAvailPhysicalImpl.
         /// </summary>
         [DebuggerHidden]
         public virtual decimal calcInventOnHandAvailPhysical([In] string _itemId)
@@ -42,33 +42,33 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (ln == null)
+                    if (calcInventOnHandAvailPhysicalCallStack == null)
                     {
-                        ln = new Stack<int>();
+                        calcInventOnHandAvailPhysicalCallStack = new Stack<int>();
                     }
-                    ln.Push(0);
+                    calcInventOnHandAvailPhysicalCallStack.Push(0);
                     return DWProductCoCHelper.calcInventOnHandAvailPhysical(this, _itemId);
                 }
                 finally
                 {
-                    ln.Pop();
-                    if (ln.Count <= 0)
+                    calcInventOnHandAvailPhysicalCallStack.Pop();
+                    if (calcInventOnHandAvailPhysicalCallStack.Count <= 0)
                     {
-                        ln = null;
+                        calcInventOnHandAvailPhysicalCallStack = null;
                     }
                 }
             }
-            else if (DWProductCoCHelper.wv != null)
+            else if (DWProductCoCHelper.calcInventOnHandAvailPhysicalFunc != null)
             {
-                return DWProductCoCHelper.wv(this, _itemId);
+                return DWProductCoCHelper.calcInventOnHandAvailPhysicalFunc(this, _itemId);
             }
-            return ma(_itemId);
+            return calcInventOnHandAvailPhysicalImpl(_itemId);
         }
 
         /// <summary>
         /// The physical available quantity of the item, summed over its open on-hand rows.
         /// </summary>
-        public decimal ma([In] string _itemId)
+        public decimal calcInventOnHandAvailPhysicalImpl([In] string _itemId)
         {
             decimal availPhysical = 0;
             InventSum inventSum = new InventSum();
@@ -135,18 +135,18 @@ namespace Dynamics.AX.Application
             public static List<ManagedClassRemoveProblemCharsDelegateSignature_1023712168> RemoveProblemCharsList = new List<ManagedClassRemoveProblemCharsDelegateSignature_1023712168>();
             public static List<Type> RemoveProblemCharsTypeList = new List<Type>();
 
-            public static ManagedClassConstructDelegateSignature_msCusCategoriesID4884540 wk;
-            public static ManagedClassAdd_ProductsDelegateSignature_1172368529 wl;
-            public static ManagedClassAdd_ProductsCustomerLiveDelegateSignature_msCusCategoriesID451961005 wm;
+            public static ManagedClassConstructDelegateSignature_msCusCategoriesID4884540 constructFunc;
+            public static ManagedClassAdd_ProductsDelegateSignature_1172368529 add_ProductsFunc;
+            public static ManagedClassAdd_ProductsCustomerLiveDelegateSignature_msCusCategoriesID451961005 add_ProductsCustomerLiveFunc;
             public static ManagedClassAdd_ProductRelationsDelegateSignature_140495906 add_ProductRelationsFunc;
             public static ManagedClassAdd_ProductStockDelegateSignature_msCusCategoriesID771891277 add_ProductStockFunc;
             public static ManagedClassAdd_ProductGroupsDelegateSignature_msCusCategoriesID870094538 add_ProductGroupsFunc;
             public static ManagedClassAdd_ProductPricesDelegateSignature_2007717679 add_ProductPricesFunc;
             public static ManagedClassAdd_UnitsDelegateSignature_msCusCategoriesID1239537138 s_add_Units_Delegate;
-            public static ManagedClassCalcInventOnHandAvailPhysicalDelegateSignature_3474560877 wv;
-            public static ManagedClassRemoveProblemCharsDelegateSignature_1023712168 wx;
-            public static ManagedClassgetProductUnitDelegateSignature_4195237709 wy;
-            public static ManagedClassAddProductDelegateSignature_msCusCategoriesID3226601139 wz;
+            public static ManagedClassCalcInventOnHandAvailPhysicalDelegateSignature_3474560877 calcInventOnHandAvailPhysicalFunc;
+            public static ManagedClassRemoveProblemCharsDelegateSignature_1023712168 RemoveProblemCharsFunc;
+            public static ManagedClassgetProductUnitDelegateSignature_4195237709 getProductUnitFunc;
+            public static ManagedClassAddProductDelegateSignature_msCusCategoriesID3226601139 add_ProductCustomerLiveFunc;
             public static ManagedClassCalcProductDelegateSignature_msCusSizeVariants_6860425 s_add_Product_Delegate;
             public static ManagedClassAddItemNodeDelegateSignature add_ProductAttributesDelegate;
         }

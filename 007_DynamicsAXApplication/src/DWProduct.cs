@@ -16,56 +16,56 @@ namespace Dynamics.AX.Application
 		public System.Guid batchId;
 		public string customIdentifier;
 
-		public static XppPrePostDelegate	km;
-		public static XppPrePostDelegate	kn;
-		public static XppPrePostDelegate	ko;
-		public static XppPrePostDelegate	kp;
-		public static XppPrePostDelegate	kq;
-		public static XppPrePostDelegate	kr;
-		public static XppPrePostDelegate	ks;
-		public static XppPrePostDelegate	kt;
-		public static XppPrePostDelegate	ku;
-		public static XppPrePostDelegate	kv;
-		public static XppPrePostDelegate	kw;
-		public static XppPrePostDelegate	kx;
-		public static XppPrePostDelegate	ky;
-		public static XppPrePostDelegate	kz;
-		public static XppPrePostDelegate	la;
-		public static XppPrePostDelegate	lb;
-		public static XppPrePostDelegate	lc;
-		public static XppPrePostDelegate	ld;
-		public static XppPrePostDelegate	le;
-		public static XppPrePostDelegate	lf;
+		public static XppPrePostDelegate	constructPreHandler;
+		public static XppPrePostDelegate	constructPostHandler;
+		public static XppPrePostDelegate	add_ProductsPreHandler;
+		public static XppPrePostDelegate	add_ProductsPostHandler;
+		public static XppPrePostDelegate	add_ProductsCustomerLivePreHandler;
+		public static XppPrePostDelegate	add_ProductsCustomerLivePostHandler;
+		public static XppPrePostDelegate	add_ProductRelationsPreHandler;
+		public static XppPrePostDelegate	add_ProductRelationsPostHandler;
+		public static XppPrePostDelegate	add_ProductStockPreHandler;
+		public static XppPrePostDelegate	add_ProductStockPostHandler;
+		public static XppPrePostDelegate	add_ProductGroupsPreHandler;
+		public static XppPrePostDelegate	add_ProductGroupsPostHandler;
+		public static XppPrePostDelegate	add_ProductPricesPreHandler;
+		public static XppPrePostDelegate	add_ProductPricesPostHandler;
+		public static XppPrePostDelegate	add_UnitsPreHandler;
+		public static XppPrePostDelegate	add_UnitsPostHandler;
+		public static XppPrePostDelegate	calcInventOnHandAvailPhysicalPreHandler;
+		public static XppPrePostDelegate	calcInventOnHandAvailPhysicalPostHandler;
+		public static XppPrePostDelegate	RemoveProblemCharsPreHandler;
+		public static XppPrePostDelegate	RemoveProblemCharsPostHandler;
 		
 		[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int	__k_DWProductId;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Stack<int> lg;
+        private Stack<int> add_ProductsCallStack;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Stack<int> lh;
+        private Stack<int> add_ProductsCustomerLiveCallStack;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Stack<int> li;
+        private Stack<int> add_ProductRelationsCallStack;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Stack<int> lj;
+        private Stack<int> add_ProductStockCallStack;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Stack<int> lk;
+        private Stack<int> add_ProductGroupsCallStack;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Stack<int> ll;
+        private Stack<int> add_ProductPricesCallStack;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Stack<int> lm;
+        private Stack<int> add_UnitsCallStack;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Stack<int> ln;
+        private Stack<int> calcInventOnHandAvailPhysicalCallStack;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Stack<int> lo;
+        private Stack<int> RemoveProblemCharsCallStack;
 
 		#region Constructor, New, Finalize
 		[DebuggerHidden]
@@ -166,33 +166,33 @@ namespace Dynamics.AX.Application
 			{
 				try
 				{
-					if (mi() == null)
+					if (getConstructStack() == null)
 					{
-						mj((new Stack<int>()));
+						setConstructStack((new Stack<int>()));
 					}
-					mi().Push(0);
+					getConstructStack().Push(0);
 					return DWProductCoCHelper.construct(null, _cntLimit, _reimportTable, _setCheckpointToNow, _batchId, _customIdentifier);
 				}
 				finally
 				{
-					mi().Pop();
-					if (mi().Count <= 0)
+					getConstructStack().Pop();
+					if (getConstructStack().Count <= 0)
 					{
-						mj(null);
+						setConstructStack(null);
 					}
 				}
 			}
-			else if (DWProductCoCHelper.wk != null)
+			else if (DWProductCoCHelper.constructFunc != null)
 			{
-				return DWProductCoCHelper.wk(_cntLimit, _reimportTable, _setCheckpointToNow, _batchId, _customIdentifier);
+				return DWProductCoCHelper.constructFunc(_cntLimit, _reimportTable, _setCheckpointToNow, _batchId, _customIdentifier);
 			}
 			else
 			{
-				return lp(_cntLimit, _reimportTable, _setCheckpointToNow, _batchId, _customIdentifier);
+				return constructImpl(_cntLimit, _reimportTable, _setCheckpointToNow, _batchId, _customIdentifier);
 			}
 		}
 
-		public static DWProduct lp([System.Runtime.InteropServices.In] int _cntLimit, [System.Runtime.InteropServices.In] bool _reimportTable, [System.Runtime.InteropServices.In] bool _setCheckpointToNow, [System.Runtime.InteropServices.In] System.Guid _batchId, [System.Runtime.InteropServices.In] string _customIdentifier)
+		public static DWProduct constructImpl([System.Runtime.InteropServices.In] int _cntLimit, [System.Runtime.InteropServices.In] bool _reimportTable, [System.Runtime.InteropServices.In] bool _setCheckpointToNow, [System.Runtime.InteropServices.In] System.Guid _batchId, [System.Runtime.InteropServices.In] string _customIdentifier)
 		{
 			XppPrePostArgs args = default(XppPrePostArgs);
 			bool publisherScopeInUse = default(bool);
@@ -203,17 +203,17 @@ namespace Dynamics.AX.Application
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Dynamicweb\AxClass_DWProduct.xpp", "Dynamics.AX.Application.DWProduct::construct",  (uint) 24);
 				publisherScopeInUse = ManagedSessionState.EnterPublisherScope("class:DWProduct.construct", 895972010, "Dynamicweb");
-				if (null != km || null != kn)
+				if (null != constructPreHandler || null != constructPostHandler)
 				{
 					args = new XppPrePostArgs(null);
-					if (null != km)
+					if (null != constructPreHandler)
 					{
 						args.addArg("_cntLimit", _cntLimit);
 						args.addArg("_reimportTable", _reimportTable);
 						args.addArg("_setCheckpointToNow", _setCheckpointToNow);
 						args.addArg("_batchId", _batchId);
 						args.addArg("_customIdentifier", _customIdentifier);
-						km(args);
+						constructPreHandler(args);
 						_cntLimit = CastHelper.ObjectToInt(args.getArg("_cntLimit"));
 						_reimportTable = CastHelper.ToBoolean(args.getArg("_reimportTable"));
 						_setCheckpointToNow = CastHelper.ToBoolean(args.getArg("_setCheckpointToNow"));
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				_DWProduct = new DWProduct() { cntLimit = _cntLimit, reimportTable = _reimportTable, setCheckpointToNow = _setCheckpointToNow, batchId = _batchId, customIdentifier = _customIdentifier, };
-				if (null != kn)
+				if (null != constructPostHandler)
 				{
 					args.setArg("_cntLimit", _cntLimit);
 					args.setArg("_reimportTable", _reimportTable);
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 					args.setArg("_customIdentifier", _customIdentifier);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(_DWProduct);
-					kn(args);
+					constructPostHandler(args);
 					_DWProduct = (DWProduct)args.getReturnValue();
 				}
 			}
@@ -254,34 +254,34 @@ namespace Dynamics.AX.Application
 			{
 				try
 				{
-					if (lg == null)
+					if (add_ProductsCallStack == null)
 					{
-						lg = (new Stack<int>());
+						add_ProductsCallStack = (new Stack<int>());
 					}
-					lg.Push(0);
+					add_ProductsCallStack.Push(0);
 					DWProductCoCHelper.add_Products(this, _xmlParentNode, _outputType);
 					return;
 				}
 				finally
 				{
-					lg.Pop();
-					if (lg.Count <= 0)
+					add_ProductsCallStack.Pop();
+					if (add_ProductsCallStack.Count <= 0)
 					{
-						lg = null;
+						add_ProductsCallStack = null;
 					}
 				}
 			}
-			else if (DWProductCoCHelper.wl != null)
+			else if (DWProductCoCHelper.add_ProductsFunc != null)
 			{
-				DWProductCoCHelper.wl(this, _xmlParentNode, _outputType);
+				DWProductCoCHelper.add_ProductsFunc(this, _xmlParentNode, _outputType);
 			}
 			else
 			{
-				lq(_xmlParentNode, _outputType);
+				add_ProductsImpl(_xmlParentNode, _outputType);
 			}
 		}
 
-		public void lq([System.Runtime.InteropServices.In] XmlNode _xmlParentNode, [System.Runtime.InteropServices.In] int _outputType)
+		public void add_ProductsImpl([System.Runtime.InteropServices.In] XmlNode _xmlParentNode, [System.Runtime.InteropServices.In] int _outputType)
 		{
 			XppPrePostArgs args = default(XppPrePostArgs);
 			bool publisherScopeInUse = default(bool);
@@ -291,14 +291,14 @@ namespace Dynamics.AX.Application
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Dynamicweb\AxClass_DWProduct.xpp", "Dynamics.AX.Application.DWProduct::add_Products",  (uint) 131);
 				publisherScopeInUse = ManagedSessionState.EnterPublisherScope("class:DWProduct.add_Products", 895972010, "Dynamicweb");
 
-				if (null != ko || null != kp)
+				if (null != add_ProductsPreHandler || null != add_ProductsPostHandler)
 				{
 					args = new XppPrePostArgs(this);
-					if (null != ko)
+					if (null != add_ProductsPreHandler)
 					{
 						args.addArg("_xmlParentNode", _xmlParentNode);
 						args.addArg("_outputType", _outputType);
-						ko(args);
+						add_ProductsPreHandler(args);
 						_xmlParentNode = (XmlNode)args.getArg("_xmlParentNode");
 
 						_outputType = CastHelper.ObjectToInt(args.getArg("_outputType"));
@@ -452,12 +452,12 @@ namespace Dynamics.AX.Application
 							break;
 					}
 				}
-				if (null != kp)
+				if (null != add_ProductsPostHandler)
 				{
 					args.setArg("_xmlParentNode", _xmlParentNode);
 					args.setArg("_outputType", _outputType);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					kp(args);
+					add_ProductsPostHandler(args);
 				}
 			}
 			finally
@@ -478,34 +478,34 @@ namespace Dynamics.AX.Application
 			{
 				try
 				{
-					if (lh == null)
+					if (add_ProductsCustomerLiveCallStack == null)
 					{
-						lh = (new Stack<int>());
+						add_ProductsCustomerLiveCallStack = (new Stack<int>());
 					}
-					lh.Push(0);
+					add_ProductsCustomerLiveCallStack.Push(0);
 					DWProductCoCHelper.add_ProductsCustomerLive(this, _XMLParentNode, _filterNodes, _custId);
 					return;
 				}
 				finally
 				{
-					lh.Pop();
-					if (lh.Count <= 0)
+					add_ProductsCustomerLiveCallStack.Pop();
+					if (add_ProductsCustomerLiveCallStack.Count <= 0)
 					{
-						lh = null;
+						add_ProductsCustomerLiveCallStack = null;
 					}
 				}
 			}
-			else if (DWProductCoCHelper.wm != null)
+			else if (DWProductCoCHelper.add_ProductsCustomerLiveFunc != null)
 			{
-				DWProductCoCHelper.wm(this, _XMLParentNode, _filterNodes, _custId);
+				DWProductCoCHelper.add_ProductsCustomerLiveFunc(this, _XMLParentNode, _filterNodes, _custId);
 			}
 			else
 			{
-				lr(_XMLParentNode, _filterNodes, _custId);
+				add_ProductsCustomerLiveImpl(_XMLParentNode, _filterNodes, _custId);
 			}
 		}
 
-		public void lr([System.Runtime.InteropServices.In] XmlNode _XMLParentNode, [System.Runtime.InteropServices.In] XmlNodeList _filterNodes, [System.Runtime.InteropServices.In] string _custId)
+		public void add_ProductsCustomerLiveImpl([System.Runtime.InteropServices.In] XmlNode _XMLParentNode, [System.Runtime.InteropServices.In] XmlNodeList _filterNodes, [System.Runtime.InteropServices.In] string _custId)
 		{
 			bool publisherScopeInUse = default(bool);
 			XppPrePostArgs args = default(XppPrePostArgs);
@@ -515,15 +515,15 @@ namespace Dynamics.AX.Application
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Dynamicweb\AxClass_DWProduct.xpp", "Dynamics.AX.Application.DWProduct::add_ProductsCustomerLive",  (uint) 180);
 				publisherScopeInUse = ManagedSessionState.EnterPublisherScope("class:DWProduct.add_ProductsCustomerLive", 895972010, "Dynamicweb");
 
-				if (null != kq || null != kr)
+				if (null != add_ProductsCustomerLivePreHandler || null != add_ProductsCustomerLivePostHandler)
 				{
 					args = new XppPrePostArgs(this);
-					if (null != kq)
+					if (null != add_ProductsCustomerLivePreHandler)
 					{
 						args.addArg("_XMLParentNode", _XMLParentNode);
 						args.addArg("_filterNodes", _filterNodes);
 						args.addArg("_custId", _custId);
-						kq(args);
+						add_ProductsCustomerLivePreHandler(args);
 						_XMLParentNode = (XmlNode)args.getArg("_XMLParentNode");
 
 						_filterNodes = (XmlNodeList)args.getArg("_filterNodes");
@@ -588,13 +588,13 @@ namespace Dynamics.AX.Application
 					}
 					count++;
 				}
-				if (null != kr)
+				if (null != add_ProductsCustomerLivePostHandler)
 				{
 					args.setArg("_XMLParentNode", _XMLParentNode);
 					args.setArg("_filterNodes", _filterNodes);
 					args.setArg("_custId", _custId);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					kr(args);
+					add_ProductsCustomerLivePostHandler(args);
 				}
 			}
 			finally
