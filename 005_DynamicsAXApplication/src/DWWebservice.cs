@@ -27,12 +27,12 @@ namespace Dynamics.AX.Application
         public bool setCheckpointToNow;
         public Guid batchId;
         public string customIdentifier;
-        public static XppPrePostDelegate sv;
-        public static XppPrePostDelegate sw;
-        public static XppPrePostDelegate sx;
-        public static XppPrePostDelegate sy;
-        public static XppPrePostDelegate sz;
-        public static XppPrePostDelegate ta;
+        public static XppPrePostDelegate getEcomDataPreHandler;
+        public static XppPrePostDelegate getEcomDataPostHandler;
+        public static XppPrePostDelegate processPreHandler;
+        public static XppPrePostDelegate processPostHandler;
+        public static XppPrePostDelegate constructPreHandler;
+        public static XppPrePostDelegate constructPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> callCountsByMethod;
 
@@ -78,9 +78,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         private void add_SalesOrders([In] XmlNode _xmlParentNode, [In] bool _getAll, [In] XmlNodeList _filterNodes)
         {
-            if (DWWebserviceCoCHelper.xf != null)
+            if (DWWebserviceCoCHelper.add_SalesOrdersOverride != null)
             {
-                DWWebserviceCoCHelper.xf(this, _xmlParentNode, _getAll, _filterNodes);
+                DWWebserviceCoCHelper.add_SalesOrdersOverride(this, _xmlParentNode, _getAll, _filterNodes);
                 return;
             }
             this.add_SalesOrdersImpl(_xmlParentNode, _getAll, _filterNodes);
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
                 {
                     _callCounts = this.getCallCounts("getEcomData");
                     _callCounts.Push(0);
-                    return DWWebserviceCoCHelper.xl(this, _xmlDocIn);
+                    return DWWebserviceCoCHelper.getEcomData(this, _xmlDocIn);
                 }
                 finally
                 {
@@ -217,14 +217,14 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            if (DWWebserviceCoCHelper.xg != null)
+            if (DWWebserviceCoCHelper.getEcomDataOverride != null)
             {
-                return DWWebserviceCoCHelper.xg(this, _xmlDocIn);
+                return DWWebserviceCoCHelper.getEcomDataOverride(this, _xmlDocIn);
             }
-            return this.td(_xmlDocIn);
+            return this.getEcomDataImpl(_xmlDocIn);
         }
 
-        public string td([In] XmlDocument _xmlDocIn)
+        public string getEcomDataImpl([In] XmlDocument _xmlDocIn)
         {
             XppPrePostArgs _event = default(XppPrePostArgs);
             bool _publisherSessionScopeEntered = false;
@@ -233,13 +233,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Dynamicweb\\AxClass_DWWebservice.xpp", "Dynamics.AX.Application.DWWebservice::getEcomData", 244u);
                 _publisherSessionScopeEntered = ManagedSessionState.EnterPublisherScope("class:DWWebservice.getEcomData", 895972010, "Dynamicweb");
-                if ((sv != null) || (sw != null))
+                if ((getEcomDataPreHandler != null) || (getEcomDataPostHandler != null))
                 {
                     _event = new XppPrePostArgs(this);
-                    if (sv != null)
+                    if (getEcomDataPreHandler != null)
                     {
                         _event.addArg("_xmlDocIn", _xmlDocIn);
-                        sv(_event);
+                        getEcomDataPreHandler(_event);
                         _xmlDocIn = (XmlDocument)_event.getArg("_xmlDocIn");
                     }
                 }
@@ -359,12 +359,12 @@ namespace Dynamics.AX.Application
                     DWProduct.construct(this.cntLimit, this.reimportTable, this.setCheckpointToNow, this.batchId, this.customIdentifier).add_ProductPrices(_xmlRoot);
                 }
                 returnValue = _xmlDocOut.outerXml();
-                if (sw != null)
+                if (getEcomDataPostHandler != null)
                 {
                     _event.setArg("_xmlDocIn", _xmlDocIn);
                     _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _event.setReturnValue(returnValue);
-                    sw(_event);
+                    getEcomDataPostHandler(_event);
                     returnValue = CastHelper.ObjectToString(_event.getReturnValue());
                 }
             }
@@ -382,9 +382,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         private string getTextFromNode([In] XmlNode _xmlNode, [In] string _xpath)
         {
-            if (DWWebserviceCoCHelper.xh != null)
+            if (DWWebserviceCoCHelper.getTextFromNodeOverride != null)
             {
-                return DWWebserviceCoCHelper.xh(this, _xmlNode, _xpath);
+                return DWWebserviceCoCHelper.getTextFromNodeOverride(this, _xmlNode, _xpath);
             }
             return this.getTextFromNodeImpl(_xmlNode, _xpath);
         }
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
                 {
                     _callCounts = this.getCallCounts("process");
                     _callCounts.Push(0);
-                    return DWWebserviceCoCHelper.xm(this, _request);
+                    return DWWebserviceCoCHelper.process(this, _request);
                 }
                 finally
                 {
@@ -450,14 +450,14 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            if (DWWebserviceCoCHelper.xi != null)
+            if (DWWebserviceCoCHelper.processOverride != null)
             {
-                return DWWebserviceCoCHelper.xi(this, _request);
+                return DWWebserviceCoCHelper.processOverride(this, _request);
             }
-            return this.tf(_request);
+            return this.processImpl(_request);
         }
 
-        public string tf([In] string _request)
+        public string processImpl([In] string _request)
         {
             XppPrePostArgs _event = default(XppPrePostArgs);
             bool _publisherSessionScopeEntered = false;
@@ -466,13 +466,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Dynamicweb\\AxClass_DWWebservice.xpp", "Dynamics.AX.Application.DWWebservice::process", 297u);
                 _publisherSessionScopeEntered = ManagedSessionState.EnterPublisherScope("class:DWWebservice.process", 895972010, "Dynamicweb");
-                if ((sx != null) || (sy != null))
+                if ((processPreHandler != null) || (processPostHandler != null))
                 {
                     _event = new XppPrePostArgs(this);
-                    if (sx != null)
+                    if (processPreHandler != null)
                     {
                         _event.addArg("_request", _request);
-                        sx(_event);
+                        processPreHandler(_event);
                         _request = CastHelper.ObjectToString(_event.getArg("_request"));
                     }
                 }
@@ -515,12 +515,12 @@ namespace Dynamics.AX.Application
                         throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt("Method %1 not found in method process", _xmlMethod.nodeName())));
                     }
                 }
-                if (sy != null)
+                if (processPostHandler != null)
                 {
                     _event.setArg("_request", _request);
                     _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _event.setReturnValue(returnValue);
-                    sy(_event);
+                    processPostHandler(_event);
                     returnValue = CastHelper.ObjectToString(_event.getReturnValue());
                 }
             }
@@ -538,9 +538,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         private string putEcomOrderLive([In] XmlDocument _xmlDocIn)
         {
-            if (DWWebserviceCoCHelper.xj != null)
+            if (DWWebserviceCoCHelper.putEcomOrderLiveOverride != null)
             {
-                return DWWebserviceCoCHelper.xj(this, _xmlDocIn);
+                return DWWebserviceCoCHelper.putEcomOrderLiveOverride(this, _xmlDocIn);
             }
             return this.putEcomOrderLiveImpl(_xmlDocIn);
         }
@@ -567,30 +567,30 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (tk() == null)
+                    if (getConstructStack() == null)
                     {
-                        tl(new Stack<int>());
+                        setConstructStack(new Stack<int>());
                     }
-                    tk().Push(0);
-                    return DWWebserviceCoCHelper.xn(null);
+                    getConstructStack().Push(0);
+                    return DWWebserviceCoCHelper.construct(null);
                 }
                 finally
                 {
-                    tk().Pop();
-                    if (tk().Count <= 0)
+                    getConstructStack().Pop();
+                    if (getConstructStack().Count <= 0)
                     {
-                        tl(null);
+                        setConstructStack(null);
                     }
                 }
             }
-            if (DWWebserviceCoCHelper.xk != null)
+            if (DWWebserviceCoCHelper.constructOverride != null)
             {
-                return DWWebserviceCoCHelper.xk();
+                return DWWebserviceCoCHelper.constructOverride();
             }
-            return th();
+            return constructImpl();
         }
 
-        public static DWWebservice th()
+        public static DWWebservice constructImpl()
         {
             XppPrePostArgs _event = default(XppPrePostArgs);
             bool _publisherSessionScopeEntered = false;
@@ -599,20 +599,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Dynamicweb\\AxClass_DWWebservice.xpp", "Dynamics.AX.Application.DWWebservice::construct", 307u);
                 _publisherSessionScopeEntered = ManagedSessionState.EnterPublisherScope("class:DWWebservice.construct", 895972010, "Dynamicweb");
-                if ((sz != null) || (ta != null))
+                if ((constructPreHandler != null) || (constructPostHandler != null))
                 {
                     _event = new XppPrePostArgs(null);
-                    if (sz != null)
+                    if (constructPreHandler != null)
                     {
-                        sz(_event);
+                        constructPreHandler(_event);
                     }
                 }
                 returnValue = new DWWebservice();
-                if (ta != null)
+                if (constructPostHandler != null)
                 {
                     _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _event.setReturnValue(returnValue);
-                    ta(_event);
+                    constructPostHandler(_event);
                     returnValue = (DWWebservice)_event.getReturnValue();
                 }
             }
@@ -649,13 +649,13 @@ namespace Dynamics.AX.Application
         }
 
         [SpecialName]
-        public static Stack<int> tk()
+        public static Stack<int> getConstructStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)(IntPtr)typeof(DWWebservice).TypeHandle.Value, 1));
         }
 
         [SpecialName]
-        public static void tl(Stack<int> _value)
+        public static void setConstructStack(Stack<int> _value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)(IntPtr)typeof(DWWebservice).TypeHandle.Value, 1), _value);
         }
@@ -671,20 +671,20 @@ namespace Dynamics.AX.Application
 
         public class DWWebserviceCoCHelper
         {
-            public static DWWebservice.aw xf;
-            public static DWWebservice.ax xg;
-            public static DWWebservice.ay xh;
-            public static DWWebservice.az xi;
-            public static DWWebservice.ba xj;
-            public static DWWebservice.bb xk;
-            public static List<DWWebservice.ax> getEcomDataList = new List<DWWebservice.ax>(4);
+            public static DWWebservice.AddSalesOrdersDelegate add_SalesOrdersOverride;
+            public static DWWebservice.GetEcomDataDelegate getEcomDataOverride;
+            public static DWWebservice.GetTextFromNodeDelegate getTextFromNodeOverride;
+            public static DWWebservice.ProcessDelegate processOverride;
+            public static DWWebservice.PutEcomOrderLiveDelegate putEcomOrderLiveOverride;
+            public static DWWebservice.ConstructDelegate constructOverride;
+            public static List<DWWebservice.GetEcomDataDelegate> getEcomDataList = new List<DWWebservice.GetEcomDataDelegate>(4);
             public static List<Type> getEcomDataTypeList = new List<Type>(4);
-            public static List<DWWebservice.az> processList = new List<DWWebservice.az>(4);
+            public static List<DWWebservice.ProcessDelegate> processList = new List<DWWebservice.ProcessDelegate>(4);
             public static List<Type> processTypeList = new List<Type>(4);
-            public static List<DWWebservice.bb> constructList = new List<DWWebservice.bb>(4);
+            public static List<DWWebservice.ConstructDelegate> constructList = new List<DWWebservice.ConstructDelegate>(4);
 
             [DebuggerHidden]
-            public static string xl(DWWebservice instance, XmlDocument arg0)
+            public static string getEcomData(DWWebservice instance, XmlDocument arg0)
             {
                 Stack<int> _callCounts = instance.getCallCounts("getEcomData");
                 if (_callCounts != null && getEcomDataList != null && _callCounts.Count > 0)
@@ -707,7 +707,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            DWWebservice.ax _dlg = getEcomDataList[i];
+                            DWWebservice.GetEcomDataDelegate _dlg = getEcomDataList[i];
                             DWWebservice _instance = instance;
                             XmlDocument _arg0 = arg0;
                             Stack<int> _callStack = _callCounts;
@@ -717,15 +717,15 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                if (DWWebserviceCoCHelper.xg != null)
+                if (DWWebserviceCoCHelper.getEcomDataOverride != null)
                 {
-                    return DWWebserviceCoCHelper.xg(instance, arg0);
+                    return DWWebserviceCoCHelper.getEcomDataOverride(instance, arg0);
                 }
-                return instance.td(arg0);
+                return instance.getEcomDataImpl(arg0);
             }
 
             [DebuggerHidden]
-            public static string xm(DWWebservice instance, string arg0)
+            public static string process(DWWebservice instance, string arg0)
             {
                 Stack<int> _callCounts = instance.getCallCounts("process");
                 if (_callCounts != null && processList != null && _callCounts.Count > 0)
@@ -748,7 +748,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            DWWebservice.az _dlg = processList[j];
+                            DWWebservice.ProcessDelegate _dlg = processList[j];
                             DWWebservice _instance = instance;
                             string _arg0 = arg0;
                             Stack<int> _callStack = _callCounts;
@@ -758,42 +758,42 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                if (DWWebserviceCoCHelper.xi != null)
+                if (DWWebserviceCoCHelper.processOverride != null)
                 {
-                    return DWWebserviceCoCHelper.xi(instance, arg0);
+                    return DWWebserviceCoCHelper.processOverride(instance, arg0);
                 }
-                return instance.tf(arg0);
+                return instance.processImpl(arg0);
             }
 
             [DebuggerHidden]
-            public static DWWebservice xn(DWWebservice instance)
+            public static DWWebservice construct(DWWebservice instance)
             {
-                Stack<int> _callCounts = DWWebservice.tk();
+                Stack<int> _callCounts = DWWebservice.getConstructStack();
                 if (_callCounts != null && constructList != null && _callCounts.Count > 0)
                 {
                     int k;
                     if ((k = _callCounts.Peek()) < constructList.Count)
                     {
-                        DWWebservice.bb _dlg = constructList[k];
+                        DWWebservice.ConstructDelegate _dlg = constructList[k];
                         Stack<int> _callStack = _callCounts;
                         _callStack.Pop();
                         _callStack.Push(k + 1);
                         return _dlg();
                     }
                 }
-                if (DWWebserviceCoCHelper.xk != null)
+                if (DWWebserviceCoCHelper.constructOverride != null)
                 {
-                    return DWWebserviceCoCHelper.xk();
+                    return DWWebserviceCoCHelper.constructOverride();
                 }
-                return DWWebservice.th();
+                return DWWebservice.constructImpl();
             }
         }
 
-        public delegate void aw(DWWebservice p0, XmlNode p1, bool p2, XmlNodeList p3);
-        public delegate string ax(DWWebservice p0, XmlDocument p1);
-        public delegate string ay(DWWebservice p0, XmlNode p1, string p2);
-        public delegate string az(DWWebservice p0, string p1);
-        public delegate string ba(DWWebservice p0, XmlDocument p1);
-        public delegate DWWebservice bb();
+        public delegate void AddSalesOrdersDelegate(DWWebservice p0, XmlNode p1, bool p2, XmlNodeList p3);
+        public delegate string GetEcomDataDelegate(DWWebservice p0, XmlDocument p1);
+        public delegate string GetTextFromNodeDelegate(DWWebservice p0, XmlNode p1, string p2);
+        public delegate string ProcessDelegate(DWWebservice p0, string p1);
+        public delegate string PutEcomOrderLiveDelegate(DWWebservice p0, XmlDocument p1);
+        public delegate DWWebservice ConstructDelegate();
     }
 }
