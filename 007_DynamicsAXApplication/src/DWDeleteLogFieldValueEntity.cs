@@ -133,12 +133,12 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Dynamicweb\\AxDataEntityView_DWDeleteLogFieldValueEntity.xpp", "Dynamics.AX.Application.DWDeleteLogFieldValueEntity::__doInsert", 13u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DWDeleteLogFieldValueEntity.__doInsert", 895972010, "Dynamicweb");
                 XppPrePostArgs firePreEvents = null;
-                if ((fk != null) || (fl != null))
+                if ((preInsertHandler != null) || (postInsertHandler != null))
                 {
                     firePreEvents = new XppPrePostArgs(this);
-                    if (fk != null)
+                    if (preInsertHandler != null)
                     {
-                        fk(firePreEvents);
+                        preInsertHandler(firePreEvents);
                     }
                 }
                 this.trackFieldExternallySet(false);
@@ -146,10 +146,10 @@ namespace Dynamics.AX.Application
                 entityCtx.setCustomProperty("__HasDimensionDataSources__", false);
                 entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(entityCtx);
-                if (fl != null)
+                if (postInsertHandler != null)
                 {
                     firePreEvents.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    fl(firePreEvents);
+                    postInsertHandler(firePreEvents);
                 }
             }
             finally
@@ -170,12 +170,12 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Dynamicweb\\AxDataEntityView_DWDeleteLogFieldValueEntity.xpp", "Dynamics.AX.Application.DWDeleteLogFieldValueEntity::__doUpdate", 26u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DWDeleteLogFieldValueEntity.__doUpdate", 895972010, "Dynamicweb");
                 XppPrePostArgs firePreEvents = null;
-                if ((fm != null) || (fn != null))
+                if ((preUpdateHandler != null) || (postUpdateHandler != null))
                 {
                     firePreEvents = new XppPrePostArgs(this);
-                    if (fm != null)
+                    if (preUpdateHandler != null)
                     {
-                        fm(firePreEvents);
+                        preUpdateHandler(firePreEvents);
                     }
                 }
                 this.trackFieldExternallySet(false);
@@ -183,10 +183,10 @@ namespace Dynamics.AX.Application
                 entityCtx.setCustomProperty("__HasDimensionDataSources__", false);
                 entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(entityCtx);
-                if (fn != null)
+                if (postUpdateHandler != null)
                 {
                     firePreEvents.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    fn(firePreEvents);
+                    postUpdateHandler(firePreEvents);
                 }
             }
             finally
@@ -207,22 +207,22 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Dynamicweb\\AxDataEntityView_DWDeleteLogFieldValueEntity.xpp", "Dynamics.AX.Application.DWDeleteLogFieldValueEntity::__doDelete", 36u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DWDeleteLogFieldValueEntity.__doDelete", 895972010, "Dynamicweb");
                 XppPrePostArgs firePreEvents = null;
-                if ((fo != null) || (fp != null))
+                if ((preDeleteHandler != null) || (postDeleteHandler != null))
                 {
                     firePreEvents = new XppPrePostArgs(this);
-                    if (fo != null)
+                    if (preDeleteHandler != null)
                     {
-                        fo(firePreEvents);
+                        preDeleteHandler(firePreEvents);
                     }
                 }
                 DataEntityRuntimeContext entityCtx = (DataEntityRuntimeContext) new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (__Persister__) new __Persister__().VerifyKernelClass()).VerifyKernelClass();
                 entityCtx.setCustomProperty("__HasDimensionDataSources__", false);
                 entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(entityCtx);
-                if (fp != null)
+                if (postDeleteHandler != null)
                 {
                     firePreEvents.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    fp(firePreEvents);
+                    postDeleteHandler(firePreEvents);
                 }
             }
             finally
@@ -749,20 +749,20 @@ namespace Dynamics.AX.Application
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_DWDeleteLog_ID;
-        public static XppPrePostDelegate fk;
-        public static XppPrePostDelegate fl;
+        public static XppPrePostDelegate preInsertHandler;
+        public static XppPrePostDelegate postInsertHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_DWFieldName_ID;
-        public static XppPrePostDelegate fm;
-        public static XppPrePostDelegate fn;
+        public static XppPrePostDelegate preUpdateHandler;
+        public static XppPrePostDelegate postUpdateHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_FieldValue_ID;
-        public static XppPrePostDelegate fo;
+        public static XppPrePostDelegate preDeleteHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_EntityKey_Idx_ID;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_DWDeleteLogFieldValueEntityId;
 
-        public static XppPrePostDelegate fp;
+        public static XppPrePostDelegate postDeleteHandler;
     }
 }

@@ -24,12 +24,12 @@ namespace Dynamics.AX.Application
     public static readonly int __k_LogRecordDeletes_ID;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public static readonly int __k_EntityKey_Idx_ID;
-    public static XppPrePostDelegate dk;
-    public static XppPrePostDelegate dl;
-    public static XppPrePostDelegate dm;
-    public static XppPrePostDelegate dn;
-    public static XppPrePostDelegate dp;
-    public static XppPrePostDelegate dq;
+    public static XppPrePostDelegate preInsertHandler;
+    public static XppPrePostDelegate postInsertHandler;
+    public static XppPrePostDelegate preUpdateHandler;
+    public static XppPrePostDelegate postUpdateHandler;
+    public static XppPrePostDelegate preDeleteHandler;
+    public static XppPrePostDelegate postDeleteHandler;
 
     [GeneratedCode("xppc", "7.0.0.0")]
     static DWDeleteLogTableEntity()
@@ -148,21 +148,21 @@ namespace Dynamics.AX.Application
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Norrovia\\AxDataEntityView_DWDeleteLogTableEntity.xpp", "Dynamics.AX.Application.DWDeleteLogTableEntity::__doInsert", 13U);
         flag = ManagedSessionState.EnterPublisherScope(name, 895972010, "Norrovia");
-        if (dk != null || dl != null)
+        if (preInsertHandler != null || postInsertHandler != null)
         {
           xppPrePostArgs = new XppPrePostArgs((object) this);
-          if (dk != null)
-            dk(xppPrePostArgs);
+          if (preInsertHandler != null)
+            preInsertHandler(xppPrePostArgs);
         }
         this.trackFieldExternallySet(false);
         DataEntityRuntimeContext context = (DataEntityRuntimeContext) new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, (Common) this, (DataEntityPersister) new DWDeleteLogTableEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
         context.setCustomProperty("__HasDimensionDataSources__", (object) false);
         context.setCustomProperty("__NeedsCountryRegionCode__", (object) true);
         this.persistEntity(context);
-        if (dl == null)
+        if (postInsertHandler == null)
           return;
         xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-        dl(xppPrePostArgs);
+        postInsertHandler(xppPrePostArgs);
       }
       finally
       {
@@ -181,21 +181,21 @@ namespace Dynamics.AX.Application
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Norrovia\\AxDataEntityView_DWDeleteLogTableEntity.xpp", "Dynamics.AX.Application.DWDeleteLogTableEntity::__doUpdate", 26U);
         flag = ManagedSessionState.EnterPublisherScope(name, 895972010, "Norrovia");
-        if (dm != null || dn != null)
+        if (preUpdateHandler != null || postUpdateHandler != null)
         {
           xppPrePostArgs = new XppPrePostArgs((object) this);
-          if (dm != null)
-            dm(xppPrePostArgs);
+          if (preUpdateHandler != null)
+            preUpdateHandler(xppPrePostArgs);
         }
         this.trackFieldExternallySet(false);
         DataEntityRuntimeContext context = (DataEntityRuntimeContext) new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, (Common) this, (DataEntityPersister) new DWDeleteLogTableEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
         context.setCustomProperty("__HasDimensionDataSources__", (object) false);
         context.setCustomProperty("__NeedsCountryRegionCode__", (object) true);
         this.persistEntity(context);
-        if (dn == null)
+        if (postUpdateHandler == null)
           return;
         xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-        dn(xppPrePostArgs);
+        postUpdateHandler(xppPrePostArgs);
       }
       finally
       {
@@ -214,20 +214,20 @@ namespace Dynamics.AX.Application
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Norrovia\\AxDataEntityView_DWDeleteLogTableEntity.xpp", "Dynamics.AX.Application.DWDeleteLogTableEntity::__doDelete", 36U);
         flag = ManagedSessionState.EnterPublisherScope(name, 895972010, "Norrovia");
-        if (dp != null || dq != null)
+        if (preDeleteHandler != null || postDeleteHandler != null)
         {
           xppPrePostArgs = new XppPrePostArgs((object) this);
-          if (dp != null)
-            dp(xppPrePostArgs);
+          if (preDeleteHandler != null)
+            preDeleteHandler(xppPrePostArgs);
         }
         DataEntityRuntimeContext context = (DataEntityRuntimeContext) new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, (Common) this, (DataEntityPersister) new DWDeleteLogTableEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
         context.setCustomProperty("__HasDimensionDataSources__", (object) false);
         context.setCustomProperty("__NeedsCountryRegionCode__", (object) true);
         this.persistEntity(context);
-        if (dq == null)
+        if (postDeleteHandler == null)
           return;
         xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-        dq(xppPrePostArgs);
+        postDeleteHandler(xppPrePostArgs);
       }
       finally
       {

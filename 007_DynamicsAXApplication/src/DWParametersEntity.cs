@@ -425,12 +425,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Norrovia\\AxDataEntityView_DWParametersEntity.xpp", "Dynamics.AX.Application.DWParametersEntity::__doInsert", 13U);
 				___scopeStarted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:DWParametersEntity.__doInsert", 895972010, @"Norrovia");
-				if ((((object)fw != null) || ((object)fx != null)))
+				if ((((object)preInsertHandler != null) || ((object)postInsertHandler != null)))
 				{
 					xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (((object)fw != null))
+					if (((object)preInsertHandler != null))
 					{
-						fw(xppPrePostArgs);
+						preInsertHandler(xppPrePostArgs);
 					}
 				}
 				trackFieldExternallySet(false);
@@ -442,10 +442,10 @@ namespace Dynamics.AX.Application
 				_entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
 
 				persistEntity(_entityCtx);
-				if (((object)fx != null))
+				if (((object)postInsertHandler != null))
 				{
 					((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)xppPrePostArgs).setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-					fx(xppPrePostArgs);
+					postInsertHandler(xppPrePostArgs);
 				}
 			}
 			finally
@@ -467,12 +467,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Norrovia\\AxDataEntityView_DWParametersEntity.xpp", "Dynamics.AX.Application.DWParametersEntity::__doUpdate", 26U);
 				___scopeStarted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:DWParametersEntity.__doUpdate", 895972010, @"Norrovia");
-				if ((((object)fy != null) || ((object)fz != null)))
+				if ((((object)preUpdateHandler != null) || ((object)postUpdateHandler != null)))
 				{
 					xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (((object)fy != null))
+					if (((object)preUpdateHandler != null))
 					{
-						fy(xppPrePostArgs);
+						preUpdateHandler(xppPrePostArgs);
 					}
 				}
 				trackFieldExternallySet(false);
@@ -484,10 +484,10 @@ namespace Dynamics.AX.Application
 				_entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
 
 				persistEntity(_entityCtx);
-				if (((object)fz != null))
+				if (((object)postUpdateHandler != null))
 				{
 					((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)xppPrePostArgs).setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-					fz(xppPrePostArgs);
+					postUpdateHandler(xppPrePostArgs);
 				}
 			}
 			finally
@@ -509,12 +509,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Norrovia\\AxDataEntityView_DWParametersEntity.xpp", "Dynamics.AX.Application.DWParametersEntity::__doDelete", 36U);
 				___scopeStarted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:DWParametersEntity.__doDelete", 895972010, @"Norrovia");
-				if ((((object)ga != null) || ((object)gb != null)))
+				if ((((object)preDeleteHandler != null) || ((object)postDeleteHandler != null)))
 				{
 					xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (((object)ga != null))
+					if (((object)preDeleteHandler != null))
 					{
-						ga(xppPrePostArgs);
+						preDeleteHandler(xppPrePostArgs);
 					}
 				}
 				Microsoft.Dynamics.Ax.Xpp.XppObjectBase xppObjectBase = new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (DataEntityPersister)new DWParametersEntity.__Persister__().VerifyKernelClass());
@@ -525,10 +525,10 @@ namespace Dynamics.AX.Application
 				_entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
 
 				persistEntity(_entityCtx);
-				if (((object)gb != null))
+				if (((object)postDeleteHandler != null))
 				{
 					((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)xppPrePostArgs).setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-					gb(xppPrePostArgs);
+					postDeleteHandler(xppPrePostArgs);
 				}
 			}
 			finally
@@ -573,12 +573,12 @@ namespace Dynamics.AX.Application
 			}
 		}
 		
-		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fw;
-		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fx;
-		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fy;
-		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fz;
-		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ga;
-		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gb;
+		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preInsertHandler;
+		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postInsertHandler;
+		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preUpdateHandler;
+		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postUpdateHandler;
+		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preDeleteHandler;
+		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postDeleteHandler;
 			private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
 			{
 				[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
