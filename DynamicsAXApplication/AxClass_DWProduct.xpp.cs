@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                     EcoResProductCategory ffPtr = ProdCategory;
                     // Restricts product-category rows to those whose Product field matches the
                     // item's Product.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ffPtr,EcoResProductCategory.__k_Product_ID),new valueNode(_inventTable.Product),18),ProdCategory);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ffPtr,EcoResProductCategory.__k_Product_ID),new valueNode(_inventTable.Product),OperatorEqual),ProdCategory);
                 }
 
                 ((Common) category).Join(
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
                     // and keeps only categories whose IsActive is 1. Inactive categories are
                     // skipped, so the lookup may return nothing even when the product has a
                     // category.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ffPtr,PredefinedFunctions.Fieldname2id(ffPtr.__tablehandle(),"RecId")),PredefinedFunctions.newFieldExpr(ffPtr1,EcoResProductCategory.__k_Category_ID),18),PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ffPtr,EcoResCategory.__k_IsActive_ID),new valueNode(1),18),13),category);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ffPtr,PredefinedFunctions.Fieldname2id(ffPtr.__tablehandle(),"RecId")),PredefinedFunctions.newFieldExpr(ffPtr1,EcoResProductCategory.__k_Category_ID),OperatorEqual),PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ffPtr,EcoResCategory.__k_IsActive_ID),new valueNode(1),OperatorEqual),OperatorAnd),category);
                 }
 
                 ((Common) CatHierarchyRole).Join(
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                     // Keeps only categories whose hierarchy has a role row with the Procurement
                     // named role. A product whose only active category sits in another hierarchy
                     // yields no name.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ffPtr,EcoResCategoryHierarchyRole.__k_CategoryHierarchy_ID),PredefinedFunctions.newFieldExpr(ffPtr1,EcoResCategory.__k_CategoryHierarchy_ID),18),PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ffPtr,EcoResCategoryHierarchyRole.__k_NamedCategoryHierarchyRole_ID),new valueNode((int)ExtensibleEnumValues.EcoResCategoryNamedHierarchyRole_Values.Procurement),18),13),CatHierarchyRole);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ffPtr,EcoResCategoryHierarchyRole.__k_CategoryHierarchy_ID),PredefinedFunctions.newFieldExpr(ffPtr1,EcoResCategory.__k_CategoryHierarchy_ID),OperatorEqual),PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ffPtr,EcoResCategoryHierarchyRole.__k_NamedCategoryHierarchyRole_ID),new valueNode((int)ExtensibleEnumValues.EcoResCategoryNamedHierarchyRole_Values.Procurement),OperatorEqual),OperatorAnd),CatHierarchyRole);
                 }
 
                 ((Common) ProdCategory).EndFind();

@@ -531,9 +531,9 @@ namespace Dynamics.AX.Application
                             // on its Category field against this category's RecId and on its
                             // LanguageId field against the default language, and is then run on
                             // ecoResCategoryTranslation.
-                            Microsoft.Dynamics.Ax.Xpp.binNode categoryCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(ecoResCategoryTranslation, EcoResCategoryTranslation.__k_Category_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(ecoResCategory.RecId), 18);
-                            Microsoft.Dynamics.Ax.Xpp.binNode languageCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(ecoResCategoryTranslation, EcoResCategoryTranslation.__k_LanguageId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DWParameters.find().DefaultLanguageId), 18);
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(categoryCondition, languageCondition, 13), ecoResCategoryTranslation);
+                            Microsoft.Dynamics.Ax.Xpp.binNode categoryCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(ecoResCategoryTranslation, EcoResCategoryTranslation.__k_Category_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(ecoResCategory.RecId), OperatorEqual);
+                            Microsoft.Dynamics.Ax.Xpp.binNode languageCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(ecoResCategoryTranslation, EcoResCategoryTranslation.__k_LanguageId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DWParameters.find().DefaultLanguageId), OperatorEqual);
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(categoryCondition, languageCondition, OperatorAnd), ecoResCategoryTranslation);
                             ((Microsoft.Dynamics.Ax.Xpp.Common)ecoResCategoryTranslation).EndFind();
                             // A group is written only if the category is still active, is not
                             // level 1, and the lookup found a translation. A category without such

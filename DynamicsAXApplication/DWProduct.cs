@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
 					DMInventItemIISSModView inventItemModView_DS = inventItemModView;
 					binNode itemModifiedNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventItemModView_DS, DMInventItemIISSModView.__k_ItemModifiedDateTime_ID), new valueNode(dimension.getCheckpointDateTime()), 21);
 					DMInventItemIISSModView inventItemModView_DS_1 = inventItemModView;
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(itemModifiedNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventItemModView_DS_1, DMInventItemIISSModView.__k_CategoryHierarchy_ID), new valueNode(DWParameters.find().EcomGroupHierarchy), 18), 13), inventItemModView);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(itemModifiedNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventItemModView_DS_1, DMInventItemIISSModView.__k_CategoryHierarchy_ID), new valueNode(DWParameters.find().EcomGroupHierarchy), OperatorEqual), OperatorAnd), inventItemModView);
 					while (inventItemModView.NextRec())
 					{
 						inventItemIISSTmp.ItemId = EdtHelper.GetEdtStringTruncated(inventItemModView.ItemId, @"ItemId");
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
 					DMInventItemModIISSView view_DS = view;
 					binNode viewModifiedNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(view_DS, DMInventItemModIISSView.__k_ItemModifiedDateTime_ID), new valueNode(dimension.getCheckpointDateTime()), 21);
 					DMInventItemModIISSView view_DS_1 = view;
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(viewModifiedNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(view_DS_1, DMInventItemModIISSView.__k_CategoryHierarchy_ID), new valueNode(DWParameters.find().EcomGroupHierarchy), 18), 13), view);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(viewModifiedNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(view_DS_1, DMInventItemModIISSView.__k_CategoryHierarchy_ID), new valueNode(DWParameters.find().EcomGroupHierarchy), OperatorEqual), OperatorAnd), view);
 					while (view.NextRec())
 					{
 						inventItemIISSTmp.ItemId = EdtHelper.GetEdtStringTruncated(view.ItemId, @"ItemId");
