@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                         }
 
                         countryRegion = mapped;
-                        lastModified = ((Common)countryRegion).modifiedDateTime;
+                        lastModified = countryRegion.modifiedDateTime;
                         lastId = countryRegion.CountryRegionId;
 
                         xmlNode = DWXmlHelper.addElement(xmlNode, "item", "", "", "");

@@ -204,15 +204,15 @@ namespace Dynamics.AX.Application
                     }
 
                     DW_DirPartyLocation = locationRecord;
-                    ((Common)DW_DirPartyLocationRole).Find(((Common)DW_DirPartyLocationRole).__tablehandle());
+                    DW_DirPartyLocationRole.Find(DW_DirPartyLocationRole.__tablehandle());
                     FieldList fieldList = new FieldList();
-                    Int32 fieldID = PredefinedFunctions.Fieldname2id(((Common)DW_DirPartyLocationRole).__tablehandle(), "RecId");
+                    Int32 fieldID = PredefinedFunctions.Fieldname2id(DW_DirPartyLocationRole.__tablehandle(), "RecId");
                     fieldList.Add(fieldID, 0);
-                    ((Common)DW_DirPartyLocationRole).AggregationList(fieldList);
-                    ((Common)DW_DirPartyLocationRole).FirstOnly();
+                    DW_DirPartyLocationRole.AggregationList(fieldList);
+                    DW_DirPartyLocationRole.FirstOnly();
                     DirPartyLocationRole DW_DirPartyLocationRole_2 = DW_DirPartyLocationRole;
                     DirPartyLocation DW_DirPartyLocation_2 = DW_DirPartyLocation;
-                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)DW_DirPartyLocationRole_2, DirPartyLocationRole.__k_PartyLocation_ID), (exprNode)new valueNode(((Common)DW_DirPartyLocation_2).RecId), 18), DW_DirPartyLocationRole);
+                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)DW_DirPartyLocationRole_2, DirPartyLocationRole.__k_PartyLocation_ID), (exprNode)new valueNode(DW_DirPartyLocation_2.RecId), 18), DW_DirPartyLocationRole);
                     DW_DWParametersCustomerAddressRole.Join(2, DW_DirPartyLocationRole, DW_DWParametersCustomerAddressRole.__tablehandle());
                     DWParametersCustomerAddressRole logisticsLocationRole_Id_2 = DW_DWParametersCustomerAddressRole;
                     fieldExpr logisticsLocationRole_Id_1 = PredefinedFunctions.newFieldExpr((Common)logisticsLocationRole_Id_2, DWParametersCustomerAddressRole.__k_LogisticsLocationRole_ID);
@@ -221,10 +221,10 @@ namespace Dynamics.AX.Application
                     DWParametersCustomerAddressRole DW_DWParametersCustomerAddressRole_2 = DW_DWParametersCustomerAddressRole;
                     DWParameters DW_DWParameters_2 = DW_DWParameters;
                     PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)locationRoleMatch, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)DW_DWParametersCustomerAddressRole_2, DWParametersCustomerAddressRole.__k_Parameters_ID), (exprNode)new valueNode(DW_DWParameters_2.RecId), 18), 13), DW_DWParametersCustomerAddressRole);
-                    ((Common)DW_DirPartyLocationRole).EndFind();
+                    DW_DirPartyLocationRole.EndFind();
                     DirPartyLocation DW_DirPartyLocation_3 = DW_DirPartyLocation;
                     DW_CustTable = CustTable.findByPartyRecId(DW_DirPartyLocation_3.Party);
-                    if (((Common)DW_CustTable).RecId == 0 && TrueFalseHelper.TrueFalse(((Common)DW_DirPartyLocationRole).RecId))
+                    if (DW_CustTable.RecId == 0 && TrueFalseHelper.TrueFalse(DW_DirPartyLocationRole.RecId))
                     {
                         DW_CanBeDeleted = false;
                     }

@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
 						Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/Norrovia/bin/GeneratedXppSource/DataEntityView_DWParametersEntity+__Persister__.xpp", "Dynamics.AX.Application.DWParametersEntity+__Persister__::isAnyFieldSet_DS2", 41U);
 						bool isFieldSet = false;
 						
-						if (((Microsoft.Dynamics.Ax.Xpp.Common)_ecomGroupDefault).isFieldSet(Dynamics.AX.Application.EcoResCategoryHierarchy.__k_Name_ID))
+						if (_ecomGroupDefault.isFieldSet(Dynamics.AX.Application.EcoResCategoryHierarchy.__k_Name_ID))
 						{
 							tempResult = true;
 						}

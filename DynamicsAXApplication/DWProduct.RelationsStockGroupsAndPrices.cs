@@ -525,8 +525,8 @@ namespace Dynamics.AX.Application
                             // Modification time and RecId text are saved before the translation
                             // lookup, so rows skipped below still move the checkpoint forward.
                             text3 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(ecoResCategory.RecId);
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)ecoResCategoryTranslation).Find(ecoResCategoryTranslation.__tablehandle());
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)ecoResCategoryTranslation).FirstOnly();
+                            ecoResCategoryTranslation.Find(ecoResCategoryTranslation.__tablehandle());
+                            ecoResCategoryTranslation.FirstOnly();
                             // A firstonly lookup on the translation table is built from conditions
                             // on its Category field against this category's RecId and on its
                             // LanguageId field against the default language, and is then run on
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
                             Microsoft.Dynamics.Ax.Xpp.binNode categoryCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(ecoResCategoryTranslation, EcoResCategoryTranslation.__k_Category_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(ecoResCategory.RecId), OperatorEqual);
                             Microsoft.Dynamics.Ax.Xpp.binNode languageCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(ecoResCategoryTranslation, EcoResCategoryTranslation.__k_LanguageId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DWParameters.find().DefaultLanguageId), OperatorEqual);
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(categoryCondition, languageCondition, OperatorAnd), ecoResCategoryTranslation);
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)ecoResCategoryTranslation).EndFind();
+                            ecoResCategoryTranslation.EndFind();
                             // A group is written only if the category is still active, is not
                             // level 1, and the lookup found a translation. A category without such
                             // a translation is skipped silently.

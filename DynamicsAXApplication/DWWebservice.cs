@@ -107,34 +107,34 @@ namespace Dynamics.AX.Application
                 _batching.init(_xmlParentNode, this.cntLimit, this.reimportTable, this.setCheckpointToNow, false, false);
 
                 // Sales orders changed since the checkpoint
-                ((Common)_salesTable).Search(_salesTable.__tablehandle());
+                _salesTable.Search(_salesTable.__tablehandle());
                 binNode salesTypeIsSales = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_salesTable, SalesTable.__k_SalesType_ID), new valueNode((int)ExtensibleEnumValues.SalesType_Values.Sales), 18);
                 binNode orderModifiedAfterCheckpoint = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_salesTable, PredefinedFunctions.Fieldname2id(_salesTable.__tablehandle(), "ModifiedDateTime")), new valueNode(_batching.getCheckpointDateTime()), 21);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(salesTypeIsSales, orderModifiedAfterCheckpoint, 13), _salesTable);
-                while (((Common)_salesTable).NextRec())
+                while (_salesTable.NextRec())
                 {
                     tmp.SalesId = EdtHelper.GetEdtStringTruncated(_salesTable.SalesId, "SalesId");
-                    tmp.OrderModifiedDateTime = ((Common)_salesTable).modifiedDateTime;
+                    tmp.OrderModifiedDateTime = _salesTable.modifiedDateTime;
                     tmp.Insert();
                 }
 
                 // Sales orders whose lines changed since the checkpoint
-                ((Common)_salesLine).Search(_salesLine.__tablehandle());
+                _salesLine.Search(_salesLine.__tablehandle());
                 FieldList lineFields = new FieldList();
                 lineFields.Add(PredefinedFunctions.Fieldname2id(_salesLine.__tablehandle(), "ModifiedDateTime"), 123);
                 lineFields.Add(SalesLine.__k_SalesId_ID, 0);
-                ((Common)_salesLine).AggregationList(lineFields);
+                _salesLine.AggregationList(lineFields);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_salesLine, PredefinedFunctions.Fieldname2id(_salesLine.__tablehandle(), "ModifiedDateTime")), new valueNode(_batching.getCheckpointDateTime()), 21), _salesLine);
-                ((Common)_salesTable).Join(2, _salesLine, _salesTable.__tablehandle());
+                _salesTable.Join(2, _salesLine, _salesTable.__tablehandle());
                 binNode sameSalesId = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_salesTable, SalesTable.__k_SalesId_ID), PredefinedFunctions.newFieldExpr(_salesLine, SalesLine.__k_SalesId_ID), 18);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(sameSalesId, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_salesTable, SalesTable.__k_SalesType_ID), new valueNode((int)ExtensibleEnumValues.SalesType_Values.Sales), 18), 13), _salesTable);
                 FieldList groupFields = new FieldList();
                 groupFields.Add(SalesLine.__k_SalesId_ID, 1);
-                ((Common)_salesLine).Group(groupFields);
-                while (((Common)_salesLine).NextRec())
+                _salesLine.Group(groupFields);
+                while (_salesLine.NextRec())
                 {
                     tmp.SalesId = EdtHelper.GetEdtStringTruncated(_salesLine.SalesId, "SalesId");
-                    tmp.OrderModifiedDateTime = ((Common)_salesLine).modifiedDateTime;
+                    tmp.OrderModifiedDateTime = _salesLine.modifiedDateTime;
                     tmp.Insert();
                 }
 

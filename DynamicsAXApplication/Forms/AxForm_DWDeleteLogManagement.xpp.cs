@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Specialized.StringEnumerator tableNames = Microsoft.Dynamics.Ax.Xpp.MetadataSupport.TableNames();
                 while (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(tableNames.MoveNext()))
                 {
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)tablesList).Clear();
+                    tablesList.Clear();
                     // The name is truncated to the length of the Name extended data type before
                     // the id lookup, so the id is resolved for the name exactly as it is stored.
                     tablesList.Name = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(tableNames.Current, "Name");
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
                     // that does not resolve to an id is skipped.
                     if (!string.IsNullOrEmpty(tablesList.Name) && tablesList.Id != 0)
                     {
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)tablesList).Insert();
+                        tablesList.Insert();
                     }
                 }
                 if (populateTablesListTmpPostHandler != null)

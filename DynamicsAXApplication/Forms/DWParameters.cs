@@ -215,16 +215,16 @@ namespace Dynamics.AX.Application.Forms
                     this.customerAddressRolesCtrl = SysLookupMultiSelectCtrl.construct(this, this.customerAddressRolesControl, @"LogisticsLocationRolePostalLookup");
                     if (global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)parameters))
                     {
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)customerAddressRole).Search(customerAddressRole.__tablehandle());
+                        customerAddressRole.Search(customerAddressRole.__tablehandle());
 
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(customerAddressRole, Dynamics.AX.Application.DWParametersCustomerAddressRole.__k_Parameters_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(((Microsoft.Dynamics.Ax.Xpp.Common)parameters).RecId), 18), customerAddressRole);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(customerAddressRole, Dynamics.AX.Application.DWParametersCustomerAddressRole.__k_Parameters_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(parameters.RecId), 18), customerAddressRole);
 
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)logisticsLocationRole).Join(0, customerAddressRole, logisticsLocationRole.__tablehandle());
+                        logisticsLocationRole.Join(0, customerAddressRole, logisticsLocationRole.__tablehandle());
 
                         Microsoft.Dynamics.Ax.Xpp.fieldExpr roleRecIdExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(logisticsLocationRole, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(logisticsLocationRole.__tablehandle(), "RecId"));
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)roleRecIdExpr, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(customerAddressRole, Dynamics.AX.Application.DWParametersCustomerAddressRole.__k_LogisticsLocationRole_ID), 18), logisticsLocationRole);
 
-                        while (((Microsoft.Dynamics.Ax.Xpp.Common)customerAddressRole).NextRec())
+                        while (customerAddressRole.NextRec())
                         {
                             System.Object[] itemEntry = new System.Object[1];
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer((object)customerAddressRole.LogisticsLocationRole, 0, itemEntry);
@@ -320,12 +320,12 @@ namespace Dynamics.AX.Application.Forms
 
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
 
-                ((Microsoft.Dynamics.Ax.Xpp.Common)customerAddressRole).Search(customerAddressRole.__tablehandle());
+                customerAddressRole.Search(customerAddressRole.__tablehandle());
 
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(customerAddressRole, Dynamics.AX.Application.DWParametersCustomerAddressRole.__k_Parameters_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(((Microsoft.Dynamics.Ax.Xpp.Common)parametersRecord).RecId), 18), customerAddressRole);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(customerAddressRole, Dynamics.AX.Application.DWParametersCustomerAddressRole.__k_Parameters_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(parametersRecord.RecId), 18), customerAddressRole);
                 
 
-                while (((Microsoft.Dynamics.Ax.Xpp.Common)customerAddressRole).NextRec())
+                while (customerAddressRole.NextRec())
                 {
                     System.Object[] searchValue = new System.Object[1];
                     searchValue[0] = customerAddressRole.LogisticsLocationRole;
@@ -337,8 +337,8 @@ namespace Dynamics.AX.Application.Forms
                     }
                     else
                     {
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)customerAddressRole).selectForUpdate(true);
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)customerAddressRole).Delete();
+                        customerAddressRole.selectForUpdate(true);
+                        customerAddressRole.Delete();
                     }
                 }
 
@@ -348,8 +348,8 @@ namespace Dynamics.AX.Application.Forms
 
                 for (cPos = 1; cPos <= Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qlen(items); cPos++)
                 {
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)customerAddressRole).Clear();
-                    customerAddressRole.Parameters = ((Microsoft.Dynamics.Ax.Xpp.Common)parametersRecord).RecId;
+                    customerAddressRole.Clear();
+                    customerAddressRole.Parameters = parametersRecord.RecId;
                     customerAddressRole.LogisticsLocationRole = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64((object)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((object)items, cPos));
                     inserter.add(customerAddressRole);
 
