@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
                         Common common;
                         if (returned != null)
                         {
-                            common = (Common)returned;
+                            common = returned;
                         }
                         else
                         {

@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields retVal = new TableSystemFields((Common)this.debuggedObject);
+                    TableSystemFields retVal = new TableSystemFields(this.debuggedObject);
                     return retVal;
                 }
             }    
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableExtensionFields retVal = new TableExtensionFields((Common)this.debuggedObject);
+                    TableExtensionFields retVal = new TableExtensionFields(this.debuggedObject);
                     return retVal;
                 }
             }

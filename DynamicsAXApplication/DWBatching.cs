@@ -192,13 +192,13 @@ namespace Dynamics.AX.Application
         {
             // Builds the expression node "field of _checkpoint equals _value", the building block
             // of every condition made by checkpointFilter.
-            return (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(_checkpoint, _fieldId), (exprNode)_value, EqualOperator);
+            return PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_checkpoint, _fieldId), _value, EqualOperator);
         }
 
         private static exprNode and(exprNode _left, exprNode _right)
         {
             // Joins two expression nodes into one that holds only when both hold.
-            return (exprNode)PredefinedFunctions.newBinNode(_left, _right, AndOperator);
+            return PredefinedFunctions.newBinNode(_left, _right, AndOperator);
         }
 
         /// <summary>

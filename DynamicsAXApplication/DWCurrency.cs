@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                 }
                 XmlNode xmlElement_Currency;
                 XmlNode xmlParent;
-                var curCodeISO = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated((string)((Microsoft.Dynamics.Ax.Xpp.Common)Dynamics.AX.Application.SystemParameters.find()).getFieldValue("SystemCurrencyCode"), "CurrencyCode");
+                var curCodeISO = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated((string)(Dynamics.AX.Application.SystemParameters.find()).getFieldValue("SystemCurrencyCode"), "CurrencyCode");
                 xmlParent = DWXmlHelper.addElement(_xmlParentNode, "table", "", "", "");
                 {
                     DWXmlHelper.addAttribute(xmlParent, "tableName", "EcomCurrencies");

@@ -468,15 +468,15 @@ namespace Dynamics.AX.Application
                     // The parameters table is registered with all five flags false. It is the only
                     // data source set up this way; the other four differ from it in the first two
                     // flags.
-                    this.initializeDataSource(_entityCtx, @"DWParameters", (Microsoft.Dynamics.Ax.Xpp.Common)m_DWParameters, getDataSourceId((@"DWParameters")), getDataSourceId((@"DWParameters")), false, false, false, false, false);
+                    this.initializeDataSource(_entityCtx, @"DWParameters", m_DWParameters, getDataSourceId((@"DWParameters")), getDataSourceId((@"DWParameters")), false, false, false, false, false);
                     // The category hierarchy and the three relation types below all pass true,
                     // true, false, false, false. A new related data source added here would need
                     // the same call shape and a matching branch in the id switch and in the
                     // config-key checks.
-                    this.initializeDataSource(_entityCtx, @"EcomGroupDefault", (Microsoft.Dynamics.Ax.Xpp.Common)m_EcomGroupDefault, getDataSourceId((@"EcomGroupDefault")), getDataSourceId((@"EcomGroupDefault")), true, true, false, false, false);
-                    this.initializeDataSource(_entityCtx, @"EcoResProductRelationType1", (Microsoft.Dynamics.Ax.Xpp.Common)m_EcoResProductRelationType1, getDataSourceId((@"EcoResProductRelationType1")), getDataSourceId((@"EcoResProductRelationType1")), true, true, false, false, false);
-                    this.initializeDataSource(_entityCtx, @"EcoResProductRelationType2", (Microsoft.Dynamics.Ax.Xpp.Common)m_EcoResProductRelationType2, getDataSourceId((@"EcoResProductRelationType2")), getDataSourceId((@"EcoResProductRelationType2")), true, true, false, false, false);
-                    this.initializeDataSource(_entityCtx, @"EcoResProductRelationType3", (Microsoft.Dynamics.Ax.Xpp.Common)m_EcoResProductRelationType3, getDataSourceId((@"EcoResProductRelationType3")), getDataSourceId((@"EcoResProductRelationType3")), true, true, false, false, false);
+                    this.initializeDataSource(_entityCtx, @"EcomGroupDefault", m_EcomGroupDefault, getDataSourceId((@"EcomGroupDefault")), getDataSourceId((@"EcomGroupDefault")), true, true, false, false, false);
+                    this.initializeDataSource(_entityCtx, @"EcoResProductRelationType1", m_EcoResProductRelationType1, getDataSourceId((@"EcoResProductRelationType1")), getDataSourceId((@"EcoResProductRelationType1")), true, true, false, false, false);
+                    this.initializeDataSource(_entityCtx, @"EcoResProductRelationType2", m_EcoResProductRelationType2, getDataSourceId((@"EcoResProductRelationType2")), getDataSourceId((@"EcoResProductRelationType2")), true, true, false, false, false);
+                    this.initializeDataSource(_entityCtx, @"EcoResProductRelationType3", m_EcoResProductRelationType3, getDataSourceId((@"EcoResProductRelationType3")), getDataSourceId((@"EcoResProductRelationType3")), true, true, false, false, false);
                     // Extension registrations follow the built-in ones. Any data source they add
                     // takes an id that mapDataSourceToMatchingRecord sends to its own extension
                     // hook.

@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
 						// detectConflictForDataSource supplies the stored record for this lookup.
 						// When it comes back empty, the record does not exist.
 						EcoResCategoryHierarchy existingData = tableFromBuffer<EcoResCategoryHierarchy>(detectConflictForDataSource(_entityCtx, dsCtx));
-						if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)existingData))
+						if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(existingData))
 						{
 							EcoResCategoryHierarchy buffer = bufferOf<EcoResCategoryHierarchy>(dsCtx);
 							// A missing record is accepted when the requested Name is empty. This
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
 					if (this.isAnyFieldSet_DS3(bufferOf<EcoResProductRelationType>(dsCtx), dsCtx, _entityCtx))
 					{
 						EcoResProductRelationType existingData = tableFromBuffer<EcoResProductRelationType>(detectConflictForDataSource(_entityCtx, dsCtx));
-						if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)existingData))
+						if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(existingData))
 						{
 							EcoResProductRelationType buffer = bufferOf<EcoResProductRelationType>(dsCtx);
 							if (!string.IsNullOrEmpty(buffer.Name))
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
 					if (this.isAnyFieldSet_DS4(bufferOf<EcoResProductRelationType>(dsCtx), dsCtx, _entityCtx))
 					{
 						EcoResProductRelationType existingData = tableFromBuffer<EcoResProductRelationType>(detectConflictForDataSource(_entityCtx, dsCtx));
-						if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)existingData))
+						if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(existingData))
 						{
 							EcoResProductRelationType buffer = bufferOf<EcoResProductRelationType>(dsCtx);
 							if (!string.IsNullOrEmpty(buffer.Name))
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 					if (this.isAnyFieldSet_DS5(bufferOf<EcoResProductRelationType>(dsCtx), dsCtx, _entityCtx))
 					{
 						EcoResProductRelationType existingData = tableFromBuffer<EcoResProductRelationType>(detectConflictForDataSource(_entityCtx, dsCtx));
-						if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)existingData))
+						if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(existingData))
 						{
 							EcoResProductRelationType buffer = bufferOf<EcoResProductRelationType>(dsCtx);
 							if (!string.IsNullOrEmpty(buffer.Name))

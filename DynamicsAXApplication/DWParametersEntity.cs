@@ -646,7 +646,7 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							isFieldSet = isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, ((Microsoft.Dynamics.Ax.Xpp.Common)_ecomGroupDefault));
+							isFieldSet = isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, (_ecomGroupDefault));
 							
 							tempResult = isFieldSet;
 						}

@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
         
         public override Microsoft.Dynamics.Ax.Xpp.Common makeRecord()
         {
-            return (Microsoft.Dynamics.Ax.Xpp.Common)new DWParametersStaging();
+            return new DWParametersStaging();
         }
         
         /// <summary>

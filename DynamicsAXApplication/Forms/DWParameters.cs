@@ -213,16 +213,16 @@ namespace Dynamics.AX.Application.Forms
                     System.Object[] captions = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
                     base.init();
                     this.customerAddressRolesCtrl = SysLookupMultiSelectCtrl.construct(this, this.customerAddressRolesControl, @"LogisticsLocationRolePostalLookup");
-                    if (global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)parameters))
+                    if (global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(parameters))
                     {
                         customerAddressRole.Search(customerAddressRole.__tablehandle());
 
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(customerAddressRole, Dynamics.AX.Application.DWParametersCustomerAddressRole.__k_Parameters_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(parameters.RecId), 18), customerAddressRole);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(customerAddressRole, Dynamics.AX.Application.DWParametersCustomerAddressRole.__k_Parameters_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(parameters.RecId), 18), customerAddressRole);
 
                         logisticsLocationRole.Join(0, customerAddressRole, logisticsLocationRole.__tablehandle());
 
                         Microsoft.Dynamics.Ax.Xpp.fieldExpr roleRecIdExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(logisticsLocationRole, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(logisticsLocationRole.__tablehandle(), "RecId"));
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)roleRecIdExpr, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(customerAddressRole, Dynamics.AX.Application.DWParametersCustomerAddressRole.__k_LogisticsLocationRole_ID), 18), logisticsLocationRole);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(roleRecIdExpr, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(customerAddressRole, Dynamics.AX.Application.DWParametersCustomerAddressRole.__k_LogisticsLocationRole_ID), 18), logisticsLocationRole);
 
                         while (customerAddressRole.NextRec())
                         {
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application.Forms
 
                 customerAddressRole.Search(customerAddressRole.__tablehandle());
 
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(customerAddressRole, Dynamics.AX.Application.DWParametersCustomerAddressRole.__k_Parameters_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(parametersRecord.RecId), 18), customerAddressRole);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(customerAddressRole, Dynamics.AX.Application.DWParametersCustomerAddressRole.__k_Parameters_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(parametersRecord.RecId), 18), customerAddressRole);
                 
 
                 while (customerAddressRole.NextRec())
