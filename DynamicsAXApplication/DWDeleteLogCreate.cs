@@ -137,11 +137,9 @@ namespace Dynamics.AX.Application
 								else
 								{
 									Dynamics.AX.Application.DWDeleteLogCreate.CreateDelegate handler = Dynamics.AX.Application.DWDeleteLogCreate.DWDeleteLogCreateCoCHelper.createList [__stackPosition];
-									var __instance = instance;
-									var __stackRef = __stack;
-									__stackRef.Pop();
-									__stackRef.Push(__stackPosition + 1);
-									handler(__instance);
+									__stack.Pop();
+									__stack.Push(__stackPosition + 1);
+									handler(instance);
 									return;
 								}
 							}
@@ -180,13 +178,9 @@ namespace Dynamics.AX.Application
 								else
 								{
 									Dynamics.AX.Application.DWDeleteLogCreate.CreateFieldValueDelegate handler = Dynamics.AX.Application.DWDeleteLogCreate.DWDeleteLogCreateCoCHelper.createFieldValueList [__stackPosition];
-									var __instance = instance;
-									System.Int64 __arg0 = arg0;
-									Dynamics.AX.Application.DWDeleteLogField __arg1 = arg1;
-									var __stackRef = __stack;
-									__stackRef.Pop();
-									__stackRef.Push(__stackPosition + 1);
-									handler(__instance, __arg0, __arg1);
+									__stack.Pop();
+									__stack.Push(__stackPosition + 1);
+									handler(instance, arg0, arg1);
 									return;
 								}
 							}
@@ -225,12 +219,9 @@ namespace Dynamics.AX.Application
 								else
 								{
 									Dynamics.AX.Application.DWDeleteLogCreate.GetFieldValueDelegate handler = Dynamics.AX.Application.DWDeleteLogCreate.DWDeleteLogCreateCoCHelper.getFieldValueList [__stackPosition];
-									var __instance = instance;
-									Dynamics.AX.Application.DWDeleteLogField __arg0 = arg0;
-									var __stackRef = __stack;
-									__stackRef.Pop();
-									__stackRef.Push(__stackPosition + 1);
-									return handler(__instance, __arg0);
+									__stack.Pop();
+									__stack.Push(__stackPosition + 1);
+									return handler(instance, arg0);
 								}
 							}
 						}
@@ -267,11 +258,9 @@ namespace Dynamics.AX.Application
 								else
 								{
 									Dynamics.AX.Application.DWDeleteLogCreate.IsRecordUnderDeleteManagementDelegate handler = Dynamics.AX.Application.DWDeleteLogCreate.DWDeleteLogCreateCoCHelper.isRecordUnderDeleteManagementList [__stackPosition];
-									var __instance = instance;
-									var __stackRef = __stack;
-									__stackRef.Pop();
-									__stackRef.Push(__stackPosition + 1);
-									return handler(__instance);
+									__stack.Pop();
+									__stack.Push(__stackPosition + 1);
+									return handler(instance);
 								}
 							}
 						}
@@ -308,12 +297,9 @@ namespace Dynamics.AX.Application
 								else
 								{
 									Dynamics.AX.Application.DWDeleteLogCreate.parmBufferChainDelegate handler = Dynamics.AX.Application.DWDeleteLogCreate.DWDeleteLogCreateCoCHelper.parmBufferList [__stackPosition];
-									var __instance = instance;
-									Microsoft.Dynamics.Ax.Xpp.Common __arg0 = arg0;
-									var __stackRef = __stack;
-									__stackRef.Pop();
-									__stackRef.Push(__stackPosition + 1);
-									return handler(__instance, __arg0);
+									__stack.Pop();
+									__stack.Push(__stackPosition + 1);
+									return handler(instance, arg0);
 								}
 							}
 						}
@@ -350,12 +336,9 @@ namespace Dynamics.AX.Application
 								else
 								{
 									Dynamics.AX.Application.DWDeleteLogCreate.parmUpdateTypeChainDelegate handler = Dynamics.AX.Application.DWDeleteLogCreate.DWDeleteLogCreateCoCHelper.parmUpdateTypeList [__stackPosition];
-									var __instance = instance;
-									Dynamics.AX.Application.DWDeleteLogUpdateType __arg0 = arg0;
-									var __stackRef = __stack;
-									__stackRef.Pop();
-									__stackRef.Push(__stackPosition + 1);
-									return handler(__instance, __arg0);
+									__stack.Pop();
+									__stack.Push(__stackPosition + 1);
+									return handler(instance, arg0);
 								}
 							}
 						}
@@ -381,12 +364,9 @@ namespace Dynamics.AX.Application
 							if (__stackPosition < Dynamics.AX.Application.DWDeleteLogCreate.DWDeleteLogCreateCoCHelper.constructList.Count)
 							{
 								Dynamics.AX.Application.DWDeleteLogCreate.constructDelegate handler = Dynamics.AX.Application.DWDeleteLogCreate.DWDeleteLogCreateCoCHelper.constructList [__stackPosition];
-								Microsoft.Dynamics.Ax.Xpp.Common __arg0 = arg0;
-								Dynamics.AX.Application.DWDeleteLogUpdateType __arg1 = arg1;
-								var __stackRef = __stack;
-								__stackRef.Pop();
-								__stackRef.Push(__stackPosition + 1);
-								return handler(__arg0, __arg1);
+								__stack.Pop();
+								__stack.Push(__stackPosition + 1);
+								return handler(arg0, arg1);
 							}
 						}
 					}
